@@ -322,3 +322,15 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- user_privilege
+CREATE PROCEDURE user_privilege_ViewAllByUserName(IN username VARCHAR(50))
+BEGIN
+    SELECT p.privilege_id AS `Privilege ID`, p.username AS `User Name`, p.form_name AS `Form Name`,
+        p.tab_name AS `Tab Name`
+    FROM user_privilege p WHERE p.username = username ORDER BY CAST(p.privilege_id AS UNSIGNED);
+END //
+
+DELIMITER ;

@@ -1167,11 +1167,13 @@ namespace SchoolTimeTable
 
         /// <summary>
         /// Any close of the main window, including the title-bar button, ends the application. It
-        /// does not show the confirmation the Exit menu asks for.
+        /// does not show the confirmation the Exit menu asks for. A close that Application.Exit
+        /// (or Restart) itself makes does not call it again, which under Mono breaks the exit.
         /// </summary>
         private void MDISchoolTimeTabe_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void closeSchoolToolStripMenuItem_Click(object sender, EventArgs e)

@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Security.Cryptography;
 using System.Text;
 using MySqlConnector;
 
@@ -82,22 +80,17 @@ namespace System.Data.SqlClient
 
         /// <summary>
         /// The one rule from an .mdf path to a database name: the file's place below the program's
-        /// Data folder, with the .mdf left off, behind a short hash of the folder that holds Data,
-        /// so that two installs of the program keep their own databases.
+        /// Data folder, with the .mdf left off, behind "tt_". The folder that holds Data is left
+        /// out, so a path written for the installed program names the same database here.
         /// </summary>
         internal static string DatabaseName(string mdfPath)
         {
             string path = mdfPath.Replace('/', '\\');
             int at = path.LastIndexOf(@"\Data\", StringComparison.OrdinalIgnoreCase);
-            string folder = at < 0 ? "" : path.Substring(0, at);
-            string file = at < 0 ? path : path.Substring(at + 6);
+            string file = at < 0 ? Path.GetFileName(mdfPath.Replace('\\', '/')) : path.Substring(at + 6);
             if (file.EndsWith(".mdf", StringComparison.OrdinalIgnoreCase))
                 file = file.Substring(0, file.Length - 4);
-            var name = new StringBuilder("tt");
-            using (var md5 = MD5.Create())
-                foreach (byte b in md5.ComputeHash(Encoding.UTF8.GetBytes(folder.ToLowerInvariant())).Take(4))
-                    name.Append(b.ToString("x2"));
-            name.Append('_');
+            var name = new StringBuilder("tt_");
             foreach (char c in file)
                 name.Append(char.IsLetterOrDigit(c) ? c : '_');
             return name.ToString();
@@ -114,6 +107,9 @@ namespace System.Data.SqlClient
                 RedirectStandardInput = true,
                 RedirectStandardError = true,
             };
+            // What the client runs may drop or make databases, so each is looked for again.
+            lock (checkedDatabases)
+                checkedDatabases.Clear();
             using (Process client = Process.Start(info))
             {
                 client.StandardInput.Write(sql);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Linq;
 using Xunit;
 
@@ -37,8 +36,8 @@ namespace SchoolTimeTable.Tests
         [Fact]
         public void NewSchoolDatabaseServesItsDaysAndFirstUser()
         {
-            SchoolInfo._schoolId = "new" + DateTime.Now.Ticks;
-            string database = DBConnections.sqlcon.Database;
+            string schoolId = "new" + DateTime.Now.Ticks;
+            SchoolInfo._schoolId = schoolId;
             try
             {
                 using (var boxes = new MessageBoxes())
@@ -55,9 +54,7 @@ namespace SchoolTimeTable.Tests
             }
             finally
             {
-                // The stand-in's own client call, as System.Data's SqlConnection hides its name here.
-                DBConnections.sqlcon.GetType().GetMethod("RunClient", BindingFlags.Static | BindingFlags.NonPublic)
-                    .Invoke(null, new object[] { null, "DROP DATABASE IF EXISTS `" + database + "`;" });
+                Screens.DropSchool(schoolId);
             }
         }
     }

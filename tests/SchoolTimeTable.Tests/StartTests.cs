@@ -1,0 +1,133 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SchoolTimeTable.Tests
+{
+    public class StartTests
+    {
+        private static MDISchoolTimeTabe StartMainWindow()
+        {
+            var mdi = new MDISchoolTimeTabe();
+            mdi.Show();
+            Application.DoEvents();
+            return mdi;
+        }
+
+        private static frmSelectSchool SelectSchool(MDISchoolTimeTabe mdi, string schoolId, string password)
+        {
+            mdi.SelectSchoolLoad();
+            var select = (frmSelectSchool)Application.OpenForms["frmSelectSchool"];
+            Screens.Control<ComboBox>(select, "cmbSchool").SelectedValue = schoolId;
+            Screens.Control<TextBox>(select, "txtUserName").Text = "admin";
+            Screens.Control<TextBox>(select, "txtPassword").Text = password;
+            Screens.Click(select, "btnLogin");
+            return select;
+        }
+
+        [Fact]
+        public void StartShowsTheMenuScreenWithOnlyCreateAndSelectSchool()
+        {
+            using (MDISchoolTimeTabe mdi = StartMainWindow())
+            {
+                Assert.NotNull(Application.OpenForms["frmMenu"]);
+                Assert.Same(mdi, MDISchoolTimeTabe.MDIObj);
+                Assert.True(Screens.MenuItem(mdi, "createSchoolToolStripMenuItem").Enabled);
+                Assert.True(Screens.MenuItem(mdi, "selectSchoolToolStripMenuItem").Enabled);
+                Assert.False(Screens.MenuItem(mdi, "closeSchoolToolStripMenuItem").Enabled);
+                Assert.False(Screens.MenuItem(mdi, "SettingsToolStripMenuItem").Enabled);
+                Assert.False(Screens.MenuItem(mdi, "reportsToolStripMenuItem").Enabled);
+            }
+        }
+
+        [Fact]
+        public void SchoolCreatedThenSelectedAndLoggedIntoTurnsTheMenusOn()
+        {
+            string schoolId = new SchoolSPForPDB().MaxOfSchoolId();
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (MDISchoolTimeTabe mdi = StartMainWindow())
+                {
+                    mdi.CreateSchoolLoad();
+                    var details = (frmSchoolDetails)Application.OpenForms["frmSchoolDetails"];
+                    Screens.Click(details, "btnSave");
+                    Assert.Equal("Welnetor edutimer demo: Enter school name", boxes.Shown[0]);
+                    Assert.Equal(schoolId, new SchoolSPForPDB().MaxOfSchoolId());
+
+                    Screens.Control<TextBox>(details, "txtSchoolName").Text = "River Side School";
+                    Screens.Click(details, "btnSave");
+                    frmSelectSchool select = SelectSchool(mdi, schoolId, "admin");
+
+                    Assert.True(select.IsDisposed);
+                    Assert.Equal(schoolId, SchoolInfo._schoolId);
+                    Assert.Equal("Admin", UserLoginSP.UserType);
+                    Assert.Equal("River Side School", new SchoolSP().SchoolView(schoolId).SchoolName);
+                    Assert.True(Screens.MenuItem(mdi, "SettingsToolStripMenuItem").Enabled);
+                    Assert.True(Screens.MenuItem(mdi, "generalToolStripMenuItem").Enabled);
+                    Assert.True(Screens.MenuItem(mdi, "closeSchoolToolStripMenuItem").Enabled);
+                    Assert.False(Screens.MenuItem(mdi, "createSchoolToolStripMenuItem").Enabled);
+                    Assert.Equal(new[] { "Welnetor edutimer demo: Enter school name", "Welnetor edutimer demo: School created" }, boxes.Shown);
+                }
+            }
+            finally
+            {
+                Screens.DropSchool(schoolId);
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordTurnsNothingOn()
+        {
+            var school = new SchoolInfo();
+            school.SchoolId = new SchoolSPForPDB().MaxOfSchoolId();
+            school.SchoolName = "Lake View School";
+            new SchoolSPForPDB().SchoolAdd(school);
+            try
+            {
+                using (var boxes = new MessageBoxes())
+                using (MDISchoolTimeTabe mdi = StartMainWindow())
+                {
+                    frmSelectSchool select = SelectSchool(mdi, school.SchoolId, "wrong");
+
+                    Assert.False(select.IsDisposed);
+                    Assert.Null(SchoolInfo._schoolId);
+                    Assert.Equal(new[] { "Welnetor edutimer demo: Invalid user name or password" }, boxes.Shown);
+                    Assert.False(Screens.MenuItem(mdi, "SettingsToolStripMenuItem").Enabled);
+                    Assert.False(Screens.MenuItem(mdi, "closeSchoolToolStripMenuItem").Enabled);
+                    Assert.True(Screens.MenuItem(mdi, "selectSchoolToolStripMenuItem").Enabled);
+                }
+            }
+            finally
+            {
+                Screens.DropSchool(school.SchoolId);
+            }
+        }
+
+        [Fact]
+        public void BackupAndRestoreBringBackAChangedRow()
+        {
+            // RestoreDatabase always restores school 1.
+            SchoolInfo._schoolId = "1";
+            string file = Path.Combine(Path.GetTempPath(), "school1-test.bak");
+            var days = new DaysSP();
+            DaysInfo monday = days.DaysView("1");
+            using (var boxes = new MessageBoxes { FileName = file })
+            using (MDISchoolTimeTabe mdi = StartMainWindow())
+            {
+                mdi.TakeBackUp();
+                DaysInfo changed = days.DaysView("1");
+                changed.DayName = "Changed";
+                days.DaysEdit(changed);
+                Assert.Equal("Changed", days.DaysView("1").DayName);
+
+                mdi.RestoreDatabase();
+
+                Assert.Equal(monday.DayName, days.DaysView("1").DayName);
+                Assert.Contains("Welnetor edutimer demo: The backup of database  completed successfully!!!", boxes.Shown);
+                Assert.Contains("Welnetor edutimer demo: The database 'edutimer' restore completed successfully!!!", boxes.Shown);
+            }
+            File.Delete(file);
+        }
+    }
+}
