@@ -334,3 +334,274 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- room_category
+CREATE PROCEDURE room_category_Add(IN room_category_id VARCHAR(50), IN room_category_name VARCHAR(255),
+    IN editable BOOLEAN, IN description VARCHAR(255))
+BEGIN
+    INSERT INTO room_category (room_category_id, room_category_name, editable, description)
+    VALUES (room_category_id, room_category_name, editable, description);
+END //
+
+CREATE PROCEDURE room_category_Edit(IN room_category_id VARCHAR(50), IN room_category_name VARCHAR(255),
+    IN editable BOOLEAN, IN description VARCHAR(255))
+BEGIN
+    UPDATE room_category c SET c.room_category_name = room_category_name, c.editable = editable,
+        c.description = description
+    WHERE c.room_category_id = room_category_id AND c.editable;
+END //
+
+-- Built-in categories are not editable and stay.
+CREATE PROCEDURE room_category_Delete(IN room_category_id VARCHAR(50))
+BEGIN
+    DELETE c FROM room_category c WHERE c.room_category_id = room_category_id AND c.editable;
+END //
+
+CREATE PROCEDURE room_category_View(IN room_category_id VARCHAR(50))
+BEGIN
+    SELECT c.room_category_id AS `Room Category Id`, c.room_category_name AS `Room Category Name`,
+        c.editable AS `Editable`, c.description AS `Description`
+    FROM room_category c WHERE c.room_category_id = room_category_id;
+END //
+
+CREATE PROCEDURE room_category_ViewAll()
+BEGIN
+    SELECT c.room_category_id AS `Room Category Id`, c.room_category_name AS `Room Category Name`,
+        c.editable AS `Editable`, c.description AS `Description`
+    FROM room_category c ORDER BY CAST(c.room_category_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE room_category_MaxRoomCategoryID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(c.room_category_id AS UNSIGNED)), 0) + 1 FROM room_category c;
+END //
+
+CREATE PROCEDURE room_category_DuplicationName(IN room_category_name VARCHAR(255))
+BEGIN
+    SELECT c.room_category_id FROM room_category c WHERE c.room_category_name = room_category_name;
+END //
+
+-- room
+CREATE PROCEDURE room_View(IN room_id VARCHAR(50))
+BEGIN
+    SELECT r.room_id AS `Room Id`, r.room_category_id AS `Room Category`, r.room_name AS `Room Name`,
+        r.description AS `Description`
+    FROM room r WHERE r.room_id = room_id;
+END //
+
+CREATE PROCEDURE room_ViewAll()
+BEGIN
+    SELECT r.room_id AS `Room Id`, r.room_category_id AS `Room Category`, r.room_name AS `Room Name`,
+        r.description AS `Description`
+    FROM room r ORDER BY CAST(r.room_id AS UNSIGNED);
+END //
+
+-- The rooms whose days are set already, which the day settings edit.
+CREATE PROCEDURE room_ViewAllInRoomDaySettings()
+BEGIN
+    SELECT r.room_id AS `Room Id`, r.room_name AS `Room Name` FROM room r
+    WHERE EXISTS (SELECT 1 FROM room_day_settings s WHERE s.room_id = r.room_id)
+    ORDER BY CAST(r.room_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE room_DuplicationName(IN room_name VARCHAR(255))
+BEGIN
+    SELECT r.room_id FROM room r WHERE r.room_name = room_name;
+END //
+
+-- True while none of the room's divisions has an allotment, so its category may change.
+CREATE PROCEDURE AllotmentCheck(IN room_id VARCHAR(50))
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM allotment a JOIN division d ON d.division_id = a.division_id
+        WHERE d.room_id = room_id), 'False', 'True');
+END //
+
+-- division
+CREATE PROCEDURE division_Add(IN division_id VARCHAR(50), IN room_id VARCHAR(50), IN division_name VARCHAR(255),
+    IN order_no INT, IN description VARCHAR(255))
+BEGIN
+    INSERT INTO division (division_id, room_id, division_name, order_no, description)
+    VALUES (division_id, room_id, division_name, order_no, description);
+END //
+
+CREATE PROCEDURE division_Edit(IN division_id VARCHAR(50), IN room_id VARCHAR(50), IN division_name VARCHAR(255),
+    IN order_no INT, IN description VARCHAR(255))
+BEGIN
+    UPDATE division d SET d.room_id = room_id, d.division_name = division_name, d.order_no = order_no,
+        d.description = description
+    WHERE d.division_id = division_id;
+END //
+
+CREATE PROCEDURE division_View(IN division_id VARCHAR(50))
+BEGIN
+    SELECT d.division_id AS `Division Id`, d.room_id AS `Room Id`, d.division_name AS `Division Name`,
+        d.order_no AS `Order No`, d.description AS `Description`
+    FROM division d WHERE d.division_id = division_id;
+END //
+
+CREATE PROCEDURE division_ViewAll()
+BEGIN
+    SELECT d.division_id AS `Division Id`, d.room_id AS `Room Id`, d.division_name AS `Division Name`,
+        d.order_no AS `Order No`, d.description AS `Description`
+    FROM division d ORDER BY d.order_no, CAST(d.division_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE division_ViewByRoomID(IN room_id VARCHAR(50))
+BEGIN
+    SELECT d.division_id AS `Division Id`, d.room_id AS `Room Id`, d.division_name AS `Division Name`,
+        d.order_no AS `Order No`, d.description AS `Description`
+    FROM division d WHERE d.room_id = room_id ORDER BY d.order_no, CAST(d.division_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE division_MaxDivisionID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(d.division_id AS UNSIGNED)), 0) + 1 FROM division d;
+END //
+
+-- room_day_settings
+CREATE PROCEDURE room_day_settings_Add(IN room_day_id VARCHAR(50), IN room_id VARCHAR(50), IN day_id VARCHAR(50),
+    IN no_of_periods INT, IN description VARCHAR(255))
+BEGIN
+    INSERT INTO room_day_settings (room_day_id, room_id, day_id, no_of_periods, description)
+    VALUES (room_day_id, room_id, day_id, no_of_periods, description);
+END //
+
+CREATE PROCEDURE room_day_settings_DeleteByRoomId(IN room_id VARCHAR(50))
+BEGIN
+    DELETE s FROM room_day_settings s WHERE s.room_id = room_id;
+END //
+
+CREATE PROCEDURE room_day_settings_ViewAll()
+BEGIN
+    SELECT s.room_day_id AS `Room Day Id`, s.room_id AS `Room Id`, s.day_id AS `Day Id`,
+        s.no_of_periods AS `No Of Periods`, s.description AS `Description`
+    FROM room_day_settings s ORDER BY CAST(s.room_id AS UNSIGNED), CAST(s.day_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE room_day_settings_ViewByRoomId(IN room_id VARCHAR(50))
+BEGIN
+    SELECT d.day_id AS `Day Id`, d.day_name AS `Day Name`, d.day_code AS `Day Code`,
+        s.no_of_periods AS `No Of Periods`, s.room_day_id AS `Room Day Id`
+    FROM room_day_settings s JOIN days d ON d.day_id = s.day_id
+    WHERE s.room_id = room_id ORDER BY CAST(d.day_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE room_day_settings_MaxRoomDayID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(s.room_day_id AS UNSIGNED)), 0) + 1 FROM room_day_settings s;
+END //
+
+-- subject
+CREATE PROCEDURE subject_Add(IN subject_id VARCHAR(50), IN subject_code VARCHAR(50), IN subject_name VARCHAR(255),
+    IN priority VARCHAR(50), IN subject_colour VARCHAR(50), IN description VARCHAR(255))
+BEGIN
+    INSERT INTO subject (subject_id, subject_name, subject_code, priority, subject_colour, description)
+    VALUES (subject_id, subject_name, subject_code, priority, subject_colour, description);
+END //
+
+CREATE PROCEDURE subject_Edit(IN subject_id VARCHAR(50), IN subject_code VARCHAR(50), IN subject_name VARCHAR(255),
+    IN priority VARCHAR(50), IN subject_colour VARCHAR(50), IN description VARCHAR(255))
+BEGIN
+    UPDATE subject s SET s.subject_code = subject_code, s.subject_name = subject_name, s.priority = priority,
+        s.subject_colour = subject_colour, s.description = description
+    WHERE s.subject_id = subject_id;
+END //
+
+CREATE PROCEDURE subject_Delete(IN subject_id VARCHAR(50))
+BEGIN
+    DELETE s FROM subject s WHERE s.subject_id = subject_id;
+END //
+
+CREATE PROCEDURE subject_View(IN subject_id VARCHAR(50))
+BEGIN
+    SELECT s.subject_id AS `Subject ID`, s.subject_code AS `Subject Code`, s.subject_name AS `Subject Name`,
+        s.priority AS `Priority`, s.subject_colour AS `Subject Colour`, s.description AS `Description`
+    FROM subject s WHERE s.subject_id = subject_id;
+END //
+
+-- The subjects whose names begin with the text given, all of them for an empty text.
+CREATE PROCEDURE subject_ViewByALphabet(IN subject_name VARCHAR(255))
+BEGIN
+    SELECT s.subject_id AS `Subject ID`, s.subject_name AS `Subject Name`, s.subject_code AS `Subject Code`,
+        s.priority AS `Priority`, s.subject_colour AS `Subject Colour`, s.description AS `Description`
+    FROM subject s WHERE s.subject_name LIKE CONCAT(subject_name, '%') ORDER BY s.subject_name;
+END //
+
+CREATE PROCEDURE subject_MaxSubjectID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(s.subject_id AS UNSIGNED)), 0) + 1 FROM subject s;
+END //
+
+CREATE PROCEDURE subject_DuplicationCode(IN subject_code VARCHAR(50))
+BEGIN
+    SELECT s.subject_id FROM subject s WHERE s.subject_code = subject_code;
+END //
+
+-- teacher
+CREATE PROCEDURE teacher_Add(IN teacher_id VARCHAR(50), IN teacher_code VARCHAR(50), IN teacher_name VARCHAR(255),
+    IN max_periods INT, IN order_no INT, IN gender VARCHAR(50), IN address VARCHAR(255), IN phoneno VARCHAR(50),
+    IN email_id VARCHAR(255), IN teacher_colour VARCHAR(50), IN description VARCHAR(255))
+BEGIN
+    INSERT INTO teacher (teacher_id, teacher_code, teacher_name, max_periods, order_no, gender, address, phoneno,
+        email_id, teacher_colour, description)
+    VALUES (teacher_id, teacher_code, teacher_name, max_periods, order_no, gender, address, phoneno,
+        email_id, teacher_colour, description);
+END //
+
+CREATE PROCEDURE teacher_Edit(IN teacher_id VARCHAR(50), IN teacher_code VARCHAR(50), IN teacher_name VARCHAR(255),
+    IN max_periods INT, IN order_no INT, IN gender VARCHAR(50), IN address VARCHAR(255), IN phoneno VARCHAR(50),
+    IN email_id VARCHAR(255), IN teacher_colour VARCHAR(50), IN description VARCHAR(255))
+BEGIN
+    UPDATE teacher t SET t.teacher_code = teacher_code, t.teacher_name = teacher_name, t.max_periods = max_periods,
+        t.order_no = order_no, t.gender = gender, t.address = address, t.phoneno = phoneno, t.email_id = email_id,
+        t.teacher_colour = teacher_colour, t.description = description
+    WHERE t.teacher_id = teacher_id;
+END //
+
+CREATE PROCEDURE teacher_Delete(IN teacher_id VARCHAR(50))
+BEGIN
+    DELETE t FROM teacher t WHERE t.teacher_id = teacher_id;
+END //
+
+CREATE PROCEDURE teacher_View(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT t.teacher_id AS `Teacher ID`, t.teacher_code AS `Teacher Code`, t.teacher_name AS `Teacher Name`,
+        t.max_periods AS `Maximum Period`, t.order_no AS `Order Number`, t.gender AS `Gender`, t.address AS `Address`,
+        t.phoneno AS `Phone Number`, t.email_id AS `Email ID`, t.teacher_colour AS `Teacher Colour`,
+        t.description AS `Description`
+    FROM teacher t WHERE t.teacher_id = teacher_id;
+END //
+
+-- The teachers whose names begin with the text given, all of them for an empty text.
+CREATE PROCEDURE teacher_ViewByAlphabet(IN teacher_name VARCHAR(255))
+BEGIN
+    SELECT t.teacher_id AS `Teacher ID`, t.teacher_name AS `Teacher Name`, t.teacher_code AS `Teacher Code`,
+        t.max_periods AS `Maximum Period`, t.order_no AS `Order Number`, t.gender AS `Gender`, t.address AS `Address`,
+        t.phoneno AS `Phone Number`, t.email_id AS `Email ID`, t.teacher_colour AS `Teacher Colour`,
+        t.description AS `Description`
+    FROM teacher t WHERE t.teacher_name LIKE CONCAT(teacher_name, '%') ORDER BY t.teacher_name;
+END //
+
+CREATE PROCEDURE teacher_ViewAllByOrderNo()
+BEGIN
+    SELECT t.teacher_id AS `Teacher ID`, t.teacher_code AS `Teacher Code`, t.teacher_name AS `Teacher Name`,
+        t.max_periods AS `Maximum Period`, t.order_no AS `Order Number`, t.gender AS `Gender`, t.address AS `Address`,
+        t.phoneno AS `Phone Number`, t.email_id AS `Email ID`, t.teacher_colour AS `Teacher Colour`,
+        t.description AS `Description`
+    FROM teacher t ORDER BY t.order_no, CAST(t.teacher_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE teacher_MaxTeacherID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(t.teacher_id AS UNSIGNED)), 0) + 1 FROM teacher t;
+END //
+
+-- Looks for the teacher code, whatever the procedure's name says.
+CREATE PROCEDURE teacher_DuplicationName(IN teacher_code VARCHAR(50))
+BEGIN
+    SELECT t.teacher_id FROM teacher t WHERE t.teacher_code = teacher_code;
+END //
+
+DELIMITER ;

@@ -5,14 +5,6 @@ namespace SchoolTimeTable
     // Screens the main window opens whose issues have not filled them yet: each is an empty window
     // of its name until its own issue writes it in a file of its own and takes it out of here.
 
-    public class frmGeneralSettings : Form
-    {
-        public frmGeneralSettings()
-        {
-            this.Name = "frmGeneralSettings";
-            this.Text = "General Settings";
-        }
-    }
 
     public class frmSubjectPeriodSettings : Form
     {

@@ -9,6 +9,169 @@ namespace SchoolTimeTable
 {
     public partial class frmGeneralSettings : System.Windows.Forms.Form
     {
+        // The id of the subject or teacher loaded for editing, "" when none is.
+        string strSubjectID = "";
+        string strTeacherID = "";
+        // Enter presses in a row in a multi-line box.
+        int i = 0;
+        // 1 when CheckEmpty found the teacher's name or code blank.
+        int inCheckEmptyFlag = 0;
+        // The ids of divisions taken off the room grid.
+        DataTable dtblDeleteDivision = new DataTable();
+        bool isRoomEdit = false;
+        bool isRoomSearch1 = false;
+        bool isbtngenerate = false;
+        bool isRoomCategoryEdit = false;
+        bool isRoomCategorySearch = false;
+        bool isDivisionorder = false;
+        bool isOrderRepeating1 = false;
+        bool isSubjectEdit = false;
+        bool isSubjectCellEnter = false;
+        bool isTeacherEdit = false;
+        bool isTeacherCellEnter = false;
+        bool isTeacherorder = false;
+        bool isDayEdit = false;
+        bool isDaySearch = false;
+        bool isOtherTab = false;
+
+        private void frmGeneralSettings_Load(object sender, EventArgs e)
+        {
+            dtblDeleteDivision.Columns.Add("Division Id");
+            ClearDay();
+            isDaySearch = true;
+            FillRoomcategoryCombo();
+            FillRoomDetailsSearchCombo();
+            FillDivisionOrderGrid();
+            ClearSubject();
+            Subjectcolour();
+            ClearTeacherDetails();
+            TeacherColor();
+            FillTeacherOrderGrid();
+        }
+
+        /// <summary>
+        /// Both category combos list the categories; the search combo, which loads one to edit or
+        /// delete, lists only those RoomCategoryInfo.Editable allows.
+        /// </summary>
+        public void FillRoomcategoryCombo()
+        {
+            isRoomCategorySearch = false;
+            RoomCategorySP objRoomCategorySP = new RoomCategorySP();
+            DataTable dtblCategory = objRoomCategorySP.RoomCategoryViewAll();
+            cmbcategory.DataSource = dtblCategory;
+            cmbcategory.DisplayMember = "Room Category Name";
+            cmbcategory.ValueMember = "Room Category Id";
+            cmbcategory.SelectedIndex = -1;
+            cmbSearchRoomCategory.DataSource = new DataView(dtblCategory, "Editable = true", "", DataViewRowState.CurrentRows);
+            cmbSearchRoomCategory.DisplayMember = "Room Category Name";
+            cmbSearchRoomCategory.ValueMember = "Room Category Id";
+            cmbSearchRoomCategory.SelectedIndex = -1;
+            isRoomCategorySearch = true;
+        }
+
+        public void FillRoomDetailsSearchCombo()
+        {
+            isRoomSearch1 = false;
+            RoomSP objRoomSP = new RoomSP();
+            cmbRoomDetailsSearch.DataSource = objRoomSP.RoomViewAll();
+            cmbRoomDetailsSearch.DisplayMember = "Room Name";
+            cmbRoomDetailsSearch.ValueMember = "Room Id";
+            cmbRoomDetailsSearch.SelectedIndex = -1;
+            isRoomSearch1 = true;
+        }
+
+        /// <summary>
+        /// Puts the room panel back into new-room mode.
+        /// </summary>
+        public void ClearRoomDetails()
+        {
+            FillRoomDetailsSearchCombo();
+            txtroomName.Clear();
+            txtnoDivision.Clear();
+            txtdescription.Clear();
+            cmbcategory.SelectedIndex = -1;
+            cmbcategory.Enabled = true;
+            cmbdivision.SelectedIndex = -1;
+            cmbdivision.Enabled = true;
+            dgvroom.Rows.Clear();
+            dtblDeleteDivision.Rows.Clear();
+            isRoomEdit = false;
+            isbtngenerate = false;
+            txtroomName.Focus();
+        }
+
+        public void DeletedDivisonsID(string strDivisionId)
+        {
+            dtblDeleteDivision.Rows.Add(strDivisionId);
+        }
+
+        /// <summary>
+        /// Column 0 division id, 1 room id, 2 name, 3 order number, 4 description.
+        /// </summary>
+        public void FillDivisionOrderGrid()
+        {
+            dgvDivisionOrder.Rows.Clear();
+            DivisionSP objDivisionSP = new DivisionSP();
+            DataTable dtblDivision = objDivisionSP.DivisionViewAll();
+            int count = 0;
+            foreach (DataRow dr in dtblDivision.Rows)
+            {
+                dgvDivisionOrder.Rows.Add();
+                for (int inColumn = 0; inColumn < 5; inColumn++)
+                {
+                    dgvDivisionOrder.Rows[count].Cells[inColumn].Value = dr.ItemArray[inColumn].ToString();
+                }
+                count++;
+            }
+            dgvDivisionOrder.Columns[0].Visible = false;
+            dgvDivisionOrder.Columns[1].Visible = false;
+            dgvDivisionOrder.Columns[4].Visible = false;
+            isDivisionorder = false;
+        }
+
+        /// <summary>
+        /// Column 0 teacher id, 1 code, 2 name, 3 maximum periods, 4 order number, 5 gender,
+        /// 6 address, 7 phone, 8 e-mail, 9 colour, 10 description.
+        /// </summary>
+        public void FillTeacherOrderGrid()
+        {
+            dgvteacher.Rows.Clear();
+            TeacherSP objTeacherSP = new TeacherSP();
+            DataTable dtblTeacher = objTeacherSP.TeacherViewAllByOrderNo();
+            int count = 0;
+            foreach (DataRow dr in dtblTeacher.Rows)
+            {
+                dgvteacher.Rows.Add();
+                for (int inColumn = 0; inColumn < 11; inColumn++)
+                {
+                    dgvteacher.Rows[count].Cells[inColumn].Value = dr.ItemArray[inColumn].ToString();
+                }
+                count++;
+            }
+            isTeacherorder = false;
+        }
+
+        /// <summary>
+        /// Puts the teacher panel back into add mode, as ClearSubject does for subjects.
+        /// </summary>
+        public void ClearTeacherDetails()
+        {
+            isTeacherEdit = false;
+            txtteacherName.Clear();
+            txtteacherCode.Clear();
+            rbtnteacherMale.Checked = false;
+            rbtnteacherFemale.Checked = false;
+            txtteacherAddress.Clear();
+            txtteacherPhone.Clear();
+            txtteacherEmail.Clear();
+            txtteacherPeriod.Clear();
+            txtteacherDescription.Clear();
+            FillTeacherGrid();
+            txtteacherName.Focus();
+            strTeacherID = "";
+            isTeacherCellEnter = false;
+        }
+
         public void EditRoomDetails()
         {
             if (cmbRoomDetailsSearch.Text != "")

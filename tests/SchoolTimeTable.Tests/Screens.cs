@@ -35,6 +35,39 @@ namespace SchoolTimeTable.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// The main window with the menus an Admin's log-in turns on, for a new school of its own
+        /// that Dispose drops.
+        /// </summary>
+        public sealed class SchoolWindow : System.IDisposable
+        {
+            public readonly MDISchoolTimeTabe Mdi = new MDISchoolTimeTabe();
+            private readonly string schoolId = "t" + System.DateTime.Now.Ticks;
+
+            public SchoolWindow()
+            {
+                SchoolInfo._schoolId = schoolId;
+                Mdi.Show();
+                Mdi.EnableMenuItems();
+                Mdi.EnableInnerMenuItems();
+                Application.DoEvents();
+            }
+
+            /// <summary>Clicks the menu item and returns the screen it opens.</summary>
+            public T Open<T>(string menuItem) where T : Form
+            {
+                MenuItem(Mdi, menuItem).PerformClick();
+                Application.DoEvents();
+                return (T)Application.OpenForms[typeof(T).Name];
+            }
+
+            public void Dispose()
+            {
+                Mdi.Dispose();
+                DropSchool(schoolId);
+            }
+        }
+
         /// <summary>Takes a school that a test made out of the list and drops its database.</summary>
         public static void DropSchool(string schoolId)
         {
