@@ -605,3 +605,84 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- subject_period_settings
+CREATE PROCEDURE subject_period_settings_Add(IN subject_period_id VARCHAR(50), IN room_id VARCHAR(50),
+    IN subject_id VARCHAR(50), IN no_of_periods INT, IN description VARCHAR(255))
+BEGIN
+    INSERT INTO subject_period_settings (subject_period_id, room_id, subject_id, no_of_periods, description)
+    VALUES (subject_period_id, room_id, subject_id, no_of_periods, description);
+END //
+
+CREATE PROCEDURE subject_period_settings_Edit(IN subject_period_id VARCHAR(50), IN room_id VARCHAR(50),
+    IN subject_id VARCHAR(50), IN no_of_periods INT, IN description VARCHAR(255))
+BEGIN
+    UPDATE subject_period_settings s SET s.room_id = room_id, s.subject_id = subject_id,
+        s.no_of_periods = no_of_periods, s.description = description
+    WHERE s.subject_period_id = subject_period_id;
+END //
+
+CREATE PROCEDURE subject_period_settings_Delete(IN subject_period_id VARCHAR(50))
+BEGIN
+    DELETE s FROM subject_period_settings s WHERE s.subject_period_id = subject_period_id;
+END //
+
+CREATE PROCEDURE subject_period_settings_DeleteByRoomId(IN room_id VARCHAR(50))
+BEGIN
+    DELETE s FROM subject_period_settings s WHERE s.room_id = room_id;
+END //
+
+CREATE PROCEDURE subject_period_settings_View(IN subject_period_id VARCHAR(50))
+BEGIN
+    SELECT s.subject_period_id AS `Subject Period Id`, s.room_id AS `Room Id`, s.subject_id AS `Subject Id`,
+        s.no_of_periods AS `No Of Periods`, s.description AS `Description`
+    FROM subject_period_settings s WHERE s.subject_period_id = subject_period_id;
+END //
+
+CREATE PROCEDURE subject_period_settings_ViewAll()
+BEGIN
+    SELECT s.subject_period_id AS `Subject Period Id`, s.room_id AS `Room Id`, s.subject_id AS `Subject Id`,
+        s.no_of_periods AS `No Of Periods`, s.description AS `Description`
+    FROM subject_period_settings s ORDER BY CAST(s.subject_period_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE subject_period_settings_ViewByRoomID(IN room_id VARCHAR(50))
+BEGIN
+    SELECT s.subject_period_id AS `Subject Period Id`, s.room_id AS `Room Id`, s.subject_id AS `Subject Id`,
+        s.no_of_periods AS `No Of Periods`, s.description AS `Description`
+    FROM subject_period_settings s WHERE s.room_id = room_id ORDER BY CAST(s.subject_period_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE subject_period_settings_MaxSubjectPeriodId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(s.subject_period_id AS UNSIGNED)), 0) + 1 FROM subject_period_settings s;
+END //
+
+-- Total periods already given to a room: NULL when it has none.
+CREATE PROCEDURE ViewSubjectPeriodSumOfPeriodsByRoomID(IN room_id VARCHAR(50))
+BEGIN
+    SELECT SUM(s.no_of_periods) FROM subject_period_settings s WHERE s.room_id = room_id;
+END //
+
+-- The periods of a room's week.
+CREATE PROCEDURE room_day_settings_SumOfPeriodsByRoomID(IN room_id VARCHAR(50))
+BEGIN
+    SELECT COALESCE(SUM(s.no_of_periods), 0) FROM room_day_settings s WHERE s.room_id = room_id;
+END //
+
+CREATE PROCEDURE room_ViewAllClasses()
+BEGIN
+    SELECT r.room_id AS `Room Id`, r.room_name AS `Room Name` FROM room r
+    WHERE r.room_category_id = '1' ORDER BY CAST(r.room_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE subject_ViewAll()
+BEGIN
+    SELECT s.subject_id AS `Subject ID`, s.subject_name AS `Subject Name`, s.subject_code AS `Subject Code`,
+        s.priority AS `Priority`, s.subject_colour AS `Subject Colour`, s.description AS `Description`
+    FROM subject s ORDER BY s.subject_name;
+END //
+
+DELIMITER ;

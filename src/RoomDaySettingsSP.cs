@@ -156,5 +156,36 @@ namespace SchoolTimeTable
             }
             return strMax;
         }
+
+        // The periods of the room's week, the sum over its days
+        public int ViewSumOfTotalPeriodsByRoomID(string pRoomId)
+        {
+            int inValue = 0;
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlCommand cmd = new SqlCommand("room_day_settings_SumOfPeriodsByRoomID", sqlcon);
+                cmd.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = cmd.Parameters.Add("@room_id", SqlDbType.VarChar);
+                param.Value = pRoomId;
+
+                inValue = int.Parse(cmd.ExecuteScalar().ToString());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return inValue;
+        }
     }
 }

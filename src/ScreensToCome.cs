@@ -6,14 +6,6 @@ namespace SchoolTimeTable
     // of its name until its own issue writes it in a file of its own and takes it out of here.
 
 
-    public class frmSubjectPeriodSettings : Form
-    {
-        public frmSubjectPeriodSettings()
-        {
-            this.Name = "frmSubjectPeriodSettings";
-            this.Text = "Subject Period Settings";
-        }
-    }
 
     public class frmCombinedPeriod : Form
     {
