@@ -686,3 +686,164 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- division, for the allotments
+CREATE PROCEDURE division_ViewAllLabDivision()
+BEGIN
+    SELECT d.division_name AS `Division Name`, d.division_id AS `Division Id` FROM division d
+    JOIN room r ON r.room_id = d.room_id WHERE r.room_category_id <> '1'
+    ORDER BY d.order_no, CAST(d.division_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE division_ViewLabDivisionDetailsForAllotment(IN lab_division_id VARCHAR(50))
+BEGIN
+    SELECT d.division_name AS `Class`, s.subject_name AS `Subject`, a.no_of_periods AS `Periods`,
+        t.teacher_name AS `Teacher`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id
+    LEFT JOIN subject s ON s.subject_id = a.subject_id LEFT JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE a.lab_division_id = lab_division_id ORDER BY d.order_no, s.subject_name;
+END //
+
+CREATE PROCEDURE division_ViewExtraDivisionDetailsForAllotment(IN division_id VARCHAR(50))
+BEGIN
+    SELECT d.division_name AS `Class`, s.subject_name AS `Subject`, a.no_of_periods AS `Periods`,
+        t.teacher_name AS `Teacher`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id
+    LEFT JOIN subject s ON s.subject_id = a.subject_id LEFT JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE a.division_id = division_id ORDER BY s.subject_name;
+END //
+
+CREATE PROCEDURE room_day_settings_ViewDayAndPeriodsByRoomID(IN room_id VARCHAR(50))
+BEGIN
+    SELECT s.day_id AS `Day Id`, s.no_of_periods AS `No Of Periods` FROM room_day_settings s
+    WHERE s.room_id = room_id ORDER BY CAST(s.day_id AS UNSIGNED);
+END //
+
+-- teacher list for the allotment grids
+CREATE PROCEDURE teacher_ViewAll()
+BEGIN
+    SELECT t.teacher_id AS `Teacher ID`, t.teacher_name AS `Teacher Name`, t.teacher_code AS `Teacher Code`,
+        t.max_periods AS `Maximum Period`, t.order_no AS `Order Number`, t.gender AS `Gender`, t.address AS `Address`,
+        t.phoneno AS `Phone Number`, t.email_id AS `Email ID`, t.teacher_colour AS `Teacher Colour`,
+        t.description AS `Description`
+    FROM teacher t ORDER BY t.teacher_name;
+END //
+
+-- allotment: a teacher taking a subject with a class for a number of periods. Rows of a
+-- combined entry carry combined_details_id, rows of a lab bifurcation bifurcation_details_id.
+CREATE PROCEDURE allotment_Add(IN allotment_id VARCHAR(50), IN division_id VARCHAR(50), IN subject_id VARCHAR(50),
+    IN combined_details_id VARCHAR(50), IN bifurcation_details_id VARCHAR(50), IN teacher_id VARCHAR(50),
+    IN lab_division_id VARCHAR(50), IN charge BOOLEAN, IN no_of_periods INT, IN remaining_periods INT,
+    IN continous_periods INT, IN description VARCHAR(255))
+BEGIN
+    INSERT INTO allotment (allotment_id, division_id, subject_id, teacher_id, no_of_periods, continous_periods,
+        remaining_periods, charge, lab_division_id, combined_details_id, bifurcation_details_id, description)
+    VALUES (allotment_id, division_id, subject_id, teacher_id, no_of_periods, continous_periods,
+        remaining_periods, charge, lab_division_id, combined_details_id, bifurcation_details_id, description);
+END //
+
+CREATE PROCEDURE allotment_Edit(IN allotment_id VARCHAR(50), IN division_id VARCHAR(50), IN subject_id VARCHAR(50),
+    IN combined_details_id VARCHAR(50), IN bifurcation_details_id VARCHAR(50), IN teacher_id VARCHAR(50),
+    IN lab_division_id VARCHAR(50), IN charge BOOLEAN, IN no_of_periods INT, IN remaining_periods INT,
+    IN continous_periods INT, IN description VARCHAR(255))
+BEGIN
+    UPDATE allotment a SET a.division_id = division_id, a.subject_id = subject_id,
+        a.combined_details_id = combined_details_id, a.bifurcation_details_id = bifurcation_details_id,
+        a.teacher_id = teacher_id, a.lab_division_id = lab_division_id, a.charge = charge,
+        a.no_of_periods = no_of_periods, a.remaining_periods = remaining_periods,
+        a.continous_periods = continous_periods, a.description = description
+    WHERE a.allotment_id = allotment_id;
+END //
+
+CREATE PROCEDURE allotment_View(IN allotment_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
+        a.combined_details_id AS `Combined Details ID`, a.bifurcation_details_id AS `Bifurcation Details ID`,
+        a.teacher_id AS `Teacher ID`, a.lab_division_id AS `Lab Division ID`, a.charge AS `Class Charge`,
+        a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
+        a.continous_periods AS `Continuous Periods`, a.description AS `Description`
+    FROM allotment a WHERE a.allotment_id = allotment_id;
+END //
+
+-- The allotment columns, then the lab bifurcation master of a bifurcation row.
+CREATE PROCEDURE allotment_ViewByDivisionId(IN division_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
+        a.combined_details_id AS `Combined Details ID`, a.bifurcation_details_id AS `Bifurcation Details ID`,
+        a.teacher_id AS `Teacher ID`, a.lab_division_id AS `Lab Division ID`, a.charge AS `Class Charge`,
+        a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
+        a.continous_periods AS `Continuous Periods`, a.description AS `Description`,
+        b.bifurcation_master_id AS `Bifurcation Master ID`
+    FROM allotment a LEFT JOIN lab_bifurcation_details b ON b.bifurcation_details_id = a.bifurcation_details_id
+    WHERE a.division_id = division_id ORDER BY CAST(a.allotment_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE allotment_MaxAllotmentId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(a.allotment_id AS UNSIGNED)), 0) + 1 FROM allotment a;
+END //
+
+CREATE PROCEDURE allotment_DeleteNonCombainAndBifurByAllotID(IN allotment_id VARCHAR(50))
+BEGIN
+    DELETE a FROM allotment a WHERE a.allotment_id = allotment_id
+        AND COALESCE(a.combined_details_id, '') = '' AND COALESCE(a.bifurcation_details_id, '') = '';
+END //
+
+CREATE PROCEDURE allotment_DeleteByDivisionIdWithOutCBIandLAB(IN division_id VARCHAR(50))
+BEGIN
+    DELETE a FROM allotment a WHERE a.division_id = division_id
+        AND COALESCE(a.combined_details_id, '') = '' AND COALESCE(a.bifurcation_details_id, '') = '';
+END //
+
+-- The periods a teacher has in the other classes.
+CREATE PROCEDURE allotment_SumOfPeriodsByTeacherId(IN teacher_id VARCHAR(50), IN division_id VARCHAR(50))
+BEGIN
+    SELECT SUM(a.no_of_periods) FROM allotment a WHERE a.teacher_id = teacher_id AND a.division_id <> division_id;
+END //
+
+-- The periods a lab division has from the other classes.
+CREATE PROCEDURE allotment_SumofPeriodsbyLabDivisionIdClassTwo(IN lab_division_id VARCHAR(50), IN division_id VARCHAR(50))
+BEGIN
+    SELECT SUM(a.no_of_periods) FROM allotment a
+    WHERE a.lab_division_id = lab_division_id AND a.division_id <> division_id;
+END //
+
+-- The periods of a class's lab bifurcations, each counted once.
+CREATE PROCEDURE allotment_SumOfBifurPeriodsByDivisionID(IN division_id VARCHAR(50))
+BEGIN
+    SELECT SUM(m.no_of_periods) FROM lab_bifurcation_master m WHERE m.division_id = division_id;
+END //
+
+-- timetable: a slot of a teacher's week (teacher, day, period), free while it has no allotment.
+CREATE PROCEDURE timetable_Add(IN timetable_id VARCHAR(50), IN allotment_id VARCHAR(50), IN teacher_id VARCHAR(50),
+    IN subject_id VARCHAR(50), IN division_id VARCHAR(50), IN lab_division_id VARCHAR(50), IN day_id VARCHAR(50),
+    IN combined_master_id VARCHAR(50), IN bifurcation_master_id VARCHAR(50), IN period_no INT, IN block BOOLEAN,
+    IN `lock` BOOLEAN, IN description VARCHAR(255))
+BEGIN
+    INSERT INTO timetable (timetable_id, division_id, day_id, period_no, allotment_id, subject_id, teacher_id,
+        lab_division_id, combined_master_id, bifurcation_master_id, `lock`, block, description)
+    VALUES (timetable_id, division_id, day_id, period_no, allotment_id, subject_id, teacher_id,
+        lab_division_id, combined_master_id, bifurcation_master_id, `lock`, block, description);
+END //
+
+CREATE PROCEDURE timetable_MaxTimetableId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(t.timetable_id AS UNSIGNED)), 0) + 1 FROM timetable t;
+END //
+
+CREATE PROCEDURE timetable_MaxOfPeriodNoByDayAndTeacherIDs(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50))
+BEGIN
+    SELECT MAX(t.period_no) FROM timetable t WHERE t.teacher_id = teacher_id AND t.day_id = day_id;
+END //
+
+-- Frees the slots an allotment held.
+CREATE PROCEDURE timetable_RemoveByAllotmentId(IN allotment_id VARCHAR(50))
+BEGIN
+    UPDATE timetable t SET t.allotment_id = '', t.subject_id = '', t.division_id = '', t.lab_division_id = '',
+        t.combined_master_id = '', t.bifurcation_master_id = '', t.`lock` = FALSE
+    WHERE t.allotment_id = allotment_id;
+END //
+
+DELIMITER ;

@@ -203,5 +203,91 @@ namespace SchoolTimeTable
             }
             return strMax;
         }
+
+        // Name and id of every division of a lab, the rooms outside the class room category
+        public DataTable ViewAllLabDivisionInRoomCategoryClass()
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("division_ViewAllLabDivision", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
+
+        // Class, subject, periods and teacher of the allotments that use a lab division
+        public DataTable ViewLabDivisionDetailsForAllotment(string pLabDivisionId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("division_ViewLabDivisionDetailsForAllotment", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@lab_division_id", SqlDbType.VarChar);
+                param.Value = pLabDivisionId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
+
+        // Class, subject, periods and teacher of the allotments made to a division outside the class rooms
+        public DataTable ViewExtraDivisionDetailsForAllotment(string pDivisionId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("division_ViewExtraDivisionDetailsForAllotment", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@division_id", SqlDbType.VarChar);
+                param.Value = pDivisionId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
     }
 }

@@ -187,5 +187,35 @@ namespace SchoolTimeTable
             }
             return inValue;
         }
+
+        // Day id and number of periods of each of the room's days
+        public DataTable ViewDayAndPeriodsByRoomID(string pRoomId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("room_day_settings_ViewDayAndPeriodsByRoomID", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@room_id", SqlDbType.VarChar);
+                param.Value = pRoomId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
     }
 }

@@ -25,14 +25,6 @@ namespace SchoolTimeTable
         }
     }
 
-    public class frmClassAllotment : Form
-    {
-        public frmClassAllotment()
-        {
-            this.Name = "frmClassAllotment";
-            this.Text = "Class Wise Entry";
-        }
-    }
 
     public class frmTeacherAllotment : Form
     {

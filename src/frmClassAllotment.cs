@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using PriraLio.BOL;
-using PriraLio.IDAL;
-using PriraLio.SqlClientDAL;
 
 namespace SchoolTimeTable
 {

@@ -1,0 +1,121 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SchoolTimeTable.Tests
+{
+    public class ClassAllotmentTests
+    {
+        private const string Caption = "Welnetor edutimer demo: ";
+
+        /// <summary>Two subjects and two teachers, as General Settings would have saved them.</summary>
+        internal static void AddSubjectsAndTeachers()
+        {
+            foreach (string name in new[] { "Maths", "English" })
+            {
+                var subject = new SubjectInfo { SubjectId = new SubjectSP().MaxOfSubjectId(), SubjectName = name, SubjectCode = name, Priority = "1" };
+                new SubjectSP().SubjectAdd(subject);
+                var teacher = new TeacherInfo { TeacherId = new TeacherSP().MaxOfTeacherID(), TeacherName = name + " Teacher", TeacherCode = name.Substring(0, 2) };
+                teacher.OrderNo = int.Parse(teacher.TeacherId);
+                new TeacherSP().TeacherAdd(teacher);
+            }
+        }
+
+        private static DataGridView OpenClass(Screens.SchoolWindow school, string divisionId, out frmClassAllotment form)
+        {
+            form = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
+            Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = divisionId;
+            return Screens.Control<DataGridView>(form, "dgvClassAllotment");
+        }
+
+        private static void AddRow(DataGridView grid, string subject, string teacher, string periods, string continuous)
+        {
+            int row = grid.Rows.Add();
+            grid.Rows[row].Cells["classSubject"].Value = subject;
+            grid.Rows[row].Cells["classTeacher"].Value = teacher;
+            grid.Rows[row].Cells["classNoPeriod"].Value = periods;
+            grid.Rows[row].Cells["continuousPeriod"].Value = continuous;
+        }
+
+        private static string[] Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[6].Value != null)
+                .Select(r => r.Cells[0].Value + "/" + r.Cells[1].Value + "/" + r.Cells[2].Value + "/" + r.Cells[5].Value).ToArray();
+        }
+
+        [Fact]
+        public void AllotmentsOfAClassAreSavedReadBackChangedAndDeleted()
+        {
+            using (var boxes = new MessageBoxes())
+            using (var school = new Screens.SchoolWindow())
+            {
+                AddSubjectsAndTeachers();
+                frmClassAllotment form;
+                DataGridView grid = OpenClass(school, "1", out form);
+                AddRow(grid, "1", "1", "6", "2");
+                AddRow(grid, "2", "2", "5", "");
+                Screens.Click(form, "btnSave");
+                form.Close();
+
+                grid = OpenClass(school, "1", out form);
+                Assert.Equal(new[] { "1/1/6/2", "2/2/5/1" }, Rows(grid));
+                Assert.Equal("11", Screens.Control<Label>(form, "lblTotal").Text);
+                Assert.Equal(6, new AllotmentSP().AllotmentView("1").RemainingPeriods);
+
+                grid.Rows[0].Cells[2].Value = "4";
+                Screens.Click(form, "btnSave");
+                Assert.Equal(new[] { "1/1/4/2", "2/2/5/1" }, Rows(grid));
+
+                // The user's Delete key on the row: the grid asks UserDeletingRow, then removes it.
+                grid.CurrentCell = grid.Rows[1].Cells[2];
+                var deleting = new DataGridViewRowCancelEventArgs(grid.Rows[1]);
+                form.GetType().GetMethod("dgvClassAllotment_UserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { grid, deleting });
+                grid.Rows.RemoveAt(1);
+                grid.CurrentCell = grid.Rows[0].Cells[2];
+                Screens.Click(form, "btnSave");
+                Assert.Equal(new[] { "1/1/4/2" }, Rows(grid));
+                Assert.Equal("", new AllotmentSP().AllotmentView("2").AllotmentId ?? "");
+                Assert.Equal(new[] { "Saved Successfully", "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
+            }
+        }
+
+        [Fact]
+        public void ClassTotalPastTheRoomWeekIsRefused()
+        {
+            using (var boxes = new MessageBoxes())
+            using (var school = new Screens.SchoolWindow())
+            {
+                AddSubjectsAndTeachers();
+                frmClassAllotment form;
+                DataGridView grid = OpenClass(school, "3", out form);
+                AddRow(grid, "1", "1", "40", "");
+                AddRow(grid, "2", "2", "3", "");
+                Screens.Click(form, "btnSave");
+
+                Assert.Equal(0, new AllotmentSP().AllotmentViewByDivisionId("3").Rows.Count);
+                Assert.Equal(new[] { Caption + "Exceeded class period " }, boxes.Shown);
+            }
+        }
+
+        [Fact]
+        public void CombinedAndLabRowsShowTheLockAndStayReadOnly()
+        {
+            using (var boxes = new MessageBoxes())
+            using (var school = new Screens.SchoolWindow())
+            {
+                AddSubjectsAndTeachers();
+                var combined = new AllotmentInfo { AllotmentId = "1", DivisionId = "1", SubjectId = "1", TeacherId = "1", NoOfPeriods = 3, RemainingPeriods = 3, ContinousPeriods = 1, CombinedDetailsId = "1", BifurcationDetailsId = "", LabDivisionId = "", Description = "" };
+                new AllotmentSP().AllotmentAdd(combined);
+                frmClassAllotment form;
+                DataGridView grid = OpenClass(school, "1", out form);
+
+                Assert.True(grid.Rows[0].ReadOnly);
+                Assert.IsType<TextAndImageCell>(grid.Rows[0].Cells[5]);
+                Assert.NotNull(((TextAndImageCell)grid.Rows[0].Cells[5]).Image);
+                Assert.Empty(boxes.Shown);
+            }
+        }
+    }
+}
