@@ -847,3 +847,92 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- A combined entry: one teacher takes one subject with several classes together. Its classes
+-- share combined_master_id; each has a details row, which its allotment names.
+CREATE TABLE combined_teacher_class_details (
+    combined_details_id VARCHAR(50) PRIMARY KEY,
+    combined_master_id VARCHAR(50),
+    division_id VARCHAR(50)
+);
+
+DELIMITER //
+
+CREATE PROCEDURE combined_teacher_class_details_Add(IN combined_details_id VARCHAR(50),
+    IN combined_master_id VARCHAR(50), IN division_id VARCHAR(50))
+BEGIN
+    INSERT INTO combined_teacher_class_details (combined_details_id, combined_master_id, division_id)
+    VALUES (combined_details_id, combined_master_id, division_id);
+END //
+
+CREATE PROCEDURE combined_teacher_class_details_Delete(IN combined_details_id VARCHAR(50))
+BEGIN
+    DELETE c FROM combined_teacher_class_details c WHERE c.combined_details_id = combined_details_id;
+END //
+
+CREATE PROCEDURE combined_teacher_class_details_View(IN combined_details_id VARCHAR(50))
+BEGIN
+    SELECT c.combined_details_id AS `Combined Details Id`, c.combined_master_id AS `Combined Master Id`,
+        c.division_id AS `Division Id`
+    FROM combined_teacher_class_details c WHERE c.combined_details_id = combined_details_id;
+END //
+
+CREATE PROCEDURE combined_teacher_class_details_ViewByMasterId(IN combined_master_id VARCHAR(50))
+BEGIN
+    SELECT c.combined_details_id AS `Combined Details Id`, c.combined_master_id AS `Combined Master Id`,
+        c.division_id AS `Division Id`
+    FROM combined_teacher_class_details c WHERE c.combined_master_id = combined_master_id
+    ORDER BY CAST(c.combined_details_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE combined_teacher_class_details_ViewAll()
+BEGIN
+    SELECT c.combined_master_id AS `Combined Master Id`, MAX(t.teacher_name) AS `Teacher`,
+        MAX(s.subject_name) AS `Subject`, MAX(a.no_of_periods) AS `Periods`,
+        MAX(a.continous_periods) AS `Continuous Periods`,
+        GROUP_CONCAT(d.division_name ORDER BY d.order_no SEPARATOR ', ') AS `Classes`
+    FROM combined_teacher_class_details c
+    JOIN allotment a ON a.combined_details_id = c.combined_details_id
+    JOIN division d ON d.division_id = c.division_id
+    LEFT JOIN teacher t ON t.teacher_id = a.teacher_id LEFT JOIN subject s ON s.subject_id = a.subject_id
+    GROUP BY c.combined_master_id ORDER BY CAST(c.combined_master_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE combined_teacher_class_details_MaxDetailsId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(c.combined_details_id AS UNSIGNED)), 0) + 1 FROM combined_teacher_class_details c;
+END //
+
+CREATE PROCEDURE combined_teacher_class_details_MaxMasterId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(c.combined_master_id AS UNSIGNED)), 0) + 1 FROM combined_teacher_class_details c;
+END //
+
+CREATE PROCEDURE allotment_ViewByCombinedDetailsId(IN combined_details_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
+        a.combined_details_id AS `Combined Details ID`, a.bifurcation_details_id AS `Bifurcation Details ID`,
+        a.teacher_id AS `Teacher ID`, a.lab_division_id AS `Lab Division ID`, a.charge AS `Class Charge`,
+        a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
+        a.continous_periods AS `Continuous Periods`, a.description AS `Description`
+    FROM allotment a WHERE a.combined_details_id = combined_details_id;
+END //
+
+CREATE PROCEDURE allotment_DeleteByCombinedDetailsId(IN combined_details_id VARCHAR(50))
+BEGIN
+    DELETE a FROM allotment a WHERE a.combined_details_id = combined_details_id;
+END //
+
+-- The allotments of every combined entry, then the entry's combined master id.
+CREATE PROCEDURE allotment_CombinedEntryViewAll()
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
+        a.combined_details_id AS `Combined Details ID`, a.bifurcation_details_id AS `Bifurcation Details ID`,
+        a.teacher_id AS `Teacher ID`, a.lab_division_id AS `Lab Division ID`, a.charge AS `Class Charge`,
+        a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
+        a.continous_periods AS `Continuous Periods`, c.combined_master_id AS `Combined Master ID`
+    FROM allotment a JOIN combined_teacher_class_details c ON c.combined_details_id = a.combined_details_id
+    ORDER BY CAST(c.combined_master_id AS UNSIGNED), CAST(a.allotment_id AS UNSIGNED);
+END //
+
+DELIMITER ;

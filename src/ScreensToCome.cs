@@ -7,14 +7,6 @@ namespace SchoolTimeTable
 
 
 
-    public class frmCombinedPeriod : Form
-    {
-        public frmCombinedPeriod()
-        {
-            this.Name = "frmCombinedPeriod";
-            this.Text = "Combined Teacher/Subject";
-        }
-    }
 
     public class frmLabBifurcation : Form
     {
