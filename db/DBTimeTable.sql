@@ -936,3 +936,127 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- lab_bifurcation_master: a class split into lab groups for a number of periods; each group is a
+-- lab_bifurcation_details row, whose allotment names it.
+CREATE PROCEDURE lab_bifurcation_master_Add(IN bifurcation_master_id VARCHAR(50), IN division_id VARCHAR(50),
+    IN continous_periods INT, IN no_of_periods INT)
+BEGIN
+    INSERT INTO lab_bifurcation_master (bifurcation_master_id, division_id, continous_periods, no_of_periods)
+    VALUES (bifurcation_master_id, division_id, continous_periods, no_of_periods);
+END //
+
+CREATE PROCEDURE lab_bifurcation_master_Edit(IN bifurcation_master_id VARCHAR(50), IN division_id VARCHAR(50),
+    IN continous_periods INT, IN no_of_periods INT)
+BEGIN
+    UPDATE lab_bifurcation_master m SET m.division_id = division_id, m.continous_periods = continous_periods,
+        m.no_of_periods = no_of_periods
+    WHERE m.bifurcation_master_id = bifurcation_master_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_master_Delete(IN bifurcation_master_id VARCHAR(50))
+BEGIN
+    DELETE m FROM lab_bifurcation_master m WHERE m.bifurcation_master_id = bifurcation_master_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_master_View(IN bifurcation_master_id VARCHAR(50))
+BEGIN
+    SELECT m.bifurcation_master_id AS `Bifucation Master ID`, m.division_id AS `Division ID`,
+        m.continous_periods AS `Continous Periods`, m.no_of_periods AS `No of Periods`
+    FROM lab_bifurcation_master m WHERE m.bifurcation_master_id = bifurcation_master_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_master_ViewAll()
+BEGIN
+    SELECT m.bifurcation_master_id AS `Bifucation Master ID`, d.division_name AS `Class`,
+        m.no_of_periods AS `No of Periods`, m.continous_periods AS `Continous Periods`
+    FROM lab_bifurcation_master m JOIN division d ON d.division_id = m.division_id
+    ORDER BY d.order_no, CAST(m.bifurcation_master_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE lab_bifurcation_master_MaxBifurcationMasterId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(m.bifurcation_master_id AS UNSIGNED)), 0) + 1 FROM lab_bifurcation_master m;
+END //
+
+-- The lab bifurcation periods of a class: NULL when it has none.
+CREATE PROCEDURE ViewSumOfLabperiodsByDivision(IN division_id VARCHAR(50))
+BEGIN
+    SELECT SUM(m.no_of_periods) FROM lab_bifurcation_master m WHERE m.division_id = division_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_Add(IN bifurcation_details_id VARCHAR(50), IN bifurcation_master_id VARCHAR(50),
+    IN lab_division_id VARCHAR(50), IN subject_id VARCHAR(50), IN teacher_id VARCHAR(50), IN description VARCHAR(255))
+BEGIN
+    INSERT INTO lab_bifurcation_details (bifurcation_details_id, bifurcation_master_id, lab_division_id, subject_id,
+        teacher_id, description)
+    VALUES (bifurcation_details_id, bifurcation_master_id, lab_division_id, subject_id, teacher_id, description);
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_Edit(IN bifurcation_details_id VARCHAR(50), IN bifurcation_master_id VARCHAR(50),
+    IN lab_division_id VARCHAR(50), IN subject_id VARCHAR(50), IN teacher_id VARCHAR(50), IN description VARCHAR(255))
+BEGIN
+    UPDATE lab_bifurcation_details b SET b.bifurcation_master_id = bifurcation_master_id,
+        b.lab_division_id = lab_division_id, b.subject_id = subject_id, b.teacher_id = teacher_id,
+        b.description = description
+    WHERE b.bifurcation_details_id = bifurcation_details_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_Delete(IN bifurcation_details_id VARCHAR(50))
+BEGIN
+    DELETE b FROM lab_bifurcation_details b WHERE b.bifurcation_details_id = bifurcation_details_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_DeleteByMasterID(IN bifurcation_master_id VARCHAR(50))
+BEGIN
+    DELETE b FROM lab_bifurcation_details b WHERE b.bifurcation_master_id = bifurcation_master_id;
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_View(IN bifurcation_details_id VARCHAR(50))
+BEGIN
+    SELECT b.bifurcation_details_id AS `Bifurcation Details Id`, b.bifurcation_master_id AS `Bifurcation Master Id`,
+        b.lab_division_id AS `Lab Division Id`, b.subject_id AS `Subject Id`, b.teacher_id AS `Teacher Id`,
+        b.description AS `Description`
+    FROM lab_bifurcation_details b WHERE b.bifurcation_details_id = bifurcation_details_id;
+END //
+
+CREATE PROCEDURE ViewAllLabBifurcationDetailsByMasterId(IN bifurcation_master_id VARCHAR(50))
+BEGIN
+    SELECT b.bifurcation_details_id AS `Bifurcation Details Id`, b.bifurcation_master_id AS `Bifurcation Master Id`,
+        b.lab_division_id AS `Lab Division Id`, b.subject_id AS `Subject Id`, b.teacher_id AS `Teacher Id`,
+        b.description AS `Description`
+    FROM lab_bifurcation_details b WHERE b.bifurcation_master_id = bifurcation_master_id
+    ORDER BY CAST(b.bifurcation_details_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_ViewAll()
+BEGIN
+    SELECT b.bifurcation_details_id AS `Bifurcation Details Id`, b.bifurcation_master_id AS `Bifurcation Master Id`,
+        b.lab_division_id AS `Lab Division Id`, b.subject_id AS `Subject Id`, b.teacher_id AS `Teacher Id`,
+        b.description AS `Description`
+    FROM lab_bifurcation_details b ORDER BY CAST(b.bifurcation_details_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE lab_bifurcation_details_MaxBifurcationDetailsId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(b.bifurcation_details_id AS UNSIGNED)), 0) + 1 FROM lab_bifurcation_details b;
+END //
+
+CREATE PROCEDURE allotment_ViewByLabbifurcationDetailsID(IN bifurcation_details_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
+        a.combined_details_id AS `Combined Details ID`, a.bifurcation_details_id AS `Bifurcation Details ID`,
+        a.teacher_id AS `Teacher ID`, a.lab_division_id AS `Lab Division ID`, a.charge AS `Class Charge`,
+        a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
+        a.continous_periods AS `Continuous Periods`, a.description AS `Description`
+    FROM allotment a WHERE a.bifurcation_details_id = bifurcation_details_id;
+END //
+
+CREATE PROCEDURE allotment_DeleteByBifurcationDetailsId(IN bifurcation_details_id VARCHAR(50))
+BEGIN
+    DELETE a FROM allotment a WHERE a.bifurcation_details_id = bifurcation_details_id;
+END //
+
+DELIMITER ;

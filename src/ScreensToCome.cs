@@ -8,14 +8,6 @@ namespace SchoolTimeTable
 
 
 
-    public class frmLabBifurcation : Form
-    {
-        public frmLabBifurcation()
-        {
-            this.Name = "frmLabBifurcation";
-            this.Text = "Lab Bifurcation";
-        }
-    }
 
 
     public class frmTeacherAllotment : Form

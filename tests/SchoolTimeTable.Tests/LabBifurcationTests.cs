@@ -1,0 +1,61 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SchoolTimeTable.Tests
+{
+    public class LabBifurcationTests
+    {
+        private const string Caption = "Welnetor edutimer demo: ";
+
+        private static string[] Allotments(string divisionId)
+        {
+            return new AllotmentSP().AllotmentViewByDivisionId(divisionId).Rows.Cast<System.Data.DataRow>()
+                .Select(r => r[6] + "/" + r[2] + "/" + r[5] + "/" + r[8]).ToArray();
+        }
+
+        [Fact]
+        public void BifurcationIsSavedReopenedEditedAndDeletedWithItsAllotments()
+        {
+            using (var boxes = new MessageBoxes())
+            using (var school = new Screens.SchoolWindow())
+            {
+                ClassAllotmentTests.AddSubjectsAndTeachers();
+                var form = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
+                var groups = Screens.Control<DataGridView>(form, "dgvGroups");
+                var list = Screens.Control<DataGridView>(form, "dgvBifurcation");
+                Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = "1";
+                Screens.Control<TextBox>(form, "txtNoOfPeriods").Text = "4";
+                Screens.Control<TextBox>(form, "txtContinuousPeriods").Text = "2";
+                groups.Rows.Add(null, "4", "1", "1");
+                groups.Rows.Add(null, "5", "2", null);
+                Screens.Click(form, "btnSave");
+                groups.Rows[1].Cells[3].Value = "2";
+                Screens.Click(form, "btnSave");
+
+                Assert.Equal(new[] { "4/1/1/4", "5/2/2/4" }, Allotments("1"));
+                Assert.Equal("1A", list.Rows[0].Cells["Class"].Value);
+                frmClassAllotment allotment = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
+                Screens.Control<ComboBox>(allotment, "cmbClass").SelectedValue = "1";
+                Assert.True(Screens.Control<DataGridView>(allotment, "dgvClassAllotment").Rows[0].ReadOnly);
+                allotment.Close();
+
+                var load = form.GetType().GetMethod("dgvBifurcation_CellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                load.Invoke(form, new object[] { list, new DataGridViewCellEventArgs(1, 0) });
+                Assert.Equal(2, groups.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal("2", Screens.Control<TextBox>(form, "txtContinuousPeriods").Text);
+                Screens.Control<TextBox>(form, "txtNoOfPeriods").Text = "3";
+                groups.Rows[1].Cells[2].Value = "1";
+                Screens.Click(form, "btnSave");
+                Assert.Equal(new[] { "4/1/1/3", "5/1/2/3" }, Allotments("1"));
+
+                load.Invoke(form, new object[] { list, new DataGridViewCellEventArgs(1, 0) });
+                Screens.Click(form, "btnDelete");
+                Assert.Empty(Allotments("1"));
+                Assert.Equal(0, list.Rows.Count);
+                Assert.Equal(new[] { "Incomplete details", "Saved Successfully", "Saved Successfully", "Do you want to delete?" }.Select(m => Caption + m), boxes.Shown);
+            }
+        }
+    }
+}
