@@ -1060,3 +1060,41 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- allotments by teacher
+CREATE PROCEDURE allotment_ViewByTeacherId(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
+        a.combined_details_id AS `Combined Details ID`, a.bifurcation_details_id AS `Bifurcation Details ID`,
+        a.teacher_id AS `Teacher ID`, a.lab_division_id AS `Lab Division ID`, a.charge AS `Class Charge`,
+        a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
+        a.continous_periods AS `Continuous Periods`, a.description AS `Description`,
+        b.bifurcation_master_id AS `Bifurcation Master ID`
+    FROM allotment a LEFT JOIN lab_bifurcation_details b ON b.bifurcation_details_id = a.bifurcation_details_id
+    WHERE a.teacher_id = teacher_id ORDER BY CAST(a.allotment_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE allotment_DeleteByTeacherIdWithOutCBIandLAB(IN teacher_id VARCHAR(50))
+BEGIN
+    DELETE a FROM allotment a WHERE a.teacher_id = teacher_id
+        AND COALESCE(a.combined_details_id, '') = '' AND COALESCE(a.bifurcation_details_id, '') = '';
+END //
+
+-- The class a teacher has the charge of.
+CREATE PROCEDURE allotment_ChargeBasedOnTeacherID(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT a.division_id FROM allotment a WHERE a.teacher_id = teacher_id AND a.charge LIMIT 1;
+END //
+
+-- Frees a teacher's slots but those of combined entries and lab bifurcations.
+CREATE PROCEDURE timetable_RemoveByTeacherID(IN teacher_id VARCHAR(50))
+BEGIN
+    UPDATE timetable t SET t.allotment_id = '', t.subject_id = '', t.division_id = '', t.lab_division_id = '',
+        t.`lock` = FALSE
+    WHERE t.teacher_id = teacher_id AND COALESCE(t.combined_master_id, '') = ''
+        AND COALESCE(t.bifurcation_master_id, '') = '';
+END //
+
+DELIMITER ;

@@ -10,14 +10,6 @@ namespace SchoolTimeTable
 
 
 
-    public class frmTeacherAllotment : Form
-    {
-        public frmTeacherAllotment()
-        {
-            this.Name = "frmTeacherAllotment";
-            this.Text = "Teacher Wise Entry";
-        }
-    }
 
     public class frmTimeTableGenerator : Form
     {
