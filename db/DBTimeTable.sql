@@ -1098,3 +1098,55 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+CREATE PROCEDURE user_privilege_Add(IN privilege_id VARCHAR(50), IN username VARCHAR(50), IN form_name VARCHAR(255),
+    IN tab_name VARCHAR(255))
+BEGIN
+    INSERT INTO user_privilege (privilege_id, username, form_name, tab_name)
+    VALUES (privilege_id, username, form_name, tab_name);
+END //
+
+CREATE PROCEDURE user_privilege_DeleteByTabName(IN tab_name VARCHAR(255), IN username VARCHAR(50))
+BEGIN
+    DELETE p FROM user_privilege p WHERE p.tab_name = tab_name AND p.username = username;
+END //
+
+CREATE PROCEDURE user_privilege_ViewAllByTabName(IN tab_name VARCHAR(255), IN username VARCHAR(50))
+BEGIN
+    SELECT p.privilege_id AS `Privilege ID`, p.username AS `User Name`, p.form_name AS `Form Name`,
+        p.tab_name AS `Tab Name`
+    FROM user_privilege p WHERE p.tab_name = tab_name AND p.username = username
+    ORDER BY CAST(p.privilege_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE user_privilege_MaxPrivilegeID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(p.privilege_id AS UNSIGNED)), 0) + 1 FROM user_privilege p;
+END //
+
+CREATE PROCEDURE default_privilege_settings_Add(IN default_privilege_id VARCHAR(50), IN form_name VARCHAR(255),
+    IN tab_name VARCHAR(255))
+BEGIN
+    INSERT INTO default_privilege_settings (default_privilege_id, form_name, tab_name)
+    VALUES (default_privilege_id, form_name, tab_name);
+END //
+
+CREATE PROCEDURE default_privilege_settings_DeleteByTabName(IN tab_name VARCHAR(255))
+BEGIN
+    DELETE p FROM default_privilege_settings p WHERE p.tab_name = tab_name;
+END //
+
+CREATE PROCEDURE default_privilege_settings_ViewAllByTabName(IN tab_name VARCHAR(255))
+BEGIN
+    SELECT p.default_privilege_id AS `Default Privilege ID`, p.form_name AS `Form Name`, p.tab_name AS `Tab Name`
+    FROM default_privilege_settings p WHERE p.tab_name = tab_name ORDER BY CAST(p.default_privilege_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE default_privilege_settings_MaxDefaultPrivilegeID()
+BEGIN
+    SELECT COALESCE(MAX(CAST(p.default_privilege_id AS UNSIGNED)), 0) + 1 FROM default_privilege_settings p;
+END //
+
+DELIMITER ;

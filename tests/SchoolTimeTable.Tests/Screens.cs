@@ -50,6 +50,8 @@ namespace SchoolTimeTable.Tests
                 Mdi.Show();
                 Mdi.EnableMenuItems();
                 Mdi.EnableInnerMenuItems();
+                // A log-in closes the menu screen.
+                Application.OpenForms["frmMenu"].Close();
                 Application.DoEvents();
             }
 

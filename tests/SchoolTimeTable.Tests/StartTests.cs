@@ -6,7 +6,7 @@ namespace SchoolTimeTable.Tests
 {
     public class StartTests
     {
-        private static MDISchoolTimeTabe StartMainWindow()
+        internal static MDISchoolTimeTabe StartMainWindow()
         {
             var mdi = new MDISchoolTimeTabe();
             mdi.Show();
@@ -14,12 +14,12 @@ namespace SchoolTimeTable.Tests
             return mdi;
         }
 
-        private static frmSelectSchool SelectSchool(MDISchoolTimeTabe mdi, string schoolId, string password)
+        internal static frmSelectSchool SelectSchool(MDISchoolTimeTabe mdi, string schoolId, string password, string user = "admin")
         {
             mdi.SelectSchoolLoad();
             var select = (frmSelectSchool)Application.OpenForms["frmSelectSchool"];
             Screens.Control<ComboBox>(select, "cmbSchool").SelectedValue = schoolId;
-            Screens.Control<TextBox>(select, "txtUserName").Text = "admin";
+            Screens.Control<TextBox>(select, "txtUserName").Text = user;
             Screens.Control<TextBox>(select, "txtPassword").Text = password;
             Screens.Click(select, "btnLogin");
             return select;
