@@ -923,7 +923,8 @@ BEGIN
     DELETE a FROM allotment a WHERE a.combined_details_id = combined_details_id;
 END //
 
--- The allotments of every combined entry, then the entry's combined master id.
+-- The allotments of the combined entries with periods left to place, then the entry's combined
+-- master id.
 CREATE PROCEDURE allotment_CombinedEntryViewAll()
 BEGIN
     SELECT a.allotment_id AS `Allotment ID`, a.division_id AS `Division ID`, a.subject_id AS `Subject ID`,
@@ -932,6 +933,7 @@ BEGIN
         a.no_of_periods AS `No of Periods`, a.remaining_periods AS `Period Remaining`,
         a.continous_periods AS `Continuous Periods`, c.combined_master_id AS `Combined Master ID`
     FROM allotment a JOIN combined_teacher_class_details c ON c.combined_details_id = a.combined_details_id
+    WHERE a.remaining_periods > 0
     ORDER BY CAST(c.combined_master_id AS UNSIGNED), CAST(a.allotment_id AS UNSIGNED);
 END //
 
@@ -1147,6 +1149,385 @@ END //
 CREATE PROCEDURE default_privilege_settings_MaxDefaultPrivilegeID()
 BEGIN
     SELECT COALESCE(MAX(CAST(p.default_privilege_id AS UNSIGNED)), 0) + 1 FROM default_privilege_settings p;
+END //
+
+DELIMITER ;
+
+-- Generation. The timetable holds a slot for each period of each day of a teacher's week
+-- (teacher, day, period); a slot is free while its allotment_id is empty and it is not blocked.
+-- A class has a period where a slot names its division. A combined period puts one slot row per
+-- class at the same teacher, day and period; a lab bifurcation puts one per lab group.
+
+DELIMITER //
+
+-- The periods a class's room has on a day, 0 when it has none.
+CREATE FUNCTION tt_class_day_periods(p_division VARCHAR(50), p_day VARCHAR(50)) RETURNS INT
+    READS SQL DATA
+    RETURN COALESCE((SELECT s.no_of_periods FROM room_day_settings s JOIN division d ON d.room_id = s.room_id
+        WHERE d.division_id = p_division AND s.day_id = p_day LIMIT 1), 0) //
+
+-- The teacher's slots of periods p_start to p_start + p_count - 1 of the day all exist and are free.
+CREATE FUNCTION tt_teacher_free(p_teacher VARCHAR(50), p_day VARCHAR(50), p_start INT, p_count INT) RETURNS BOOLEAN
+    READS SQL DATA
+    RETURN p_count > 0
+        AND (SELECT COUNT(DISTINCT t.period_no) FROM timetable t WHERE t.teacher_id = p_teacher AND t.day_id = p_day
+            AND t.period_no BETWEEN p_start AND p_start + p_count - 1 AND COALESCE(t.allotment_id, '') = ''
+            AND NOT COALESCE(t.block, FALSE)) = p_count
+        AND NOT EXISTS (SELECT 1 FROM timetable t WHERE t.teacher_id = p_teacher AND t.day_id = p_day
+            AND t.period_no BETWEEN p_start AND p_start + p_count - 1 AND COALESCE(t.allotment_id, '') <> '') //
+
+-- The class has those periods on the day and none of them taken.
+CREATE FUNCTION tt_class_free(p_division VARCHAR(50), p_day VARCHAR(50), p_start INT, p_count INT) RETURNS BOOLEAN
+    READS SQL DATA
+    RETURN p_start >= 1 AND p_start + p_count - 1 <= tt_class_day_periods(p_division, p_day)
+        AND NOT EXISTS (SELECT 1 FROM timetable t WHERE t.division_id = p_division AND t.day_id = p_day
+            AND t.period_no BETWEEN p_start AND p_start + p_count - 1) //
+
+CREATE FUNCTION tt_lab_free(p_lab VARCHAR(50), p_day VARCHAR(50), p_start INT, p_count INT) RETURNS BOOLEAN
+    READS SQL DATA
+    RETURN COALESCE(p_lab, '') = '' OR NOT EXISTS (SELECT 1 FROM timetable t WHERE t.lab_division_id = p_lab
+        AND t.day_id = p_day AND t.period_no BETWEEN p_start AND p_start + p_count - 1) //
+
+-- A period of the teacher is placed at that day and period.
+CREATE FUNCTION tt_teacher_busy(p_teacher VARCHAR(50), p_day VARCHAR(50), p_period INT) RETURNS BOOLEAN
+    READS SQL DATA
+    RETURN EXISTS (SELECT 1 FROM timetable t WHERE t.teacher_id = p_teacher AND t.day_id = p_day
+        AND t.period_no = p_period AND COALESCE(t.allotment_id, '') <> '') //
+
+-- Fills the teacher's slot at the day and period.
+CREATE PROCEDURE timetable_Edit(IN allotment_id VARCHAR(50), IN teacher_id VARCHAR(50), IN subject_id VARCHAR(50),
+    IN division_id VARCHAR(50), IN lab_division_id VARCHAR(50), IN day_id VARCHAR(50), IN combined_master_id VARCHAR(50),
+    IN bifurcation_master_id VARCHAR(50), IN period_no INT, IN `lock` BOOLEAN)
+BEGIN
+    UPDATE timetable t SET t.allotment_id = allotment_id, t.subject_id = subject_id, t.division_id = division_id,
+        t.lab_division_id = lab_division_id, t.combined_master_id = combined_master_id,
+        t.bifurcation_master_id = bifurcation_master_id, t.`lock` = `lock`
+    WHERE t.teacher_id = teacher_id AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+-- Empties what generation filled: the extra rows of combined and lab periods go, every slot is
+-- freed, and each allotment has all its periods to place again.
+CREATE PROCEDURE clearAll()
+BEGIN
+    DELETE t FROM timetable t JOIN timetable o ON o.teacher_id = t.teacher_id AND o.day_id = t.day_id
+        AND o.period_no = t.period_no AND CAST(o.timetable_id AS UNSIGNED) < CAST(t.timetable_id AS UNSIGNED);
+    UPDATE timetable t SET t.allotment_id = '', t.subject_id = '', t.division_id = '', t.lab_division_id = '',
+        t.combined_master_id = '', t.bifurcation_master_id = '', t.`lock` = FALSE, t.block = FALSE;
+    UPDATE allotment a SET a.remaining_periods = a.no_of_periods;
+    UPDATE timetable_step s SET s.step = 1;
+END //
+
+CREATE PROCEDURE timetable_EmptyfieldCheck(IN teacher_id VARCHAR(50), IN division_id VARCHAR(50), IN day_id VARCHAR(50),
+    IN period_no_start INT, IN continous_period INT)
+BEGIN
+    SELECT IF(tt_teacher_free(teacher_id, day_id, period_no_start, continous_period)
+        AND tt_class_free(division_id, day_id, period_no_start, continous_period), 'True', 'False');
+END //
+
+CREATE PROCEDURE timetable_EmptyLabCheck(IN lab_division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT,
+    IN continous_period INT)
+BEGIN
+    SELECT IF(tt_lab_free(lab_division_id, day_id, period_no, continous_period), 'True', 'False');
+END //
+
+-- True while the class has no lab period on the day.
+CREATE PROCEDURE timetable_LabInDayCheck(IN division_id VARCHAR(50), IN day_id VARCHAR(50))
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM timetable t WHERE t.division_id = division_id AND t.day_id = day_id
+        AND COALESCE(t.lab_division_id, '') <> ''), 'False', 'True');
+END //
+
+-- True when the teacher's slot is taken already, so another class of a combined period needs a row.
+CREATE PROCEDURE timetable_CheckCombinedAddRow(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT IF(tt_teacher_busy(teacher_id, day_id, period_no), 'True', 'False');
+END //
+
+-- Every lab group of the bifurcation: its teacher and lab free, and the class free.
+CREATE PROCEDURE timetable_EmptyBifurcationPeriodCheck(IN bifurcation_details_id VARCHAR(50), IN day_id VARCHAR(50),
+    IN period_no_start INT, IN continuous_period INT)
+BEGIN
+    SELECT IF(tt_class_free(m.division_id, day_id, period_no_start, continuous_period)
+        AND NOT EXISTS (SELECT 1 FROM lab_bifurcation_details g WHERE g.bifurcation_master_id = m.bifurcation_master_id
+            AND NOT (tt_teacher_free(g.teacher_id, day_id, period_no_start, continuous_period)
+                AND tt_lab_free(g.lab_division_id, day_id, period_no_start, continuous_period))), 'True', 'False')
+    FROM lab_bifurcation_details b JOIN lab_bifurcation_master m ON m.bifurcation_master_id = b.bifurcation_master_id
+    WHERE b.bifurcation_details_id = bifurcation_details_id;
+END //
+
+-- The teacher of a combined entry free, and every class of the entry free.
+CREATE PROCEDURE timetable_EmptyCombinedPeriodCheck(IN combined_details_id VARCHAR(50), IN day_id VARCHAR(50),
+    IN period_no INT)
+BEGIN
+    SELECT IF(tt_teacher_free(a.teacher_id, day_id, period_no, 1)
+        AND NOT EXISTS (SELECT 1 FROM combined_teacher_class_details o WHERE o.combined_master_id = c.combined_master_id
+            AND NOT tt_class_free(o.division_id, day_id, period_no, 1)), 'True', 'False')
+    FROM combined_teacher_class_details c JOIN allotment a ON a.combined_details_id = c.combined_details_id
+    WHERE c.combined_details_id = combined_details_id LIMIT 1;
+END //
+
+-- True when the periods would not join the teacher's periods just before or after them.
+CREATE PROCEDURE ContinuousPeriodCheck(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no_start INT,
+    IN continuous_periods INT)
+BEGIN
+    SELECT IF(tt_teacher_busy(teacher_id, day_id, period_no_start - 1)
+        OR tt_teacher_busy(teacher_id, day_id, period_no_start + continuous_periods), 'False', 'True');
+END //
+
+-- The same, with the period the teacher gives up counted as free.
+CREATE PROCEDURE ContinuousPeriodCheckForInterChange(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50),
+    IN period_no_start INT, IN continuous_periods INT, IN period_occupied INT)
+BEGIN
+    SELECT IF((period_no_start - 1 <> period_occupied AND tt_teacher_busy(teacher_id, day_id, period_no_start - 1))
+        OR (period_no_start + continuous_periods <> period_occupied
+            AND tt_teacher_busy(teacher_id, day_id, period_no_start + continuous_periods)), 'False', 'True');
+END //
+
+CREATE PROCEDURE timetable_TeacherEmptyCheck(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no_start INT,
+    IN continuous_periods INT)
+BEGIN
+    SELECT IF(tt_teacher_free(teacher_id, day_id, period_no_start, continuous_periods), 'True', 'False');
+END //
+
+CREATE PROCEDURE timetable_SubjectInDayCheck(IN division_id VARCHAR(50), IN day_id VARCHAR(50), IN subject_id VARCHAR(50))
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM timetable t WHERE t.division_id = division_id AND t.day_id = day_id
+        AND t.subject_id = subject_id), 'True', 'False');
+END //
+
+-- True when the teacher's allotted periods fill all the teacher's slots.
+CREATE PROCEDURE AllotmentTimetableCountCheck(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT IF((SELECT COALESCE(SUM(a.no_of_periods), 0) FROM allotment a WHERE a.teacher_id = teacher_id)
+        >= (SELECT COUNT(*) FROM timetable t WHERE t.teacher_id = teacher_id), 'True', 'False');
+END //
+
+-- The free periods of a class: day, period.
+CREATE PROCEDURE FreePeriodsGetByDivisionId(IN division_id VARCHAR(50))
+BEGIN
+    SELECT s.day_id AS `Day ID`, q.seq AS `Period No`
+    FROM division d JOIN room_day_settings s ON s.room_id = d.room_id JOIN seq_1_to_50 q ON q.seq <= s.no_of_periods
+    WHERE d.division_id = division_id AND tt_class_free(d.division_id, s.day_id, q.seq, 1)
+    ORDER BY CAST(s.day_id AS UNSIGNED), q.seq;
+END //
+
+-- The classes whose first period is free: class, day.
+CREATE PROCEDURE FreeFirstPeriodInDivisions()
+BEGIN
+    SELECT d.division_id AS `Division ID`, s.day_id AS `Day ID`
+    FROM division d JOIN room_day_settings s ON s.room_id = d.room_id
+    WHERE s.no_of_periods > 0 AND tt_class_free(d.division_id, s.day_id, 1, 1)
+    ORDER BY d.order_no, CAST(s.day_id AS UNSIGNED);
+END //
+
+-- A teacher's free periods on a day: period, day.
+CREATE PROCEDURE PeriodsReadyToFillForATeacher(IN day_id VARCHAR(50), IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT DISTINCT t.period_no AS `Period No`, t.day_id AS `Day ID` FROM timetable t
+    WHERE t.teacher_id = teacher_id AND t.day_id = day_id AND tt_teacher_free(t.teacher_id, t.day_id, t.period_no, 1)
+    ORDER BY t.period_no;
+END //
+
+-- A teacher's free periods on the days and within the periods of a class: day, period.
+CREATE PROCEDURE FreePeriodsOfATeacherInaDivision(IN division_id VARCHAR(50), IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT DISTINCT t.day_id AS `Day ID`, t.period_no AS `Period No` FROM timetable t
+    WHERE t.teacher_id = teacher_id AND t.period_no <= tt_class_day_periods(division_id, t.day_id)
+        AND tt_teacher_free(t.teacher_id, t.day_id, t.period_no, 1)
+    ORDER BY CAST(t.day_id AS UNSIGNED), t.period_no;
+END //
+
+-- A teacher's periods in a class, as timetable_View gives a slot.
+CREATE PROCEDURE PeriodsOfTeacherInDivisionViewAll(IN division_id VARCHAR(50), IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT t.timetable_id AS `Timetable ID`, t.allotment_id AS `Allotment ID`, t.teacher_id AS `Teacher ID`,
+        t.subject_id AS `Subject ID`, t.division_id AS `Division ID`, t.lab_division_id AS `Lab Division ID`,
+        t.day_id AS `Day ID`, t.combined_master_id AS `Combined Master ID`,
+        t.bifurcation_master_id AS `Bifurcation Master ID`, t.period_no AS `Period No`, t.block AS `Block`,
+        t.`lock` AS `Lock`, t.description AS `Description`
+    FROM timetable t WHERE t.division_id = division_id AND t.teacher_id = teacher_id
+    ORDER BY CAST(t.day_id AS UNSIGNED), t.period_no;
+END //
+
+-- A teacher's placed periods: day, class, period.
+CREATE PROCEDURE ViewAllDaysBasedOnTeacherID(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT t.day_id AS `Day ID`, t.division_id AS `Division ID`, t.period_no AS `Period No` FROM timetable t
+    WHERE t.teacher_id = teacher_id AND COALESCE(t.allotment_id, '') <> ''
+    ORDER BY CAST(t.day_id AS UNSIGNED), t.period_no;
+END //
+
+-- What a class has in one period: one row per slot, with the names to show, whether it is a
+-- combined or lab bifurcation period, and the slot's fields.
+CREATE PROCEDURE ViewClassTimetableofSinglePeriod(IN division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT t.timetable_id AS `Timetable ID`, s.subject_name AS `Subject`, e.teacher_name AS `Teacher`,
+        IF(COALESCE(t.combined_master_id, '') <> '' OR COALESCE(t.bifurcation_master_id, '') <> '', 'True', 'False') AS `Multiple Class`,
+        t.teacher_id AS `Teacher ID`, t.subject_id AS `Subject ID`, t.allotment_id AS `Allotment ID`,
+        t.division_id AS `Division ID`, t.lab_division_id AS `Lab Division ID`, t.day_id AS `Day ID`,
+        t.combined_master_id AS `Combined Master ID`, t.bifurcation_master_id AS `Bifurcation Master ID`,
+        t.period_no AS `Period No`, t.`lock` AS `Lock`, t.description AS `Description`
+    FROM timetable t LEFT JOIN subject s ON s.subject_id = t.subject_id LEFT JOIN teacher e ON e.teacher_id = t.teacher_id
+    WHERE t.division_id = division_id AND t.day_id = day_id AND t.period_no = period_no
+    ORDER BY CAST(t.timetable_id AS UNSIGNED);
+END //
+
+-- What a teacher has in one period, free slots included.
+CREATE PROCEDURE ViewTeacherTimetableofSinglePeriod(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT t.timetable_id AS `Timetable ID`, d.division_name AS `Class`,
+        IF(COALESCE(t.`lock`, FALSE), 'True', 'False') AS `Lock`, s.subject_name AS `Subject`,
+        IF(COALESCE(t.combined_master_id, '') <> '' OR COALESCE(t.bifurcation_master_id, '') <> '', 'True', 'False') AS `Multiple Class`,
+        t.division_id AS `Division ID`, t.subject_id AS `Subject ID`, t.allotment_id AS `Allotment ID`,
+        t.period_no AS `Period No`
+    FROM timetable t LEFT JOIN division d ON d.division_id = t.division_id LEFT JOIN subject s ON s.subject_id = t.subject_id
+    WHERE t.teacher_id = teacher_id AND t.day_id = day_id AND t.period_no = period_no
+    ORDER BY CAST(t.timetable_id AS UNSIGNED);
+END //
+
+-- Allotments with periods left to place. The plain ones hold a subject and no lab, combined
+-- entry or lab bifurcation; the others are placed by their own fills.
+CREATE PROCEDURE allotment_RemainingViewAll()
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, a.description
+    FROM allotment a JOIN division d ON d.division_id = a.division_id
+    WHERE a.remaining_periods > 0 AND COALESCE(a.subject_id, '') <> '' AND COALESCE(a.lab_division_id, '') = ''
+        AND COALESCE(a.combined_details_id, '') = '' AND COALESCE(a.bifurcation_details_id, '') = ''
+    ORDER BY d.order_no, CAST(a.allotment_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE allotment_RemainingWithPriorityViewAll(IN priority INT)
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, a.description
+    FROM allotment a JOIN subject s ON s.subject_id = a.subject_id JOIN division d ON d.division_id = a.division_id
+    WHERE a.remaining_periods > 0 AND s.priority = priority AND COALESCE(a.lab_division_id, '') = ''
+        AND COALESCE(a.combined_details_id, '') = '' AND COALESCE(a.bifurcation_details_id, '') = ''
+    ORDER BY a.continous_periods DESC, a.no_of_periods DESC, d.order_no, CAST(a.allotment_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE ViewRemainingAllotmentForDivision(IN division_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, a.description
+    FROM allotment a
+    WHERE a.division_id = division_id AND a.remaining_periods > 0 AND COALESCE(a.subject_id, '') <> ''
+        AND COALESCE(a.lab_division_id, '') = '' AND COALESCE(a.combined_details_id, '') = ''
+        AND COALESCE(a.bifurcation_details_id, '') = ''
+    ORDER BY a.remaining_periods DESC, CAST(a.allotment_id AS UNSIGNED);
+END //
+
+-- Allotments left to place of the teachers who have a blocked slot, all kinds.
+CREATE PROCEDURE BlokedTeachersRemainingAllotmentViewAll()
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, a.description
+    FROM allotment a
+    WHERE a.remaining_periods > 0 AND COALESCE(a.subject_id, '') <> ''
+        AND EXISTS (SELECT 1 FROM timetable t WHERE t.teacher_id = a.teacher_id AND t.block)
+    ORDER BY CAST(a.allotment_id AS UNSIGNED);
+END //
+
+-- Class charge allotments left to place, which take the first periods.
+CREATE PROCEDURE allotment_ChargeViewAll()
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, a.description
+    FROM allotment a
+    WHERE a.charge AND a.remaining_periods > 0 AND COALESCE(a.subject_id, '') <> ''
+        AND COALESCE(a.lab_division_id, '') = '' AND COALESCE(a.combined_details_id, '') = ''
+        AND COALESCE(a.bifurcation_details_id, '') = ''
+    ORDER BY CAST(a.allotment_id AS UNSIGNED);
+END //
+
+-- Lab allotments left to place but those of lab bifurcations.
+CREATE PROCEDURE allotment_NotBifurcationViewAll()
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, a.description
+    FROM allotment a
+    WHERE a.remaining_periods > 0 AND COALESCE(a.lab_division_id, '') <> ''
+        AND COALESCE(a.bifurcation_details_id, '') = '' AND COALESCE(a.combined_details_id, '') = ''
+    ORDER BY a.continous_periods DESC, CAST(a.allotment_id AS UNSIGNED);
+END //
+
+-- Lab bifurcation allotments left to place, then their bifurcation master id, by master.
+CREATE PROCEDURE allotment_BifurcationViewAll()
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods,
+        b.bifurcation_master_id
+    FROM allotment a JOIN lab_bifurcation_details b ON b.bifurcation_details_id = a.bifurcation_details_id
+    WHERE a.remaining_periods > 0
+    ORDER BY CAST(b.bifurcation_master_id AS UNSIGNED), CAST(a.allotment_id AS UNSIGNED);
+END //
+
+CREATE PROCEDURE TotalAndRemainingPeriodView()
+BEGIN
+    SELECT SUM(a.no_of_periods), SUM(a.remaining_periods) FROM allotment a;
+END //
+
+CREATE PROCEDURE allotment_EditRemainPeriods(IN allotment_id VARCHAR(50))
+BEGIN
+    UPDATE allotment a SET a.remaining_periods = GREATEST(a.remaining_periods - 1, 0) WHERE a.allotment_id = allotment_id;
+END //
+
+-- The days of a class's room: room day id, periods, room, day.
+CREATE PROCEDURE ViewAllDaysBasedOnDivisionID(IN division_id VARCHAR(50))
+BEGIN
+    SELECT s.room_day_id AS `Room Day Id`, s.no_of_periods AS `No Of Periods`, s.room_id AS `Room Id`, s.day_id AS `Day Id`
+    FROM division d JOIN room_day_settings s ON s.room_id = d.room_id
+    WHERE d.division_id = division_id AND s.no_of_periods > 0 ORDER BY CAST(s.day_id AS UNSIGNED);
+END //
+
+-- The same, the days with the most free periods of the class first.
+CREATE PROCEDURE ViewAllDaysByDivisionIDOrderByEmptyField(IN division_id VARCHAR(50), IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT s.room_day_id AS `Room Day Id`, s.no_of_periods AS `No Of Periods`, s.room_id AS `Room Id`, s.day_id AS `Day Id`
+    FROM division d JOIN room_day_settings s ON s.room_id = d.room_id
+    WHERE d.division_id = division_id AND s.no_of_periods > 0
+    ORDER BY s.no_of_periods - (SELECT COUNT(DISTINCT t.period_no) FROM timetable t WHERE t.division_id = d.division_id
+        AND t.day_id = s.day_id) DESC, CAST(s.day_id AS UNSIGNED);
+END //
+
+-- The periods where both the class and the teacher are free: period, day; the emptiest days of
+-- the class first.
+CREATE PROCEDURE ViewAllDaysByDivisionIDOrderByEmptyFieldNew(IN division_id VARCHAR(50), IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT q.seq AS `Period No`, s.day_id AS `Day Id`
+    FROM division d JOIN room_day_settings s ON s.room_id = d.room_id JOIN seq_1_to_50 q ON q.seq <= s.no_of_periods
+    WHERE d.division_id = division_id AND tt_class_free(d.division_id, s.day_id, q.seq, 1)
+        AND tt_teacher_free(teacher_id, s.day_id, q.seq, 1)
+    ORDER BY s.no_of_periods - (SELECT COUNT(DISTINCT t.period_no) FROM timetable t WHERE t.division_id = d.division_id
+        AND t.day_id = s.day_id) DESC, CAST(s.day_id AS UNSIGNED), q.seq;
+END //
+
+-- The days all classes of a combined entry have: day name, the fewest periods among them, day.
+CREATE PROCEDURE ViewAllDaysByCombinedMasterId(IN combined_master_id VARCHAR(50))
+BEGIN
+    SELECT MAX(y.day_name) AS `Day Name`, MIN(s.no_of_periods) AS `No Of Periods`, s.day_id AS `Day Id`
+    FROM combined_teacher_class_details c JOIN division d ON d.division_id = c.division_id
+    JOIN room_day_settings s ON s.room_id = d.room_id JOIN days y ON y.day_id = s.day_id
+    WHERE c.combined_master_id = combined_master_id AND s.no_of_periods > 0
+    GROUP BY s.day_id
+    HAVING COUNT(*) = (SELECT COUNT(*) FROM combined_teacher_class_details o WHERE o.combined_master_id = combined_master_id)
+    ORDER BY CAST(s.day_id AS UNSIGNED);
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- Every slot, as timetable_View gives one.
+CREATE PROCEDURE timetable_ViewAll()
+BEGIN
+    SELECT t.timetable_id AS `Timetable ID`, t.allotment_id AS `Allotment ID`, t.teacher_id AS `Teacher ID`,
+        t.subject_id AS `Subject ID`, t.division_id AS `Division ID`, t.lab_division_id AS `Lab Division ID`,
+        t.day_id AS `Day ID`, t.combined_master_id AS `Combined Master ID`,
+        t.bifurcation_master_id AS `Bifurcation Master ID`, t.period_no AS `Period No`, t.block AS `Block`,
+        t.`lock` AS `Lock`, t.description AS `Description`
+    FROM timetable t ORDER BY CAST(t.teacher_id AS UNSIGNED), CAST(t.day_id AS UNSIGNED), t.period_no;
 END //
 
 DELIMITER ;

@@ -217,5 +217,129 @@ namespace SchoolTimeTable
             }
             return dt;
         }
+
+        // Room day id, periods, room id and day id of each day of a class's room
+        public DataTable ViewAllDaysBasedOnDivisionID(string pDivisionId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("ViewAllDaysBasedOnDivisionID", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@division_id", SqlDbType.VarChar);
+                param.Value = pDivisionId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
+
+        // The same, the days with the most free periods of the class first
+        public DataTable ViewAllDaysByDivisionIDOrderByEmptyField(string pDivisionId, string pTeacherId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("ViewAllDaysByDivisionIDOrderByEmptyField", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@division_id", SqlDbType.VarChar);
+                param.Value = pDivisionId;
+                param = da.SelectCommand.Parameters.Add("@teacher_id", SqlDbType.VarChar);
+                param.Value = pTeacherId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
+
+        // Period and day of each period where both the class and the teacher are free
+        public DataTable ViewAllDaysByDivisionIDOrderByEmptyFieldNew(string pDivisionId, string pTeacherId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("ViewAllDaysByDivisionIDOrderByEmptyFieldNew", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@division_id", SqlDbType.VarChar);
+                param.Value = pDivisionId;
+                param = da.SelectCommand.Parameters.Add("@teacher_id", SqlDbType.VarChar);
+                param.Value = pTeacherId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
+
+        // Day name, periods and day id of the days every class of a combined entry has
+        public DataTable ViewAllDaysByCombinedMasterId(string pCombinedMasterId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("ViewAllDaysByCombinedMasterId", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@combined_master_id", SqlDbType.VarChar);
+                param.Value = pCombinedMasterId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
     }
 }

@@ -11,14 +11,6 @@ namespace SchoolTimeTable
 
 
 
-    public class frmTimeTableGenerator : Form
-    {
-        public frmTimeTableGenerator()
-        {
-            this.Name = "frmTimeTableGenerator";
-            this.Text = "Auto Generation";
-        }
-    }
 
     public class frmEditing : Form
     {

@@ -203,6 +203,7 @@ namespace SchoolTimeTable
                         objAllotmentSP.AllotmentEdit(infoAllotment);
                     }
                 }
+                frmTeacherAllotment.SaveTimetable(cmbTeacher.SelectedValue.ToString(), lstDivisions);
                 FillCombinedGrid();
                 ClearCombined();
                 MessageBox.Show("Saved Successfully", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);

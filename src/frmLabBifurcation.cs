@@ -236,6 +236,7 @@ namespace SchoolTimeTable
                     {
                         objAllotmentSP.AllotmentEdit(infoAllotment);
                     }
+                    frmTeacherAllotment.SaveTimetable(infoAllotment.TeacherId, new string[] { strDivisionId });
                 }
                 FillBifurcationGrid();
                 ClearBifurcation();

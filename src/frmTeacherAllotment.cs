@@ -270,9 +270,10 @@ namespace SchoolTimeTable
 
         /// <summary>
         /// As Class Wise Entry does, gives the teacher an empty slot for each period of each day
-        /// of the classes' rooms that the teacher has no slot for yet.
+        /// of the classes' rooms that the teacher has no slot for yet. The combined entry and lab
+        /// bifurcation screens use it for their teachers too.
         /// </summary>
-        public void SaveTimetable(string strTeacherId, IEnumerable<string> lstDivisions)
+        public static void SaveTimetable(string strTeacherId, IEnumerable<string> lstDivisions)
         {
             TimeTableSP objTimeTableSP = new TimeTableSP();
             DivisionSP objDivisionSP = new DivisionSP();
