@@ -1531,3 +1531,83 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- reports
+CREATE PROCEDURE allotment_RptViewByDivisionId(IN division_id VARCHAR(50))
+BEGIN
+    SELECT s.subject_name AS `Subject`, t.teacher_name AS `Teacher`, a.no_of_periods AS `Periods`,
+        a.continous_periods AS `Continuous Periods`, l.division_name AS `Lab`, IF(a.charge, 'Yes', '') AS `Class Charge`
+    FROM allotment a LEFT JOIN subject s ON s.subject_id = a.subject_id LEFT JOIN teacher t ON t.teacher_id = a.teacher_id
+    LEFT JOIN division l ON l.division_id = a.lab_division_id
+    WHERE a.division_id = division_id ORDER BY s.subject_name, t.teacher_name;
+END //
+
+CREATE PROCEDURE allotment_RptViewByTeacherId(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT d.division_name AS `Class`, s.subject_name AS `Subject`, a.no_of_periods AS `Periods`,
+        a.continous_periods AS `Continuous Periods`, l.division_name AS `Lab`, IF(a.charge, 'Yes', '') AS `Class Charge`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id LEFT JOIN subject s ON s.subject_id = a.subject_id
+    LEFT JOIN division l ON l.division_id = a.lab_division_id
+    WHERE a.teacher_id = teacher_id ORDER BY d.order_no, s.subject_name;
+END //
+
+CREATE PROCEDURE allotment_ViewChargeClassAndTeacherBasedOnDivision(IN division_id VARCHAR(50))
+BEGIN
+    SELECT d.division_name AS `Class`, t.teacher_name AS `Class Teacher`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE a.division_id = division_id AND a.charge LIMIT 1;
+END //
+
+-- The teacher who has the charge of a class.
+CREATE PROCEDURE allotment_ChargeBasedOnDivision(IN division_id VARCHAR(50))
+BEGIN
+    SELECT t.teacher_name FROM allotment a JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE a.division_id = division_id AND a.charge LIMIT 1;
+END //
+
+CREATE PROCEDURE ViewReportSubjectWiseTeacher(IN room_id VARCHAR(50))
+BEGIN
+    SELECT s.subject_code AS `Subject Code`, s.subject_name AS `Subject`, d.division_name AS `Class`,
+        t.teacher_name AS `Teacher`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id JOIN subject s ON s.subject_id = a.subject_id
+    LEFT JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE d.room_id = room_id ORDER BY s.subject_name, d.order_no;
+END //
+
+CREATE PROCEDURE ViewReportTeacherBySubject(IN room_id VARCHAR(50), IN subject_code VARCHAR(50))
+BEGIN
+    SELECT s.subject_code AS `Subject Code`, s.subject_name AS `Subject`, d.division_name AS `Class`,
+        t.teacher_name AS `Teacher`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id JOIN subject s ON s.subject_id = a.subject_id
+    LEFT JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE d.room_id = room_id AND s.subject_code = subject_code ORDER BY d.order_no;
+END //
+
+CREATE PROCEDURE teacher_ViewAllByDifferntName()
+BEGIN
+    SELECT t.teacher_name AS `Teacher Name`, t.teacher_code AS `Code`, t.gender AS `Gender`, t.address AS `Address`,
+        t.phoneno AS `Phone Number`, t.email_id AS `Email ID`
+    FROM teacher t ORDER BY t.teacher_name;
+END //
+
+CREATE PROCEDURE ViewLabTimetableofSinglePeriod(IN lab_division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT d.division_name AS `Class`, s.subject_name AS `Subject`, e.teacher_name AS `Teacher`
+    FROM timetable t JOIN division d ON d.division_id = t.division_id LEFT JOIN subject s ON s.subject_id = t.subject_id
+    LEFT JOIN teacher e ON e.teacher_id = t.teacher_id
+    WHERE t.lab_division_id = lab_division_id AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+-- The teachers free in a period of a day; with a class given, those allotted to it.
+CREATE PROCEDURE ViewFreeTeacherTimetableByPeriod(IN division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT e.teacher_id AS `Teacher ID`, e.teacher_code AS `Teacher Code`, e.teacher_name AS `Teacher Name`
+    FROM teacher e
+    WHERE tt_teacher_free(e.teacher_id, day_id, period_no, 1)
+        AND (division_id = '' OR EXISTS (SELECT 1 FROM allotment a WHERE a.teacher_id = e.teacher_id AND a.division_id = division_id))
+    ORDER BY e.order_no, e.teacher_name;
+END //
+
+DELIMITER ;

@@ -10,10 +10,11 @@ namespace SchoolTimeTable.Tests
         private const string Caption = "Welnetor edutimer demo: ";
 
         /// <summary>
-        /// Three classes, two teachers: class allotments, a combined entry over 1A and 1B and a
-        /// lab bifurcation of 2A, each entered through its screen.
+        /// Three classes, two teachers: class allotments (the one of 1A with the class charge), a
+        /// combined entry over 1A and 1B and a lab bifurcation of 2A, each entered through its
+        /// screen.
         /// </summary>
-        private static void EnterSmallSchool(Screens.SchoolWindow school)
+        internal static void EnterSmallSchool(Screens.SchoolWindow school)
         {
             new SchoolSP().SchoolAdd(new SchoolInfo { SchoolId = SchoolInfo._schoolId, SchoolName = "Small School", MorningPeriods = 4 });
             ClassAllotmentTests.AddSubjectsAndTeachers();
@@ -46,6 +47,7 @@ namespace SchoolTimeTable.Tests
                 grid.Rows[row].Cells["classSubject"].Value = entry[1];
                 grid.Rows[row].Cells["classTeacher"].Value = entry[1];
                 grid.Rows[row].Cells["classNoPeriod"].Value = entry[2];
+                grid.Rows[row].Cells["classCharge"].Value = entry[0] == "1";
                 grid.CurrentCell = grid.Rows[0].Cells[2];
                 Screens.Click(form, "btnSave");
                 form.Close();

@@ -1,0 +1,119 @@
+namespace SchoolTimeTable
+{
+    partial class rptSubjectWiseTeacher
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lblRoom = new System.Windows.Forms.Label();
+            this.cmbRoom = new System.Windows.Forms.ComboBox();
+            this.lblSubject = new System.Windows.Forms.Label();
+            this.cmbSubject = new System.Windows.Forms.ComboBox();
+            this.dgvReport = new System.Windows.Forms.DataGridView();
+            this.btnExport = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lblRoom
+            // 
+            this.lblRoom.Location = new System.Drawing.Point(20, 23);
+            this.lblRoom.Name = "lblRoom";
+            this.lblRoom.AutoSize = true;
+            this.lblRoom.Text = "Room";
+            // 
+            // cmbRoom
+            // 
+            this.cmbRoom.Location = new System.Drawing.Point(58, 20);
+            this.cmbRoom.Name = "cmbRoom";
+            this.cmbRoom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRoom.FormattingEnabled = true;
+            this.cmbRoom.Size = new System.Drawing.Size(150, 21);
+            // 
+            // lblSubject
+            // 
+            this.lblSubject.Location = new System.Drawing.Point(228, 23);
+            this.lblSubject.Name = "lblSubject";
+            this.lblSubject.AutoSize = true;
+            this.lblSubject.Text = "Subject";
+            // 
+            // cmbSubject
+            // 
+            this.cmbSubject.Location = new System.Drawing.Point(287, 20);
+            this.cmbSubject.Name = "cmbSubject";
+            this.cmbSubject.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSubject.FormattingEnabled = true;
+            this.cmbSubject.Size = new System.Drawing.Size(150, 21);
+            // 
+            // dgvReport
+            // 
+            this.dgvReport.Location = new System.Drawing.Point(20, 55);
+            this.dgvReport.Name = "dgvReport";
+            this.dgvReport.AllowUserToAddRows = false;
+            this.dgvReport.AllowUserToDeleteRows = false;
+            this.dgvReport.ReadOnly = true;
+            this.dgvReport.Size = new System.Drawing.Size(840, 300);
+            // 
+            // btnExport
+            // 
+            this.btnExport.Location = new System.Drawing.Point(700, 365);
+            this.btnExport.Name = "btnExport";
+            this.btnExport.UseVisualStyleBackColor = true;
+            this.btnExport.Size = new System.Drawing.Size(75, 25);
+            this.btnExport.Text = "Export";
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(785, 365);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Size = new System.Drawing.Size(75, 25);
+            this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // rptSubjectWiseTeacher
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(880, 400);
+            this.Controls.Add(this.lblRoom);
+            this.Controls.Add(this.cmbRoom);
+            this.Controls.Add(this.lblSubject);
+            this.Controls.Add(this.cmbSubject);
+            this.Controls.Add(this.dgvReport);
+            this.Controls.Add(this.btnExport);
+            this.Controls.Add(this.btnClose);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.Name = "rptSubjectWiseTeacher";
+            this.Text = "Subject Wise Teacher Report";
+            this.Load += new System.EventHandler(this.rptSubjectWiseTeacher_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblRoom;
+        private System.Windows.Forms.ComboBox cmbRoom;
+        private System.Windows.Forms.Label lblSubject;
+        private System.Windows.Forms.ComboBox cmbSubject;
+        private System.Windows.Forms.DataGridView dgvReport;
+        private System.Windows.Forms.Button btnExport;
+        private System.Windows.Forms.Button btnClose;
+    }
+}

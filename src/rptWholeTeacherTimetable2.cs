@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace SchoolTimeTable
+{
+    /// <summary>
+    /// Reports > Whole Teacher Timetable with Subject: every teacher's week, each period's class and subject.
+    /// </summary>
+    public partial class rptWholeTeacherTimetable2 : Form
+    {
+        public rptWholeTeacherTimetable2()
+        {
+            InitializeComponent();
+        }
+
+        private void rptWholeTeacherTimetable2_Load(object sender, EventArgs e)
+        {
+            ShowReport();
+        }
+
+        public void ShowReport()
+        {
+            Dictionary<string, string> dicClasses = TimetableGrid.Names(new DivisionSP().DivisionViewAll(), 0, 2);
+            Dictionary<string, string> dicSubjects = TimetableGrid.Names(new SubjectSP().SubjectViewAll(), 0, 1);
+            Dictionary<string, string> dicTeachers = TimetableGrid.Names(new TeacherSP().TeacherViewAllByOrderNo(), 0, 2);
+            TimetableGrid.FillWhole(dgvReport, "Teacher", dicTeachers, "Teacher ID", delegate(DataRow dr) { return dicClasses[dr["Division ID"].ToString()] + " - " + dicSubjects[dr["Subject ID"].ToString()]; });
+        }
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            ExportToExcel objExportToExcel = new ExportToExcel();
+            objExportToExcel.ExportExcel(dgvReport, "Whole Teacher Timetable with Subject", "xls");
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
