@@ -1611,3 +1611,82 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- A substitution: a period a teacher on leave has on a date and the teacher who takes it
+-- (empty while nobody does). A teacher on leave with no period that day has one row of period 0.
+CREATE TABLE substitution (
+    substitution_id VARCHAR(50) PRIMARY KEY,
+    substitution_date DATE,
+    leave_teacher_id VARCHAR(50),
+    day_id VARCHAR(50),
+    period_no INT,
+    division_id VARCHAR(50),
+    subject_id VARCHAR(50),
+    substitute_teacher_id VARCHAR(50)
+);
+
+DELIMITER //
+
+CREATE PROCEDURE substitution_Add(IN substitution_id VARCHAR(50), IN substitution_date VARCHAR(50),
+    IN leave_teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT, IN division_id VARCHAR(50),
+    IN subject_id VARCHAR(50), IN substitute_teacher_id VARCHAR(50))
+BEGIN
+    INSERT INTO substitution (substitution_id, substitution_date, leave_teacher_id, day_id, period_no, division_id,
+        subject_id, substitute_teacher_id)
+    VALUES (substitution_id, substitution_date, leave_teacher_id, day_id, period_no, division_id, subject_id,
+        substitute_teacher_id);
+END //
+
+CREATE PROCEDURE substitution_DeleteByDateAndTeacher(IN substitution_date VARCHAR(50), IN leave_teacher_id VARCHAR(50))
+BEGIN
+    DELETE s FROM substitution s WHERE s.substitution_date = substitution_date AND s.leave_teacher_id = leave_teacher_id;
+END //
+
+CREATE PROCEDURE substitution_MaxSubstitutionId()
+BEGIN
+    SELECT COALESCE(MAX(CAST(s.substitution_id AS UNSIGNED)), 0) + 1 FROM substitution s;
+END //
+
+CREATE PROCEDURE substitution_ViewByDate(IN substitution_date VARCHAR(50))
+BEGIN
+    SELECT s.period_no AS `Period`, d.division_name AS `Class`, j.subject_name AS `Subject`,
+        l.teacher_name AS `Teacher on Leave`, t.teacher_name AS `Substitute`
+    FROM substitution s JOIN teacher l ON l.teacher_id = s.leave_teacher_id
+    LEFT JOIN division d ON d.division_id = s.division_id LEFT JOIN subject j ON j.subject_id = s.subject_id
+    LEFT JOIN teacher t ON t.teacher_id = s.substitute_teacher_id
+    WHERE s.substitution_date = substitution_date AND s.period_no > 0 ORDER BY s.period_no, d.order_no;
+END //
+
+CREATE PROCEDURE substitution_LeaveTeacherViewByDate(IN substitution_date VARCHAR(50))
+BEGIN
+    SELECT DISTINCT l.teacher_code AS `Teacher Code`, l.teacher_name AS `Teacher Name`
+    FROM substitution s JOIN teacher l ON l.teacher_id = s.leave_teacher_id
+    WHERE s.substitution_date = substitution_date ORDER BY l.teacher_name;
+END //
+
+CREATE PROCEDURE substitution_ExtraWorkViewByDate(IN substitution_date VARCHAR(50))
+BEGIN
+    SELECT t.teacher_code AS `Teacher Code`, t.teacher_name AS `Teacher Name`, COUNT(*) AS `Periods`
+    FROM substitution s JOIN teacher t ON t.teacher_id = s.substitute_teacher_id
+    WHERE s.substitution_date = substitution_date GROUP BY t.teacher_id, t.teacher_code, t.teacher_name
+    ORDER BY t.teacher_name;
+END //
+
+-- A teacher's periods on a day: period, class, subject, class id, subject id.
+CREATE PROCEDURE ViewTeacherTimetableofDay(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50))
+BEGIN
+    SELECT t.period_no AS `Period No`, d.division_name AS `Class`, s.subject_name AS `Subject`,
+        t.division_id AS `Division ID`, t.subject_id AS `Subject ID`
+    FROM timetable t JOIN division d ON d.division_id = t.division_id LEFT JOIN subject s ON s.subject_id = t.subject_id
+    WHERE t.teacher_id = teacher_id AND t.day_id = day_id AND COALESCE(t.allotment_id, '') <> ''
+    ORDER BY t.period_no, d.order_no;
+END //
+
+-- The teachers free in a period of a day, whatever class.
+CREATE PROCEDURE ViewFreeTeacherFromTimetableByPeriod(IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT e.teacher_id AS `Teacher ID`, e.teacher_code AS `Teacher Code`, e.teacher_name AS `Teacher Name`
+    FROM teacher e WHERE tt_teacher_free(e.teacher_id, day_id, period_no, 1) ORDER BY e.order_no, e.teacher_name;
+END //
+
+DELIMITER ;

@@ -30,41 +30,9 @@ namespace SchoolTimeTable
         }
     }
 
-    public class frmSubstitution : Form
-    {
-        public frmSubstitution()
-        {
-            this.Name = "frmSubstitution";
-            this.Text = "Substitution";
-        }
-    }
 
-    public class rptSubstitution : Form
-    {
-        public rptSubstitution()
-        {
-            this.Name = "rptSubstitution";
-            this.Text = "Substitution List";
-        }
-    }
 
-    public class rptLeaveTeacher : Form
-    {
-        public rptLeaveTeacher()
-        {
-            this.Name = "rptLeaveTeacher";
-            this.Text = "Leave Teacher Report";
-        }
-    }
 
-    public class rptExtraWork : Form
-    {
-        public rptExtraWork()
-        {
-            this.Name = "rptExtraWork";
-            this.Text = "Extra Work Teacher Report";
-        }
-    }
 
 
 
