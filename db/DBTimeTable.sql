@@ -1358,11 +1358,13 @@ BEGIN
 END //
 
 -- What a class has in one period: one row per slot, with the names to show, whether it is a
--- combined or lab bifurcation period, and the slot's fields.
+-- combined or lab bifurcation period or a locked one (which generation does not move), and the
+-- slot's fields.
 CREATE PROCEDURE ViewClassTimetableofSinglePeriod(IN division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
 BEGIN
     SELECT t.timetable_id AS `Timetable ID`, s.subject_name AS `Subject`, e.teacher_name AS `Teacher`,
-        IF(COALESCE(t.combined_master_id, '') <> '' OR COALESCE(t.bifurcation_master_id, '') <> '', 'True', 'False') AS `Multiple Class`,
+        IF(COALESCE(t.combined_master_id, '') <> '' OR COALESCE(t.bifurcation_master_id, '') <> ''
+            OR COALESCE(t.`lock`, FALSE), 'True', 'False') AS `Multiple Class`,
         t.teacher_id AS `Teacher ID`, t.subject_id AS `Subject ID`, t.allotment_id AS `Allotment ID`,
         t.division_id AS `Division ID`, t.lab_division_id AS `Lab Division ID`, t.day_id AS `Day ID`,
         t.combined_master_id AS `Combined Master ID`, t.bifurcation_master_id AS `Bifurcation Master ID`,
@@ -1687,6 +1689,156 @@ CREATE PROCEDURE ViewFreeTeacherFromTimetableByPeriod(IN day_id VARCHAR(50), IN 
 BEGIN
     SELECT e.teacher_id AS `Teacher ID`, e.teacher_code AS `Teacher Code`, e.teacher_name AS `Teacher Name`
     FROM teacher e WHERE tt_teacher_free(e.teacher_id, day_id, period_no, 1) ORDER BY e.order_no, e.teacher_name;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- manual editing
+CREATE PROCEDURE timetable_View(IN timetable_id VARCHAR(50))
+BEGIN
+    SELECT t.timetable_id AS `Timetable ID`, t.allotment_id AS `Allotment ID`, t.teacher_id AS `Teacher ID`,
+        t.subject_id AS `Subject ID`, t.division_id AS `Division ID`, t.lab_division_id AS `Lab Division ID`,
+        t.day_id AS `Day ID`, t.combined_master_id AS `Combined Master ID`,
+        t.bifurcation_master_id AS `Bifurcation Master ID`, t.period_no AS `Period No`, t.block AS `Block`,
+        t.`lock` AS `Lock`, t.description AS `Description`
+    FROM timetable t WHERE t.timetable_id = timetable_id;
+END //
+
+-- The allotments of a class with periods left to place: id, subject, teacher, periods left.
+CREATE PROCEDURE ViewAllotmentForClassEdit(IN division_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, s.subject_name AS `Subject`, t.teacher_name AS `Teacher`,
+        a.remaining_periods AS `Remaining`
+    FROM allotment a LEFT JOIN subject s ON s.subject_id = a.subject_id LEFT JOIN teacher t ON t.teacher_id = a.teacher_id
+    WHERE a.division_id = division_id AND a.remaining_periods > 0 ORDER BY s.subject_name;
+END //
+
+CREATE PROCEDURE ViewAllotmentForTeacherEdit(IN teacher_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id AS `Allotment ID`, d.division_name AS `Class`, s.subject_name AS `Subject`,
+        a.remaining_periods AS `Remaining`
+    FROM allotment a JOIN division d ON d.division_id = a.division_id LEFT JOIN subject s ON s.subject_id = a.subject_id
+    WHERE a.teacher_id = teacher_id AND a.remaining_periods > 0 ORDER BY d.order_no, s.subject_name;
+END //
+
+-- The allotments of the combined entry a details row belongs to, then the entry's master id.
+CREATE PROCEDURE ViewCombainedDetailsForEditing(IN combined_details_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, o.combined_master_id
+    FROM combined_teacher_class_details c JOIN combined_teacher_class_details o ON o.combined_master_id = c.combined_master_id
+    JOIN allotment a ON a.combined_details_id = o.combined_details_id
+    WHERE c.combined_details_id = combined_details_id ORDER BY CAST(a.allotment_id AS UNSIGNED);
+END //
+
+-- The allotments of the lab bifurcation a group belongs to, then the bifurcation's master id.
+CREATE PROCEDURE ViewLabBifurcationDetailsForEditing(IN bifurcation_details_id VARCHAR(50))
+BEGIN
+    SELECT a.allotment_id, a.division_id, a.subject_id, a.combined_details_id, a.bifurcation_details_id, a.teacher_id,
+        a.lab_division_id, a.charge, a.no_of_periods, a.remaining_periods, a.continous_periods, o.bifurcation_master_id
+    FROM lab_bifurcation_details b JOIN lab_bifurcation_details o ON o.bifurcation_master_id = b.bifurcation_master_id
+    JOIN allotment a ON a.bifurcation_details_id = o.bifurcation_details_id
+    WHERE b.bifurcation_details_id = bifurcation_details_id ORDER BY CAST(a.allotment_id AS UNSIGNED);
+END //
+
+-- The teachers who have a timetable.
+CREATE PROCEDURE ViewTeacherListForTeacherEdit()
+BEGIN
+    SELECT e.teacher_id AS `Teacher ID`, e.teacher_name AS `Teacher Name` FROM teacher e
+    WHERE EXISTS (SELECT 1 FROM timetable t WHERE t.teacher_id = e.teacher_id) ORDER BY e.order_no, e.teacher_name;
+END //
+
+-- The slots a class has in a period.
+CREATE PROCEDURE ViewTimetableIDForTeacherEdit(IN division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT t.timetable_id AS `Timetable ID` FROM timetable t
+    WHERE t.division_id = division_id AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+-- Frees a slot; its allotment gets the period back to place.
+CREATE PROCEDURE timetable_RemovePeriod(IN timetable_id VARCHAR(50))
+BEGIN
+    UPDATE allotment a JOIN timetable t ON t.allotment_id = a.allotment_id
+    SET a.remaining_periods = LEAST(a.remaining_periods + 1, a.no_of_periods) WHERE t.timetable_id = timetable_id;
+    UPDATE timetable t SET t.allotment_id = '', t.subject_id = '', t.division_id = '', t.lab_division_id = '',
+        t.combined_master_id = '', t.bifurcation_master_id = '', t.`lock` = FALSE
+    WHERE t.timetable_id = timetable_id;
+END //
+
+-- Frees the period of a combined entry for every class it joins: the extra rows go.
+CREATE PROCEDURE timetable_RemoveCombinedPeriod(IN timetable_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    DECLARE v_master VARCHAR(50);
+    SELECT t.combined_master_id INTO v_master FROM timetable t WHERE t.timetable_id = timetable_id;
+    UPDATE allotment a JOIN timetable t ON t.allotment_id = a.allotment_id
+    SET a.remaining_periods = LEAST(a.remaining_periods + 1, a.no_of_periods)
+    WHERE t.combined_master_id = v_master AND t.day_id = day_id AND t.period_no = period_no;
+    DELETE t FROM timetable t JOIN timetable o ON o.teacher_id = t.teacher_id AND o.day_id = t.day_id
+        AND o.period_no = t.period_no AND CAST(o.timetable_id AS UNSIGNED) < CAST(t.timetable_id AS UNSIGNED)
+    WHERE t.combined_master_id = v_master AND t.day_id = day_id AND t.period_no = period_no;
+    UPDATE timetable t SET t.allotment_id = '', t.subject_id = '', t.division_id = '', t.lab_division_id = '',
+        t.combined_master_id = '', t.bifurcation_master_id = '', t.`lock` = FALSE
+    WHERE t.combined_master_id = v_master AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+-- Frees the period of a lab bifurcation for every group.
+CREATE PROCEDURE timetable_RemoveBifurcationPeriod(IN timetable_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    DECLARE v_master VARCHAR(50);
+    SELECT t.bifurcation_master_id INTO v_master FROM timetable t WHERE t.timetable_id = timetable_id;
+    UPDATE allotment a JOIN timetable t ON t.allotment_id = a.allotment_id
+    SET a.remaining_periods = LEAST(a.remaining_periods + 1, a.no_of_periods)
+    WHERE t.bifurcation_master_id = v_master AND t.day_id = day_id AND t.period_no = period_no;
+    UPDATE timetable t SET t.allotment_id = '', t.subject_id = '', t.division_id = '', t.lab_division_id = '',
+        t.combined_master_id = '', t.bifurcation_master_id = '', t.`lock` = FALSE
+    WHERE t.bifurcation_master_id = v_master AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+-- True when the class has a period there.
+CREATE PROCEDURE timetable_CheckPeriodExists(IN division_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM timetable t WHERE t.division_id = division_id AND t.day_id = day_id
+        AND t.period_no = period_no), 'True', 'False');
+END //
+
+CREATE PROCEDURE timetable_CheckCombined(IN timetable_id VARCHAR(50))
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM timetable t WHERE t.timetable_id = timetable_id
+        AND COALESCE(t.combined_master_id, '') <> ''), 'True', 'False');
+END //
+
+CREATE PROCEDURE timetable_CheckBifurcation(IN timetable_id VARCHAR(50))
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM timetable t WHERE t.timetable_id = timetable_id
+        AND COALESCE(t.bifurcation_master_id, '') <> ''), 'True', 'False');
+END //
+
+CREATE PROCEDURE timetable_LockEdit(IN timetable_id VARCHAR(50), IN `lock` BOOLEAN)
+BEGIN
+    UPDATE timetable t SET t.`lock` = `lock` WHERE t.timetable_id = timetable_id;
+END //
+
+CREATE PROCEDURE timetable_LockCombinedEdit(IN timetable_id VARCHAR(50), IN `lock` BOOLEAN, IN day_id VARCHAR(50),
+    IN period_no VARCHAR(50))
+BEGIN
+    UPDATE timetable t JOIN timetable s ON s.timetable_id = timetable_id SET t.`lock` = `lock`
+    WHERE t.combined_master_id = s.combined_master_id AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+CREATE PROCEDURE timetable_LockBifurcationEdit(IN timetable_id VARCHAR(50), IN `lock` BOOLEAN, IN day_id VARCHAR(50),
+    IN period_no VARCHAR(50))
+BEGIN
+    UPDATE timetable t JOIN timetable s ON s.timetable_id = timetable_id SET t.`lock` = `lock`
+    WHERE t.bifurcation_master_id = s.bifurcation_master_id AND t.day_id = day_id AND t.period_no = period_no;
+END //
+
+-- A blocked slot of a teacher is not used by generation or by placing.
+CREATE PROCEDURE timetable_BlockEdit(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT, IN bock BOOLEAN)
+BEGIN
+    UPDATE timetable t SET t.block = bock
+    WHERE t.teacher_id = teacher_id AND t.day_id = day_id AND t.period_no = period_no;
 END //
 
 DELIMITER ;
