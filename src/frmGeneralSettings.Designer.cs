@@ -821,17 +821,17 @@ namespace SchoolTimeTable
             // 
             this.rbtnteacherMale.Location = new System.Drawing.Point(130, 84);
             this.rbtnteacherMale.Name = "rbtnteacherMale";
-            this.rbtnteacherMale.AutoSize = true;
             this.rbtnteacherMale.UseVisualStyleBackColor = true;
+            this.rbtnteacherMale.Size = new System.Drawing.Size(80, 20);
             this.rbtnteacherMale.Text = "Male";
             this.rbtnteacherMale.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rbtnteacherMale_KeyDown);
             // 
             // rbtnteacherFemale
             // 
-            this.rbtnteacherFemale.Location = new System.Drawing.Point(260, 84);
+            this.rbtnteacherFemale.Location = new System.Drawing.Point(220, 84);
             this.rbtnteacherFemale.Name = "rbtnteacherFemale";
-            this.rbtnteacherFemale.AutoSize = true;
             this.rbtnteacherFemale.UseVisualStyleBackColor = true;
+            this.rbtnteacherFemale.Size = new System.Drawing.Size(80, 20);
             this.rbtnteacherFemale.Text = "Female";
             this.rbtnteacherFemale.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rbtnteacherFemale_KeyDown);
             // 

@@ -134,9 +134,11 @@ namespace SchoolTimeTable
             // nudMorningPeriods
             // 
             this.nudMorningPeriods.Location = new System.Drawing.Point(140, 200);
+            this.nudMorningPeriods.Minimum = new decimal(new int[] { 2, 0, 0, 0 });
             this.nudMorningPeriods.Name = "nudMorningPeriods";
             this.nudMorningPeriods.Size = new System.Drawing.Size(220, 20);
             this.nudMorningPeriods.TabIndex = 6;
+            this.nudMorningPeriods.Value = new decimal(new int[] { 4, 0, 0, 0 });
             // 
             // lblWebsiteAddress
             // 

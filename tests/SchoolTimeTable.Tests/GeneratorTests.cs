@@ -10,14 +10,17 @@ namespace SchoolTimeTable.Tests
         private const string Caption = "Welnetor edutimer demo: ";
 
         /// <summary>
-        /// Three classes, two teachers: class allotments (the one of 1A with the class charge), a
-        /// combined entry over 1A and 1B and a lab bifurcation of 2A, each entered through its
-        /// screen.
+        /// Three classes, two teachers, English of low priority: class allotments (the one of 1A
+        /// with the class charge), a combined entry over 1A and 1B and a lab bifurcation of 2A,
+        /// each entered through its screen.
         /// </summary>
         internal static void EnterSmallSchool(Screens.SchoolWindow school)
         {
             new SchoolSP().SchoolAdd(new SchoolInfo { SchoolId = SchoolInfo._schoolId, SchoolName = "Small School", MorningPeriods = 4 });
             ClassAllotmentTests.AddSubjectsAndTeachers();
+            SubjectInfo english = new SubjectSP().SubjectView("2");
+            english.Priority = "3";
+            new SubjectSP().SubjectEdit(english);
 
             var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
             Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = "2";
