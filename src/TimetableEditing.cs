@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace SchoolTimeTable
 {
@@ -175,6 +177,92 @@ namespace SchoolTimeTable
             else
             {
                 objTimeTableSP.LockEdit(infoSlot.TimetableId, blLock);
+            }
+        }
+
+        /// <summary>
+        /// The day and period of the grid's current cell, false when it is not a period.
+        /// </summary>
+        public static bool CurrentPeriod(DataGridView dgvTimetable, out string strDayId, out int inPeriod)
+        {
+            strDayId = "";
+            inPeriod = 0;
+            DataGridViewCell cell = dgvTimetable.CurrentCell;
+            if (cell == null || cell.ColumnIndex == 0 || cell.Style.BackColor == Color.DarkGray)
+            {
+                return false;
+            }
+            strDayId = dgvTimetable.Rows[cell.RowIndex].Tag.ToString();
+            inPeriod = cell.ColumnIndex;
+            return true;
+        }
+
+        /// <summary>
+        /// Places a period of the allotment picked into the free period picked.
+        /// </summary>
+        public static void PlaceSelected(DataGridView dgvTimetable, DataGridView dgvAllotment)
+        {
+            string strDayId;
+            int inPeriod;
+            if (!CurrentPeriod(dgvTimetable, out strDayId, out inPeriod) || dgvTimetable.CurrentCell.Tag != null || dgvAllotment.CurrentRow == null)
+            {
+                MessageBox.Show("Select a free period and an allotment", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            List<TimeTableInfo> lstSet = SetOfAllotment(dgvAllotment.CurrentRow.Cells[0].Value.ToString());
+            if (!CanPlace(lstSet, strDayId, inPeriod))
+            {
+                MessageBox.Show("The teacher or the class is not free in that period", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            Place(lstSet, strDayId, inPeriod, lstSet.Count > 1);
+        }
+
+        /// <summary>
+        /// The first press picks the period to move (infoMoveSource), the second where it goes:
+        /// a free period, or one it swaps with. True once the move was tried.
+        /// </summary>
+        public static bool MoveSelected(DataGridView dgvTimetable, ref TimeTableInfo infoMoveSource, Label lblStatus)
+        {
+            string strDayId;
+            int inPeriod;
+            if (!CurrentPeriod(dgvTimetable, out strDayId, out inPeriod))
+            {
+                return false;
+            }
+            if (infoMoveSource == null)
+            {
+                infoMoveSource = (TimeTableInfo)dgvTimetable.CurrentCell.Tag;
+                lblStatus.Text = infoMoveSource == null ? "" : "Select where it goes and press Move";
+                return false;
+            }
+            string strRefused = Move(infoMoveSource, (TimeTableInfo)dgvTimetable.CurrentCell.Tag, strDayId, inPeriod);
+            infoMoveSource = null;
+            if (strRefused != "")
+            {
+                MessageBox.Show(strRefused, "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Removes the period picked, or locks or unlocks it.
+        /// </summary>
+        public static void RemoveOrLockSelected(DataGridView dgvTimetable, bool blRemove)
+        {
+            string strDayId;
+            int inPeriod;
+            if (CurrentPeriod(dgvTimetable, out strDayId, out inPeriod) && dgvTimetable.CurrentCell.Tag != null)
+            {
+                TimeTableInfo infoSlot = (TimeTableInfo)dgvTimetable.CurrentCell.Tag;
+                if (blRemove)
+                {
+                    Remove(infoSlot);
+                }
+                else
+                {
+                    Lock(infoSlot, !infoSlot.Lock);
+                }
             }
         }
     }

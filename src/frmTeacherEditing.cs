@@ -107,90 +107,30 @@ namespace SchoolTimeTable
             dgvAllotment.Columns[0].Visible = false;
         }
 
-        /// <summary>
-        /// The period of the current cell, false when the cell is not a period of the teacher.
-        /// </summary>
-        private bool CurrentPeriod(out string strDayId, out int inPeriod)
-        {
-            strDayId = "";
-            inPeriod = 0;
-            DataGridViewCell cell = dgvTimetable.CurrentCell;
-            if (cell == null || cell.ColumnIndex == 0 || cell.Style.BackColor == Color.DarkGray)
-            {
-                return false;
-            }
-            strDayId = dgvTimetable.Rows[cell.RowIndex].Tag.ToString();
-            inPeriod = cell.ColumnIndex;
-            return true;
-        }
-
         private void btnPlace_Click(object sender, EventArgs e)
         {
-            string strDayId;
-            int inPeriod;
-            if (!CurrentPeriod(out strDayId, out inPeriod) || dgvTimetable.CurrentCell.Tag != null || dgvAllotment.CurrentRow == null)
-            {
-                MessageBox.Show("Select a free period and an allotment", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            var lstSet = TimetableEditing.SetOfAllotment(dgvAllotment.CurrentRow.Cells[0].Value.ToString());
-            if (!TimetableEditing.CanPlace(lstSet, strDayId, inPeriod))
-            {
-                MessageBox.Show("The teacher or the class is not free in that period", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            TimetableEditing.Place(lstSet, strDayId, inPeriod, lstSet.Count > 1);
+            TimetableEditing.PlaceSelected(dgvTimetable, dgvAllotment);
             FillTimetable();
         }
 
-        /// <summary>
-        /// The first press picks the period to move, the second where it goes: a free period, or
-        /// one it swaps with.
-        /// </summary>
         private void btnMove_Click(object sender, EventArgs e)
         {
-            string strDayId;
-            int inPeriod;
-            if (!CurrentPeriod(out strDayId, out inPeriod))
+            if (TimetableEditing.MoveSelected(dgvTimetable, ref infoMoveSource, lblStatus))
             {
-                return;
-            }
-            if (infoMoveSource == null)
-            {
-                infoMoveSource = (TimeTableInfo)dgvTimetable.CurrentCell.Tag;
-                lblStatus.Text = infoMoveSource == null ? "" : "Select where it goes and press Move";
-                return;
-            }
-            string strRefused = TimetableEditing.Move(infoMoveSource, (TimeTableInfo)dgvTimetable.CurrentCell.Tag, strDayId, inPeriod);
-            infoMoveSource = null;
-            FillTimetable();
-            if (strRefused != "")
-            {
-                MessageBox.Show(strRefused, "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                FillTimetable();
             }
         }
 
         private void btnRemove_Click(object sender, EventArgs e)
         {
-            string strDayId;
-            int inPeriod;
-            if (CurrentPeriod(out strDayId, out inPeriod) && dgvTimetable.CurrentCell.Tag != null)
-            {
-                TimetableEditing.Remove((TimeTableInfo)dgvTimetable.CurrentCell.Tag);
-                FillTimetable();
-            }
+            TimetableEditing.RemoveOrLockSelected(dgvTimetable, true);
+            FillTimetable();
         }
 
         private void btnLock_Click(object sender, EventArgs e)
         {
-            string strDayId;
-            int inPeriod;
-            if (CurrentPeriod(out strDayId, out inPeriod) && dgvTimetable.CurrentCell.Tag != null)
-            {
-                TimeTableInfo infoSlot = (TimeTableInfo)dgvTimetable.CurrentCell.Tag;
-                TimetableEditing.Lock(infoSlot, !infoSlot.Lock);
-                FillTimetable();
-            }
+            TimetableEditing.RemoveOrLockSelected(dgvTimetable, false);
+            FillTimetable();
         }
 
         /// <summary>
@@ -201,7 +141,7 @@ namespace SchoolTimeTable
         {
             string strDayId;
             int inPeriod;
-            if (CurrentPeriod(out strDayId, out inPeriod) && dgvTimetable.CurrentCell.Tag == null)
+            if (TimetableEditing.CurrentPeriod(dgvTimetable, out strDayId, out inPeriod) && dgvTimetable.CurrentCell.Tag == null)
             {
                 TimeTableSP objTimeTableSP = new TimeTableSP();
                 objTimeTableSP.TimetableBlockEdit(cmbTeacher.SelectedValue.ToString(), strDayId, inPeriod, dgvTimetable.CurrentCell.Value == null);
