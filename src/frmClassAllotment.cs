@@ -358,6 +358,9 @@ namespace SchoolTimeTable
         {
             // Reloads the saved allotments without the settings subjects and applies the same
             // combined and bifurcation locking as on class selection. Column 6 gets the new ids.
+            // Under Mono, clearing while the current cell sits in the new row leaves that row
+            // with a stale index, and the RowsRemoved handler then fails on it.
+            dgvClassAllotment.CurrentCell = null;
             dgvClassAllotment.Rows.Clear();
             AllotmentSP objAllotmentSP = new AllotmentSP();
             DataTable dtbl = new DataTable();

@@ -73,7 +73,8 @@ namespace SchoolTimeTable.Tests
                 form.GetType().GetMethod("dgvClassAllotment_UserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form, new object[] { grid, deleting });
                 grid.Rows.RemoveAt(1);
-                grid.CurrentCell = grid.Rows[0].Cells[2];
+                // Save is pressed with the new row current, as after a Delete key.
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[2];
                 Screens.Click(form, "btnSave");
                 Assert.Equal(new[] { "1/1/4/2" }, Rows(grid));
                 Assert.Equal("", new AllotmentSP().AllotmentView("2").AllotmentId ?? "");
