@@ -38,10 +38,7 @@ namespace Microsoft.SqlServer.Management.Smo
     {
         public Server(ServerConnection connection)
         {
-            Connection = connection;
         }
-
-        internal ServerConnection Connection;
     }
 
     public class BackupDeviceItem

@@ -75,7 +75,7 @@ namespace System.Data.SqlClient
         internal static string ServerConnectionString()
         {
             var s = Settings();
-            return "Server=" + s["host"] + ";Port=" + s["port"] + ";User ID=" + s["user"] + ";AllowUserVariables=true;";
+            return "Server=" + s["host"] + ";Port=" + s["port"] + ";User ID=" + s["user"] + ";";
         }
 
         /// <summary>

@@ -99,24 +99,5 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(new[] { Caption + "Exceeded class period " }, boxes.Shown);
             }
         }
-
-        [Fact]
-        public void CombinedAndLabRowsShowTheLockAndStayReadOnly()
-        {
-            using (var boxes = new MessageBoxes())
-            using (var school = new Screens.SchoolWindow())
-            {
-                AddSubjectsAndTeachers();
-                var combined = new AllotmentInfo { AllotmentId = "1", DivisionId = "1", SubjectId = "1", TeacherId = "1", NoOfPeriods = 3, RemainingPeriods = 3, ContinousPeriods = 1, CombinedDetailsId = "1", BifurcationDetailsId = "", LabDivisionId = "", Description = "" };
-                new AllotmentSP().AllotmentAdd(combined);
-                frmClassAllotment form;
-                DataGridView grid = OpenClass(school, "1", out form);
-
-                Assert.True(grid.Rows[0].ReadOnly);
-                Assert.IsType<TextAndImageCell>(grid.Rows[0].Cells[5]);
-                Assert.NotNull(((TextAndImageCell)grid.Rows[0].Cells[5]).Image);
-                Assert.Empty(boxes.Shown);
-            }
-        }
     }
 }

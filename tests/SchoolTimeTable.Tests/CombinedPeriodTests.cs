@@ -44,7 +44,9 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(4, Periods("3"));
                 frmClassAllotment allotment = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
                 Screens.Control<ComboBox>(allotment, "cmbClass").SelectedValue = "3";
-                Assert.True(Screens.Control<DataGridView>(allotment, "dgvClassAllotment").Rows[0].ReadOnly);
+                DataGridViewRow locked = Screens.Control<DataGridView>(allotment, "dgvClassAllotment").Rows[0];
+                Assert.True(locked.ReadOnly);
+                Assert.NotNull(Assert.IsType<TextAndImageCell>(locked.Cells[5]).Image);
                 allotment.Close();
 
                 var load = form.GetType().GetMethod("dgvCombined_CellClick", BindingFlags.Instance | BindingFlags.NonPublic);
