@@ -151,9 +151,8 @@ CREATE TABLE timetable (
     description VARCHAR(255)
 );
 
--- What a new school starts with: the first user, its days, the built-in room categories (class
--- rooms are category 1, which the allotment screen tells apart) and, since rooms cannot be saved
--- or deleted in the demo, sample classes with divisions and a lab.
+-- What a new school starts with: the first user, its days and the built-in room categories (class
+-- rooms are category 1, which the allotment screen tells apart). It has no rooms.
 INSERT INTO timetable_step (step) VALUES (1);
 INSERT INTO user_login (username, password, usertype) VALUES ('admin', 'admin', 'Admin');
 INSERT INTO days (day_id, day_name, day_code) VALUES
@@ -161,13 +160,6 @@ INSERT INTO days (day_id, day_name, day_code) VALUES
     ('4', 'Thursday', 'Thu'), ('5', 'Friday', 'Fri'), ('6', 'Saturday', 'Sat');
 INSERT INTO room_category (room_category_id, room_category_name, editable, description) VALUES
     ('1', 'Class Room', FALSE, ''), ('2', 'Lab', FALSE, '');
-INSERT INTO room (room_id, room_name, room_category_id, description) VALUES
-    ('1', 'Class 1', '1', ''), ('2', 'Class 2', '1', ''), ('3', 'Lab', '2', '');
-INSERT INTO division (division_id, room_id, division_name, order_no, description) VALUES
-    ('1', '1', '1A', 1, ''), ('2', '1', '1B', 2, ''), ('3', '2', '2A', 3, ''),
-    ('4', '3', 'Lab1', 4, ''), ('5', '3', 'Lab2', 5, '');
-INSERT INTO room_day_settings (room_day_id, room_id, day_id, no_of_periods, description)
-    SELECT CONCAT(r.room_id, d.day_id), r.room_id, d.day_id, 7, '' FROM room r, days d;
 
 DELIMITER //
 
@@ -384,6 +376,13 @@ BEGIN
 END //
 
 -- room
+CREATE PROCEDURE room_Add(IN room_id VARCHAR(50), IN room_category_id VARCHAR(50), IN room_name VARCHAR(255),
+    IN description VARCHAR(255))
+BEGIN
+    INSERT INTO room (room_id, room_name, room_category_id, description)
+    VALUES (room_id, room_name, room_category_id, description);
+END //
+
 CREATE PROCEDURE room_View(IN room_id VARCHAR(50))
 BEGIN
     SELECT r.room_id AS `Room Id`, r.room_category_id AS `Room Category`, r.room_name AS `Room Name`,

@@ -50,6 +50,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 AddSubjectsAndTeachers();
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "1", out form);
@@ -88,6 +89,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 AddSubjectsAndTeachers();
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "3", out form);

@@ -27,6 +27,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 ClassAllotmentTests.AddSubjectsAndTeachers();
                 var form = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
                 var classes = Screens.Control<DataGridView>(form, "dgvClasses");

@@ -30,6 +30,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 var form = Open(school, "tbpgDays");
                 var edit = Screens.Control<ComboBox>(form, "cmbdayEdit");
                 var days = Screens.Control<DataGridView>(form, "dgvdayView");
@@ -85,6 +86,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 var form = Open(school, "tbpgRooms");
                 Screens.Control<ComboBox>(form, "cmbRoomDetailsSearch").SelectedValue = "1";
                 var divisions = Screens.Control<DataGridView>(form, "dgvroom");
@@ -187,6 +189,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 foreach (string teacher in new[] { "Anna", "Ben" })
                 {
                     var info = new TeacherInfo { TeacherId = new TeacherSP().MaxOfTeacherID(), TeacherName = teacher, TeacherCode = teacher };

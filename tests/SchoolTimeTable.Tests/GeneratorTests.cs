@@ -16,6 +16,7 @@ namespace SchoolTimeTable.Tests
         /// </summary>
         internal static void EnterSmallSchool(Screens.SchoolWindow school)
         {
+            Screens.AddRooms();
             new SchoolSP().SchoolAdd(new SchoolInfo { SchoolId = SchoolInfo._schoolId, SchoolName = "Small School", MorningPeriods = 4 });
             ClassAllotmentTests.AddSubjectsAndTeachers();
             SubjectInfo english = new SubjectSP().SubjectView("2");

@@ -21,6 +21,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 ClassAllotmentTests.AddSubjectsAndTeachers();
                 var form = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
                 var groups = Screens.Control<DataGridView>(form, "dgvGroups");

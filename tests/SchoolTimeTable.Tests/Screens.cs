@@ -70,6 +70,29 @@ namespace SchoolTimeTable.Tests
             }
         }
 
+        /// <summary>
+        /// The rooms that the full version's room save would give the current school, written
+        /// through the data layer behind the demo's lock: Class 1 (divisions 1A, 1B), Class 2 (2A)
+        /// and a Lab (Lab1, Lab2), rooms 1-3 and divisions 1-5, each with 7 periods a day.
+        /// </summary>
+        public static void AddRooms()
+        {
+            string[][] rooms = { new[] { "Class 1", "1", "1A", "1B" }, new[] { "Class 2", "1", "2A" }, new[] { "Lab", "2", "Lab1", "Lab2" } };
+            int division = 0;
+            for (int room = 0; room < rooms.Length; room++)
+            {
+                string roomId = (room + 1).ToString();
+                new RoomSP().RoomAdd(new RoomInfo { RoomId = roomId, RoomName = rooms[room][0], RoomCategoryId = rooms[room][1], Description = "" });
+                foreach (string name in rooms[room].Skip(2))
+                {
+                    division++;
+                    new DivisionSP().DivisionAdd(new DivisionInfo { DivisionId = division.ToString(), RoomId = roomId, DivisionName = name, OrderNo = division, Description = "" });
+                }
+                for (int day = 1; day <= 6; day++)
+                    new RoomDaySettingsSP().RoomDaySettingsAdd(new RoomDaySettingsInfo { RoomDayId = roomId + day, RoomId = roomId, DayId = day.ToString(), NoOfPeriods = 7, Description = "" });
+            }
+        }
+
         /// <summary>Takes a school that a test made out of the list and drops its database.</summary>
         public static void DropSchool(string schoolId)
         {

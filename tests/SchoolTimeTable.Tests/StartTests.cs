@@ -63,6 +63,7 @@ namespace SchoolTimeTable.Tests
                     Assert.Equal(schoolId, SchoolInfo._schoolId);
                     Assert.Equal("Admin", UserLoginSP.UserType);
                     Assert.Equal("River Side School", new SchoolSP().SchoolView(schoolId).SchoolName);
+                    Assert.Empty(new RoomSP().RoomViewAll().Rows);
                     Assert.True(Screens.MenuItem(mdi, "SettingsToolStripMenuItem").Enabled);
                     Assert.True(Screens.MenuItem(mdi, "generalToolStripMenuItem").Enabled);
                     Assert.True(Screens.MenuItem(mdi, "closeSchoolToolStripMenuItem").Enabled);

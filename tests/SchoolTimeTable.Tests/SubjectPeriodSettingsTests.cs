@@ -31,6 +31,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 var form = OpenForClass(school, "1");
                 var grid = Screens.Control<DataGridView>(form, "dgvSubjectPeriod");
                 grid.Rows.Add(null, "1", "6");
@@ -61,6 +62,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 var form = OpenForClass(school, "2");
                 var grid = Screens.Control<DataGridView>(form, "dgvSubjectPeriod");
                 grid.Rows.Add(null, "1", "40");

@@ -26,6 +26,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 var form = OpenTeacher(school, 20);
                 var grid = Screens.Control<DataGridView>(form, "dgvTeacherAllotment");
                 grid.Rows.Add("1", "1", "6", false, null, "2");
@@ -59,6 +60,7 @@ namespace SchoolTimeTable.Tests
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
+                Screens.AddRooms();
                 var form = OpenTeacher(school, 10);
                 var grid = Screens.Control<DataGridView>(form, "dgvTeacherAllotment");
                 grid.Rows.Add("1", "1", "6", false, null, "");
