@@ -56,6 +56,7 @@ namespace SchoolTimeTable
             FillSubjectCombo();
             FillTeacherCombo();
             FillClassLabDivisionCombo();
+            GridComboBoxCell.Attach(dgvClassAllotment);
             CreateDataTableForAllotmentID();
         }
 

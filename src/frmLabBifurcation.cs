@@ -39,6 +39,7 @@ namespace SchoolTimeTable
             colTeacher.DataSource = objTeacherSP.TeacherViewAll();
             colTeacher.DisplayMember = "Teacher Name";
             colTeacher.ValueMember = "Teacher ID";
+            GridComboBoxCell.Attach(dgvGroups);
             List<string> lstClassRooms = new List<string>();
             RoomSP objRoomSP = new RoomSP();
             foreach (DataRow dr in objRoomSP.RoomViewAllClasses().Rows)

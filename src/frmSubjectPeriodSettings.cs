@@ -23,6 +23,7 @@ namespace SchoolTimeTable
             colSubject.DataSource = dtblSubject;
             colSubject.DisplayMember = "Subject Name";
             colSubject.ValueMember = "Subject ID";
+            GridComboBoxCell.Attach(dgvSubjectPeriod);
             RoomSP objRoomSP = new RoomSP();
             cmbRoom.DataSource = objRoomSP.RoomViewAllClasses();
             cmbRoom.DisplayMember = "Room Name";

@@ -24,6 +24,7 @@ namespace SchoolTimeTable
             cmbTeacher.DisplayMember = "Teacher Name";
             cmbTeacher.ValueMember = "Teacher ID";
             cmbTeacher.SelectedIndex = -1;
+            GridComboBoxCell.Attach(dgvSubstitution);
             cmbTeacher.SelectedIndexChanged += new EventHandler(Selection_Changed);
             dtpDate.ValueChanged += new EventHandler(Selection_Changed);
         }

@@ -39,6 +39,7 @@ namespace SchoolTimeTable
             teacherLab.DataSource = dtblLab;
             teacherLab.DisplayMember = dtblLab.Columns[0].ToString();
             teacherLab.ValueMember = dtblLab.Columns[1].ToString();
+            GridComboBoxCell.Attach(dgvTeacherAllotment);
             TeacherSP objTeacherSP = new TeacherSP();
             cmbTeacher.DataSource = objTeacherSP.TeacherViewAll();
             cmbTeacher.DisplayMember = "Teacher Name";

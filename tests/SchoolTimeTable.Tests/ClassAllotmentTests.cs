@@ -31,9 +31,8 @@ namespace SchoolTimeTable.Tests
 
         private static void AddRow(DataGridView grid, string subject, string teacher, string periods, string continuous)
         {
-            int row = grid.Rows.Add();
-            grid.Rows[row].Cells["classSubject"].Value = subject;
-            grid.Rows[row].Cells["classTeacher"].Value = teacher;
+            int row = Screens.Pick(grid, -1, 0, subject);
+            Screens.Pick(grid, row, 1, teacher);
             grid.Rows[row].Cells["classNoPeriod"].Value = periods;
             grid.Rows[row].Cells["continuousPeriod"].Value = continuous;
         }
@@ -54,13 +53,14 @@ namespace SchoolTimeTable.Tests
                 AddSubjectsAndTeachers();
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "1", out form);
-                AddRow(grid, "1", "1", "6", "2");
-                AddRow(grid, "2", "2", "5", "");
+                AddRow(grid, "Maths", "Maths Teacher", "6", "2");
+                AddRow(grid, "English", "English Teacher", "5", "");
                 Screens.Click(form, "btnSave");
                 form.Close();
 
                 grid = OpenClass(school, "1", out form);
                 Assert.Equal(new[] { "1/1/6/2", "2/2/5/1" }, Rows(grid));
+                Assert.Equal("English Teacher", grid.Rows[1].Cells[1].FormattedValue);
                 Assert.Equal("11", Screens.Control<Label>(form, "lblTotal").Text);
                 Assert.Equal(6, new AllotmentSP().AllotmentView("1").RemainingPeriods);
 
@@ -93,8 +93,8 @@ namespace SchoolTimeTable.Tests
                 AddSubjectsAndTeachers();
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "3", out form);
-                AddRow(grid, "1", "1", "40", "");
-                AddRow(grid, "2", "2", "3", "");
+                AddRow(grid, "Maths", "Maths Teacher", "40", "");
+                AddRow(grid, "English", "English Teacher", "3", "");
                 Screens.Click(form, "btnSave");
 
                 Assert.Equal(0, new AllotmentSP().AllotmentViewByDivisionId("3").Rows.Count);

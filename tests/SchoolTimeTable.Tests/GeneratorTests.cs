@@ -37,8 +37,12 @@ namespace SchoolTimeTable.Tests
             Screens.Control<TextBox>(lab, "txtNoOfPeriods").Text = "2";
             Screens.Control<TextBox>(lab, "txtContinuousPeriods").Text = "2";
             var groups = Screens.Control<DataGridView>(lab, "dgvGroups");
-            groups.Rows.Add(null, "4", "1", "1");
-            groups.Rows.Add(null, "5", "2", "2");
+            foreach (string[] group in new[] { new[] { "Lab1", "Maths" }, new[] { "Lab2", "English" } })
+            {
+                int row = Screens.Pick(groups, -1, 1, group[0]);
+                Screens.Pick(groups, row, 2, group[1]);
+                Screens.Pick(groups, row, 3, group[1] + " Teacher");
+            }
             Screens.Click(lab, "btnSave");
             lab.Close();
 
@@ -47,9 +51,8 @@ namespace SchoolTimeTable.Tests
                 var form = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
                 Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = entry[0];
                 var grid = Screens.Control<DataGridView>(form, "dgvClassAllotment");
-                int row = grid.Rows.Add();
-                grid.Rows[row].Cells["classSubject"].Value = entry[1];
-                grid.Rows[row].Cells["classTeacher"].Value = entry[1];
+                int row = Screens.Pick(grid, -1, 0, entry[1] == "1" ? "Maths" : "English");
+                Screens.Pick(grid, row, 1, entry[1] == "1" ? "Maths Teacher" : "English Teacher");
                 grid.Rows[row].Cells["classNoPeriod"].Value = entry[2];
                 grid.Rows[row].Cells["classCharge"].Value = entry[0] == "1";
                 grid.CurrentCell = grid.Rows[0].Cells[2];

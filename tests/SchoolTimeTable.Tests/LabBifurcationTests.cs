@@ -29,10 +29,13 @@ namespace SchoolTimeTable.Tests
                 Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = "1";
                 Screens.Control<TextBox>(form, "txtNoOfPeriods").Text = "4";
                 Screens.Control<TextBox>(form, "txtContinuousPeriods").Text = "2";
-                groups.Rows.Add(null, "4", "1", "1");
-                groups.Rows.Add(null, "5", "2", null);
+                int row = Screens.Pick(groups, -1, 1, "Lab1");
+                Screens.Pick(groups, row, 2, "Maths");
+                Screens.Pick(groups, row, 3, "Maths Teacher");
+                row = Screens.Pick(groups, -1, 1, "Lab2");
+                Screens.Pick(groups, row, 2, "English");
                 Screens.Click(form, "btnSave");
-                groups.Rows[1].Cells[3].Value = "2";
+                Screens.Pick(groups, row, 3, "English Teacher");
                 Screens.Click(form, "btnSave");
 
                 Assert.Equal(new[] { "4/1/1/4", "5/2/2/4" }, Allotments("1"));
@@ -47,7 +50,8 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(2, groups.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal("2", Screens.Control<TextBox>(form, "txtContinuousPeriods").Text);
                 Screens.Control<TextBox>(form, "txtNoOfPeriods").Text = "3";
-                groups.Rows[1].Cells[2].Value = "1";
+                Assert.Equal("English", groups.Rows[1].Cells[2].FormattedValue);
+                Screens.Pick(groups, 1, 2, "Maths");
                 Screens.Click(form, "btnSave");
                 Assert.Equal(new[] { "4/1/1/3", "5/1/2/3" }, Allotments("1"));
 

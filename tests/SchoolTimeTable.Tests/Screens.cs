@@ -36,6 +36,22 @@ namespace SchoolTimeTable.Tests
         }
 
         /// <summary>
+        /// Picks a name from a drop-down cell's list as a user does: begins the edit, chooses in
+        /// the ComboBox and ends the edit. Row -1 is the grid's new row; returns the row picked in.
+        /// </summary>
+        public static int Pick(DataGridView grid, int row, int column, string name)
+        {
+            row = row < 0 ? grid.NewRowIndex : row;
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact(name);
+            grid.EndEdit();
+            Application.DoEvents();
+            return row;
+        }
+
+        /// <summary>
         /// The main window with the menus an Admin's log-in turns on, for a new school of its own
         /// that Dispose drops.
         /// </summary>

@@ -34,8 +34,8 @@ namespace SchoolTimeTable.Tests
                 Screens.AddRooms();
                 var form = OpenForClass(school, "1");
                 var grid = Screens.Control<DataGridView>(form, "dgvSubjectPeriod");
-                grid.Rows.Add(null, "1", "6");
-                grid.Rows.Add(null, "2", "5");
+                grid.Rows[Screens.Pick(grid, -1, 1, "Maths")].Cells[2].Value = "6";
+                grid.Rows[Screens.Pick(grid, -1, 1, "English")].Cells[2].Value = "5";
                 Screens.Click(form, "btnSave");
                 form.Close();
 
@@ -65,8 +65,8 @@ namespace SchoolTimeTable.Tests
                 Screens.AddRooms();
                 var form = OpenForClass(school, "2");
                 var grid = Screens.Control<DataGridView>(form, "dgvSubjectPeriod");
-                grid.Rows.Add(null, "1", "40");
-                grid.Rows.Add(null, "2", "3");
+                grid.Rows[Screens.Pick(grid, -1, 1, "Maths")].Cells[2].Value = "40";
+                grid.Rows[Screens.Pick(grid, -1, 1, "English")].Cells[2].Value = "3";
                 Screens.Click(form, "btnSave");
 
                 Assert.Equal(0, new SubjectPeriodSettingsSP().ViewSubjectPeriodSumOfPeriodsByRoomID("2"));

@@ -53,7 +53,7 @@ namespace SchoolTimeTable.Tests
                 var substituted = grid.Rows.Cast<DataGridViewRow>().Where(r => ((DataTable)((DataGridViewComboBoxCell)r.Cells[5]).DataSource).Rows.Count > 0).Take(2).ToArray();
                 Assert.Equal(2, substituted.Length);
                 foreach (DataGridViewRow row in substituted)
-                    row.Cells[5].Value = ((DataTable)((DataGridViewComboBoxCell)row.Cells[5]).DataSource).Rows[0][0].ToString();
+                    Screens.Pick(grid, row.Index, 5, ((DataTable)((DataGridViewComboBoxCell)row.Cells[5]).DataSource).Rows[0]["Teacher Name"].ToString());
                 Screens.Click(form, "btnSave");
                 int periods = grid.Rows.Count;
                 form.Close();

@@ -20,6 +20,15 @@ namespace SchoolTimeTable.Tests
             return form;
         }
 
+        private static void AddRow(DataGridView grid, string division, string subject, string periods, bool charge, string continuous)
+        {
+            int row = Screens.Pick(grid, -1, 0, division);
+            Screens.Pick(grid, row, 1, subject);
+            grid.Rows[row].Cells[2].Value = periods;
+            grid.Rows[row].Cells[3].Value = charge;
+            grid.Rows[row].Cells[5].Value = continuous;
+        }
+
         [Fact]
         public void TeacherAllotsTwoClassesSeenByClassAndDeletesOne()
         {
@@ -29,8 +38,8 @@ namespace SchoolTimeTable.Tests
                 Screens.AddRooms();
                 var form = OpenTeacher(school, 20);
                 var grid = Screens.Control<DataGridView>(form, "dgvTeacherAllotment");
-                grid.Rows.Add("1", "1", "6", false, null, "2");
-                grid.Rows.Add("3", "1", "5", true, null, "");
+                AddRow(grid, "1A", "Maths", "6", false, "2");
+                AddRow(grid, "2A", "Maths", "5", true, "");
                 Screens.Click(form, "btnSave");
                 Assert.Equal("11 of 20", Screens.Control<Label>(form, "lblTotal").Text);
                 Assert.Equal("Class charge: 2A", Screens.Control<Label>(form, "lblCharge").Text);
@@ -63,8 +72,8 @@ namespace SchoolTimeTable.Tests
                 Screens.AddRooms();
                 var form = OpenTeacher(school, 10);
                 var grid = Screens.Control<DataGridView>(form, "dgvTeacherAllotment");
-                grid.Rows.Add("1", "1", "6", false, null, "");
-                grid.Rows.Add("3", "2", "5", false, null, "");
+                AddRow(grid, "1A", "Maths", "6", false, "");
+                AddRow(grid, "2A", "English", "5", false, "");
                 Screens.Click(form, "btnSave");
 
                 Assert.Empty(new AllotmentSP().AllotmentViewByTeacherId("1").Rows);
