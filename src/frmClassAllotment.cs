@@ -428,7 +428,8 @@ namespace SchoolTimeTable
             newCell.Style = dgvClassAllotment[5, prowIndex].Style;
             newCell.XPos = 75;
             newCell.YPos = 5;
-            dgvClassAllotment[5, prowIndex] = newCell;
+            dgvClassAllotment.Rows[prowIndex].Cells.RemoveAt(5);
+            dgvClassAllotment.Rows[prowIndex].Cells.Insert(5, newCell);
         }
 
         /// <summary>
@@ -1163,13 +1164,13 @@ namespace SchoolTimeTable
         {
             // Locked combined or bifurcation rows cannot be deleted here. Other rows have their id
             // recorded so the deletion reaches the database on the next save.
-            if (dgvClassAllotment.Rows[dgvClassAllotment.CurrentRow.Index].DefaultCellStyle.BackColor == Color.Beige)
+            if (e.Row.DefaultCellStyle.BackColor == Color.Beige)
             {
                 e.Cancel = true;
             }
             else
             {
-                CollectDeletedIds();
+                CollectDeletedIds(e.Row);
             }
         }
 
@@ -1183,7 +1184,7 @@ namespace SchoolTimeTable
             LockGridSettings();
             // Rows.Clear also raises this event, so the lock icons and total are recomputed after
             // every reload as well.
-            if (cmbClass.SelectedIndex != -1 || dgvClassAllotment.Rows.Count > 0)
+            if (cmbClass.SelectedIndex != -1 && dgvClassAllotment.Rows.Count > 0)
             {
                 TotalPeriods();
             }
@@ -1206,15 +1207,15 @@ namespace SchoolTimeTable
         /// <summary>
         /// To collect the deleted ids
         /// </summary>
-        public void CollectDeletedIds()
+        public void CollectDeletedIds(DataGridViewRow gridRow)
         {
             if (cmbClass.Text != "")
             {
                 // Only rows with a saved allotment id need a database delete. Unsaved rows are
                 // simply dropped.
-                if (dgvClassAllotment.CurrentRow.Cells[6].Value != null)
+                if (gridRow.Cells[6].Value != null)
                 {
-                    string strid = dgvClassAllotment.CurrentRow.Cells[6].Value.ToString();
+                    string strid = gridRow.Cells[6].Value.ToString();
                     DataRow drow = dtblDeletedIDs.NewRow();
                     dtblDeletedIDs.Rows.Add(drow);
                     drow["AllotmentID"] = strid;
@@ -2095,7 +2096,7 @@ namespace SchoolTimeTable
 
         #endregion
 
-        public class DataGridViewEnter : DataGridView
+        public class DataGridViewEnter : DataGridViewDeleteKey
         {
             protected override bool ProcessDialogKey(Keys keyData)
             {

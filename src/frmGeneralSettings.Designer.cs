@@ -47,7 +47,7 @@ namespace SchoolTimeTable
             this.btngenerate = new System.Windows.Forms.Button();
             this.lbldescription = new System.Windows.Forms.Label();
             this.txtdescription = new System.Windows.Forms.TextBox();
-            this.dgvroom = new System.Windows.Forms.DataGridView();
+            this.dgvroom = new DataGridViewDeleteKey();
             this.btnRoomsave = new System.Windows.Forms.Button();
             this.btndel = new System.Windows.Forms.Button();
             this.btnclear = new System.Windows.Forms.Button();
@@ -1307,7 +1307,7 @@ namespace SchoolTimeTable
         private System.Windows.Forms.Button btngenerate;
         private System.Windows.Forms.Label lbldescription;
         private System.Windows.Forms.TextBox txtdescription;
-        private System.Windows.Forms.DataGridView dgvroom;
+        private DataGridViewDeleteKey dgvroom;
         private System.Windows.Forms.Button btnRoomsave;
         private System.Windows.Forms.Button btndel;
         private System.Windows.Forms.Button btnclear;

@@ -434,11 +434,9 @@ namespace SchoolTimeTable
         /// </summary>
         private void dgdroom_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
-            // CurrentRow is used rather than e.Row, so this relies on the deleted row being the
-            // current one.
-            if (dgvroom.CurrentRow.Cells[1].Value != null)
+            if (e.Row.Cells[1].Value != null)
             {
-                DeletedDivisonsID(dgvroom.CurrentRow.Cells[1].Value.ToString());
+                DeletedDivisonsID(e.Row.Cells[1].Value.ToString());
             }
             if (txtnoDivision.Text != "")
             {

@@ -23,7 +23,7 @@ namespace SchoolTimeTable
             this.txtNoOfPeriods = new System.Windows.Forms.TextBox();
             this.lblContinuousPeriods = new System.Windows.Forms.Label();
             this.txtContinuousPeriods = new System.Windows.Forms.TextBox();
-            this.dgvGroups = new System.Windows.Forms.DataGridView();
+            this.dgvGroups = new DataGridViewDeleteKey();
             this.dgvBifurcation = new System.Windows.Forms.DataGridView();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
@@ -197,7 +197,7 @@ namespace SchoolTimeTable
         private System.Windows.Forms.TextBox txtNoOfPeriods;
         private System.Windows.Forms.Label lblContinuousPeriods;
         private System.Windows.Forms.TextBox txtContinuousPeriods;
-        private System.Windows.Forms.DataGridView dgvGroups;
+        private DataGridViewDeleteKey dgvGroups;
         private System.Windows.Forms.DataGridView dgvBifurcation;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnDelete;

@@ -20,7 +20,7 @@ namespace SchoolTimeTable
             this.lblTeacher = new System.Windows.Forms.Label();
             this.cmbTeacher = new System.Windows.Forms.ComboBox();
             this.lblCharge = new System.Windows.Forms.Label();
-            this.dgvTeacherAllotment = new System.Windows.Forms.DataGridView();
+            this.dgvTeacherAllotment = new DataGridViewDeleteKey();
             this.lblTotalPeriods = new System.Windows.Forms.Label();
             this.lblTotal = new System.Windows.Forms.Label();
             this.btnSave = new System.Windows.Forms.Button();
@@ -194,7 +194,7 @@ namespace SchoolTimeTable
         private System.Windows.Forms.Label lblTeacher;
         private System.Windows.Forms.ComboBox cmbTeacher;
         private System.Windows.Forms.Label lblCharge;
-        private System.Windows.Forms.DataGridView dgvTeacherAllotment;
+        private DataGridViewDeleteKey dgvTeacherAllotment;
         private System.Windows.Forms.Label lblTotalPeriods;
         private System.Windows.Forms.Label lblTotal;
         private System.Windows.Forms.Button btnSave;

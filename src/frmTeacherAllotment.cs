@@ -91,7 +91,8 @@ namespace SchoolTimeTable
                     newCell.Value = gridRow.Cells[5].Value;
                     newCell.XPos = 75;
                     newCell.YPos = 5;
-                    gridRow.Cells[5] = newCell;
+                    gridRow.Cells.RemoveAt(5);
+                    gridRow.Cells.Insert(5, newCell);
                 }
             }
             string strChargeDivisionId = objAllotmentSP.ChargeBasedOnTeacher(strTeacherId);

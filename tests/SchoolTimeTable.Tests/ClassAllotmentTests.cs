@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -44,13 +43,22 @@ namespace SchoolTimeTable.Tests
         }
 
         [Fact]
-        public void AllotmentsOfAClassAreSavedReadBackChangedAndDeleted()
+        public void AllotmentsOfAClassAreSavedReadBackChangedAndDeletedBesideALockedCombinedRow()
         {
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
                 Screens.AddRooms();
                 AddSubjectsAndTeachers();
+                var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
+                Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = "2";
+                Screens.Control<ComboBox>(combined, "cmbSubject").SelectedValue = "2";
+                Screens.Control<TextBox>(combined, "txtNoOfPeriods").Text = "3";
+                foreach (DataGridViewRow row in Screens.Control<DataGridView>(combined, "dgvClasses").Rows)
+                    row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
+                Screens.Click(combined, "btnSave");
+                combined.Close();
+
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "1", out form);
                 AddRow(grid, "Maths", "Maths Teacher", "6", "2");
@@ -59,27 +67,28 @@ namespace SchoolTimeTable.Tests
                 form.Close();
 
                 grid = OpenClass(school, "1", out form);
-                Assert.Equal(new[] { "1/1/6/2", "2/2/5/1" }, Rows(grid));
-                Assert.Equal("English Teacher", grid.Rows[1].Cells[1].FormattedValue);
-                Assert.Equal("11", Screens.Control<Label>(form, "lblTotal").Text);
-                Assert.Equal(6, new AllotmentSP().AllotmentView("1").RemainingPeriods);
+                Assert.Equal(new[] { "2/2/3/1", "1/1/6/2", "2/2/5/1" }, Rows(grid));
+                Assert.NotNull(Assert.IsType<TextAndImageCell>(grid.Rows[0].Cells[5]).Image);
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(8, r.Cells.Count));
+                Assert.Equal("English Teacher", grid.Rows[2].Cells[1].FormattedValue);
+                Assert.Equal("14", Screens.Control<Label>(form, "lblTotal").Text);
 
-                grid.Rows[0].Cells[2].Value = "4";
+                grid.Rows[1].Cells[2].Value = "4";
                 Screens.Click(form, "btnSave");
-                Assert.Equal(new[] { "1/1/4/2", "2/2/5/1" }, Rows(grid));
+                Assert.Equal(new[] { "2/2/3/1", "1/1/4/2", "2/2/5/1" }, Rows(grid));
 
-                // The user's Delete key on the row: the grid asks UserDeletingRow, then removes it.
-                grid.CurrentCell = grid.Rows[1].Cells[2];
-                var deleting = new DataGridViewRowCancelEventArgs(grid.Rows[1]);
-                form.GetType().GetMethod("dgvClassAllotment_UserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { grid, deleting });
-                grid.Rows.RemoveAt(1);
-                // Save is pressed with the new row current, as after a Delete key.
-                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[2];
+                // The Delete key: the locked row stays, the other goes, and Save deletes it.
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[2];
+                Screens.PressDelete(grid, 0);
+                Screens.PressDelete(grid, 2);
+                Assert.Equal("7", Screens.Control<Label>(form, "lblTotal").Text);
                 Screens.Click(form, "btnSave");
-                Assert.Equal(new[] { "1/1/4/2" }, Rows(grid));
-                Assert.Equal("", new AllotmentSP().AllotmentView("2").AllotmentId ?? "");
-                Assert.Equal(new[] { "Saved Successfully", "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
+                form.Close();
+                grid = OpenClass(school, "1", out form);
+                Assert.Equal(new[] { "2/2/3/1", "1/1/4/2" }, Rows(grid));
+                Assert.Equal(2, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
+                Screens.Click(form, "btnClr");
+                Assert.Equal(new[] { "Saved Successfully", "Saved Successfully", "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
             }
         }
 

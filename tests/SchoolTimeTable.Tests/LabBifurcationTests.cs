@@ -54,12 +54,16 @@ namespace SchoolTimeTable.Tests
                 Screens.Pick(groups, 1, 2, "Maths");
                 Screens.Click(form, "btnSave");
                 Assert.Equal(new[] { "4/1/1/3", "5/1/2/3" }, Allotments("1"));
+                load.Invoke(form, new object[] { list, new DataGridViewCellEventArgs(1, 0) });
+                Screens.PressDelete(groups, 1);
+                Screens.Click(form, "btnSave");
+                Assert.Equal(new[] { "4/1/1/3" }, Allotments("1"));
 
                 load.Invoke(form, new object[] { list, new DataGridViewCellEventArgs(1, 0) });
                 Screens.Click(form, "btnDelete");
                 Assert.Empty(Allotments("1"));
                 Assert.Equal(0, list.Rows.Count);
-                Assert.Equal(new[] { "Incomplete details", "Saved Successfully", "Saved Successfully", "Do you want to delete?" }.Select(m => Caption + m), boxes.Shown);
+                Assert.Equal(new[] { "Incomplete details", "Saved Successfully", "Saved Successfully", "Saved Successfully", "Do you want to delete?" }.Select(m => Caption + m), boxes.Shown);
             }
         }
     }

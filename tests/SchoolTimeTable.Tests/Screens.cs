@@ -52,6 +52,18 @@ namespace SchoolTimeTable.Tests
         }
 
         /// <summary>
+        /// The row selected as a click on its header does under Mono (the current cell stays),
+        /// then the Delete key pressed on the grid, through its own key processing.
+        /// </summary>
+        public static void PressDelete(DataGridView grid, int row)
+        {
+            grid.ClearSelection();
+            grid.Rows[row].Selected = true;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// The main window with the menus an Admin's log-in turns on, for a new school of its own
         /// that Dispose drops.
         /// </summary>

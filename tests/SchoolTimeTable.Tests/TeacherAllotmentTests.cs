@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,10 +49,7 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal("1/5", classGrid.Rows[0].Cells[1].Value + "/" + classGrid.Rows[0].Cells[2].Value);
                 byClass.Close();
 
-                var deleting = new DataGridViewRowCancelEventArgs(grid.Rows[0]);
-                form.GetType().GetMethod("dgvTeacherAllotment_UserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { grid, deleting });
-                grid.Rows.RemoveAt(0);
+                Screens.PressDelete(grid, 0);
                 Screens.Click(form, "btnSave");
 
                 Assert.Empty(new AllotmentSP().AllotmentViewByDivisionId("1").Rows);
