@@ -1265,11 +1265,13 @@ BEGIN
     WHERE c.combined_details_id = combined_details_id LIMIT 1;
 END //
 
--- True when the periods would not join the teacher's periods just before or after them.
+-- True when the teacher is free in the periods and they would not join the teacher's periods
+-- just before or after them.
 CREATE PROCEDURE ContinuousPeriodCheck(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no_start INT,
     IN continuous_periods INT)
 BEGIN
-    SELECT IF(tt_teacher_busy(teacher_id, day_id, period_no_start - 1)
+    SELECT IF(NOT tt_teacher_free(teacher_id, day_id, period_no_start, continuous_periods)
+        OR tt_teacher_busy(teacher_id, day_id, period_no_start - 1)
         OR tt_teacher_busy(teacher_id, day_id, period_no_start + continuous_periods), 'False', 'True');
 END //
 
@@ -1277,7 +1279,10 @@ END //
 CREATE PROCEDURE ContinuousPeriodCheckForInterChange(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50),
     IN period_no_start INT, IN continuous_periods INT, IN period_occupied INT)
 BEGIN
-    SELECT IF((period_no_start - 1 <> period_occupied AND tt_teacher_busy(teacher_id, day_id, period_no_start - 1))
+    SELECT IF(EXISTS (SELECT 1 FROM seq_1_to_50 q WHERE q.seq BETWEEN period_no_start
+            AND period_no_start + continuous_periods - 1 AND q.seq <> period_occupied
+            AND NOT tt_teacher_free(teacher_id, day_id, q.seq, 1))
+        OR (period_no_start - 1 <> period_occupied AND tt_teacher_busy(teacher_id, day_id, period_no_start - 1))
         OR (period_no_start + continuous_periods <> period_occupied
             AND tt_teacher_busy(teacher_id, day_id, period_no_start + continuous_periods)), 'False', 'True');
 END //
@@ -1373,14 +1378,19 @@ BEGIN
     ORDER BY CAST(t.timetable_id AS UNSIGNED);
 END //
 
--- What a teacher has in one period, free slots included.
+-- What a teacher has in one period, free slots included: the names to show, whether it is
+-- locked, whether it is a combined, lab bifurcation or locked period (which generation does not
+-- move), and the slot's fields in the order of ViewClassTimetableofSinglePeriod.
 CREATE PROCEDURE ViewTeacherTimetableofSinglePeriod(IN teacher_id VARCHAR(50), IN day_id VARCHAR(50), IN period_no INT)
 BEGIN
     SELECT t.timetable_id AS `Timetable ID`, d.division_name AS `Class`,
         IF(COALESCE(t.`lock`, FALSE), 'True', 'False') AS `Lock`, s.subject_name AS `Subject`,
-        IF(COALESCE(t.combined_master_id, '') <> '' OR COALESCE(t.bifurcation_master_id, '') <> '', 'True', 'False') AS `Multiple Class`,
-        t.division_id AS `Division ID`, t.subject_id AS `Subject ID`, t.allotment_id AS `Allotment ID`,
-        t.period_no AS `Period No`
+        IF(COALESCE(t.combined_master_id, '') <> '' OR COALESCE(t.bifurcation_master_id, '') <> ''
+            OR COALESCE(t.`lock`, FALSE), 'True', 'False') AS `Multiple Class`,
+        t.division_id AS `Division ID`, t.teacher_id AS `Teacher ID`, t.subject_id AS `Subject ID`,
+        t.allotment_id AS `Allotment ID`, t.lab_division_id AS `Lab Division ID`, t.day_id AS `Day ID`,
+        t.combined_master_id AS `Combined Master ID`, t.bifurcation_master_id AS `Bifurcation Master ID`,
+        t.period_no AS `Period No`, t.description AS `Description`
     FROM timetable t LEFT JOIN division d ON d.division_id = t.division_id LEFT JOIN subject s ON s.subject_id = t.subject_id
     WHERE t.teacher_id = teacher_id AND t.day_id = day_id AND t.period_no = period_no
     ORDER BY CAST(t.timetable_id AS UNSIGNED);

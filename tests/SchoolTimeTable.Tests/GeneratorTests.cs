@@ -61,6 +61,78 @@ namespace SchoolTimeTable.Tests
             }
         }
 
+        private static readonly string[] Subjects = { "Maths", "English", "Science", "Social", "Hindi", "Computer", "Art", "PE" };
+
+        /// <summary>
+        /// Three classes whose weeks are full (42 of 42 periods each), entered through the
+        /// screens: eight subjects with a teacher each, a class charge in each class, PE combined
+        /// over 1A and 1B, Computer in Lab1 (1A) and Lab2 (1B) in 2 continuous periods, and a lab
+        /// bifurcation of 2A (Computer in Lab1, Science in Lab2).
+        /// </summary>
+        private static void EnterFullSchool(Screens.SchoolWindow school)
+        {
+            Screens.AddRooms();
+            new SchoolSP().SchoolAdd(new SchoolInfo { SchoolId = SchoolInfo._schoolId, SchoolName = "Full School", MorningPeriods = 4 });
+            foreach (string name in Subjects)
+            {
+                new SubjectSP().SubjectAdd(new SubjectInfo { SubjectId = new SubjectSP().MaxOfSubjectId(), SubjectName = name, SubjectCode = name, Priority = name == "Art" || name == "PE" ? "3" : "1" });
+                var teacher = new TeacherInfo { TeacherId = new TeacherSP().MaxOfTeacherID(), TeacherName = name + " Teacher", TeacherCode = name };
+                teacher.OrderNo = int.Parse(teacher.TeacherId);
+                new TeacherSP().TeacherAdd(teacher);
+            }
+
+            var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
+            Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = "8";
+            Screens.Control<ComboBox>(combined, "cmbSubject").SelectedValue = "8";
+            Screens.Control<TextBox>(combined, "txtNoOfPeriods").Text = "3";
+            foreach (DataGridViewRow row in Screens.Control<DataGridView>(combined, "dgvClasses").Rows)
+                row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
+            Screens.Click(combined, "btnSave");
+            combined.Close();
+
+            var lab = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
+            Screens.Control<ComboBox>(lab, "cmbClass").SelectedValue = "3";
+            Screens.Control<TextBox>(lab, "txtNoOfPeriods").Text = "4";
+            Screens.Control<TextBox>(lab, "txtContinuousPeriods").Text = "2";
+            var groups = Screens.Control<DataGridView>(lab, "dgvGroups");
+            foreach (string[] group in new[] { new[] { "Lab1", "Computer" }, new[] { "Lab2", "Science" } })
+            {
+                int row = Screens.Pick(groups, -1, 1, group[0]);
+                Screens.Pick(groups, row, 2, group[1]);
+                Screens.Pick(groups, row, 3, group[1] + " Teacher");
+            }
+            Screens.Click(lab, "btnSave");
+            lab.Close();
+
+            // Class, charge subject, then subject/periods/continuous/lab of each row.
+            var classes = new[]
+            {
+                new[] { "1", "Maths", "Maths/8", "English/7", "Science/6", "Social/6", "Hindi/5", "Computer/4/2/Lab1", "Art/3" },
+                new[] { "2", "English", "Maths/8", "English/7", "Science/6", "Social/6", "Hindi/5", "Computer/4/2/Lab2", "Art/3" },
+                new[] { "3", "Social", "Maths/8", "English/7", "Science/6", "Social/6", "Hindi/5", "Art/3", "PE/3" },
+            };
+            foreach (string[] entry in classes)
+            {
+                var form = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
+                Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = entry[0];
+                var grid = Screens.Control<DataGridView>(form, "dgvClassAllotment");
+                foreach (string[] allotment in entry.Skip(2).Select(a => a.Split('/')))
+                {
+                    int row = Screens.Pick(grid, -1, 0, allotment[0]);
+                    Screens.Pick(grid, row, 1, allotment[0] + " Teacher");
+                    grid.Rows[row].Cells["classNoPeriod"].Value = allotment[1];
+                    grid.Rows[row].Cells["classCharge"].Value = allotment[0] == entry[1];
+                    if (allotment.Length > 2)
+                    {
+                        grid.Rows[row].Cells["continuousPeriod"].Value = allotment[2];
+                        Screens.Pick(grid, row, 4, allotment[3]);
+                    }
+                }
+                Screens.Click(form, "btnSave");
+                form.Close();
+            }
+        }
+
         private static int Remaining()
         {
             DataTable totals = new AllotmentSP().TotalAndRemainigPeriodsView();
@@ -72,44 +144,58 @@ namespace SchoolTimeTable.Tests
             return new TimeTableSP().TimetableViewAll().Rows.Cast<DataRow>().Where(r => r["Allotment ID"].ToString() != "").ToArray();
         }
 
+        /// <summary>
+        /// Every week full, every allotment placed as often as allotted, a teacher in one place a
+        /// period (but for the classes of one combined entry) and lab periods in their labs, once
+        /// a period.
+        /// </summary>
+        private static void AssertFullTimetable()
+        {
+            Assert.Equal(0, Remaining());
+            DataRow[] placed = Placed();
+            foreach (string division in new[] { "1", "2", "3" })
+            {
+                Assert.Equal(42, placed.Where(r => r["Division ID"].ToString() == division).Select(r => r["Day ID"] + "/" + r["Period No"]).Distinct().Count());
+                foreach (DataRow allotment in new AllotmentSP().AllotmentViewByDivisionId(division).Rows)
+                {
+                    DataRow[] periods = placed.Where(r => r["Allotment ID"].ToString() == allotment["Allotment ID"].ToString()).ToArray();
+                    Assert.Equal(int.Parse(allotment["No of Periods"].ToString()), periods.Length);
+                    Assert.All(periods, r => Assert.Equal(allotment["Lab Division ID"].ToString(), r["Lab Division ID"].ToString()));
+                }
+            }
+            Assert.All(placed.GroupBy(r => r["Teacher ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
+                slot => Assert.True(slot.Count() == 1 || slot.All(r => r["Combined Master ID"].ToString() != "" && r["Combined Master ID"].ToString() == slot.First()["Combined Master ID"].ToString())));
+            Assert.All(placed.Where(r => r["Lab Division ID"].ToString() != "").GroupBy(r => r["Lab Division ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
+                slot => Assert.Single(slot));
+        }
+
         [Fact]
-        public void GenerationPlacesEveryPeriodWithNoClashAndDeleteTimetableOnlyKeepsTheAllotments()
+        public void GenerationOfAFullAllotmentFillsEveryWeekWithNoClashAndDeleteTimetableOnlyKeepsTheAllotments()
         {
             using (var boxes = new MessageBoxes())
             using (var school = new Screens.SchoolWindow())
             {
-                EnterSmallSchool(school);
-                Assert.Equal(23, Remaining());
+                EnterFullSchool(school);
+                Assert.Equal(130, Remaining());
                 var generator = school.Open<frmTimeTableGenerator>("autoGenerationToolStripMenuItem");
                 Screens.Click(generator, "btngenerate");
-
-                Assert.Equal(0, Remaining());
+                AssertFullTimetable();
                 Assert.Equal("0", Screens.Control<Label>(generator, "lblRemainingSum").Text);
-                DataRow[] placed = Placed();
-                // A teacher is in one class a period, but for the classes of one combined entry.
-                Assert.All(placed.GroupBy(r => r["Teacher ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
-                    slot => Assert.True(slot.Count() == 1 || slot.All(r => r["Combined Master ID"].ToString() != "" && r["Combined Master ID"].ToString() == slot.First()["Combined Master ID"].ToString())));
-                // A class has one period at a time, but for the groups of its lab bifurcation.
-                Assert.All(placed.GroupBy(r => r["Division ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
-                    slot => Assert.True(slot.Count() == 1 || slot.All(r => r["Bifurcation Master ID"].ToString() != "")));
-                // The combined entry sits in the same periods for both its classes.
-                var combined = placed.Where(r => r["Combined Master ID"].ToString() != "").ToArray();
-                Assert.Equal(4, combined.Length);
-                Assert.Equal(2, combined.Select(r => r["Day ID"] + "/" + r["Period No"]).Distinct().Count());
 
                 school.Mdi.Focus();
                 Screens.MenuItem(school.Mdi, "generatingPartOnlyToolStripMenuItem").PerformClick();
                 Assert.Empty(Placed());
-                Assert.Equal(23, Remaining());
-                Assert.Equal(2, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
+                Assert.Equal(130, Remaining());
+                Assert.Equal(8, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
 
                 // Generated again, in steps.
                 Screens.Control<RadioButton>(generator, "rbtnStep").Checked = true;
                 foreach (string step in new[] { "btnStep1", "btnStep2", "btnStep3", "btnStep4" })
                     Screens.Click(generator, step);
-                Assert.Equal(0, Remaining());
-                Assert.Equal(new[] { "Welnetor edutimer: Generation completed...", Caption + "Do you want to delete timetable?", "Welnetor edutimer: Step1 completed..." },
-                    boxes.Shown.Where(m => !m.EndsWith("Saved Successfully")).Take(3));
+                AssertFullTimetable();
+                // Step 4 has nothing left to place, so it shows nothing.
+                Assert.Equal(new[] { "Welnetor edutimer: Generation completed...", Caption + "Do you want to delete timetable?", "Welnetor edutimer: Step1 completed...",
+                    "Welnetor edutimer: Step2 completed...", "Welnetor edutimer: Step3 completed..." }, boxes.Shown.Where(m => !m.EndsWith("Saved Successfully")));
             }
         }
     }
