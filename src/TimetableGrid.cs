@@ -100,6 +100,29 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
+        /// The divisions of the class rooms, as DivisionViewAll gives them, labs left out.
+        /// </summary>
+        public static DataTable ClassDivisions()
+        {
+            List<string> lstClassRooms = new List<string>();
+            RoomSP objRoomSP = new RoomSP();
+            foreach (DataRow dr in objRoomSP.RoomViewAllClasses().Rows)
+            {
+                lstClassRooms.Add(dr.ItemArray[0].ToString());
+            }
+            DivisionSP objDivisionSP = new DivisionSP();
+            DataTable dtblClass = objDivisionSP.DivisionViewAll();
+            foreach (DataRow dr in dtblClass.Select())
+            {
+                if (!lstClassRooms.Contains(dr.ItemArray[1].ToString()))
+                {
+                    dtblClass.Rows.Remove(dr);
+                }
+            }
+            return dtblClass;
+        }
+
+        /// <summary>
         /// The whole school's timetable: a row for each day of each teacher or class (the slot
         /// column strKeyColumn names which), a column for each period, strText of the placed
         /// periods as the cells.

@@ -42,19 +42,9 @@ namespace SchoolTimeTable
         /// </summary>
         public void FillClassGrid()
         {
-            List<string> lstClassRooms = new List<string>();
-            RoomSP objRoomSP = new RoomSP();
-            foreach (DataRow dr in objRoomSP.RoomViewAllClasses().Rows)
+            foreach (DataRow dr in TimetableGrid.ClassDivisions().Rows)
             {
-                lstClassRooms.Add(dr.ItemArray[0].ToString());
-            }
-            DivisionSP objDivisionSP = new DivisionSP();
-            foreach (DataRow dr in objDivisionSP.DivisionViewAll().Rows)
-            {
-                if (lstClassRooms.Contains(dr.ItemArray[1].ToString()))
-                {
-                    dgvClasses.Rows.Add(dr.ItemArray[0].ToString(), false, dr.ItemArray[2].ToString());
-                }
+                dgvClasses.Rows.Add(dr.ItemArray[0].ToString(), false, dr.ItemArray[2].ToString());
             }
         }
 
@@ -68,7 +58,10 @@ namespace SchoolTimeTable
         public void ClearCombined()
         {
             strCombinedMasterId = "";
+            // Set twice: under Mono the first -1 of a bound list can leave its first item shown.
             cmbTeacher.SelectedIndex = -1;
+            cmbTeacher.SelectedIndex = -1;
+            cmbSubject.SelectedIndex = -1;
             cmbSubject.SelectedIndex = -1;
             txtNoOfPeriods.Clear();
             txtContinuousPeriods.Clear();

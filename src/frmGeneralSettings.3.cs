@@ -465,6 +465,39 @@ namespace SchoolTimeTable
             }
         }
 
+        /// <summary>
+        /// Fills the division grid with the room name and a letter or number for each of the
+        /// divisions, in the chosen style, the form ValueChange reads back. Rows of the room's
+        /// divisions keep their ids; rows past the number are deleted as the grid's Delete does.
+        /// </summary>
+        private void btngenerate_Click(object sender, EventArgs e)
+        {
+            int inDivisions;
+            if (txtroomName.Text.Trim() == "" || cmbdivision.SelectedIndex == -1 || !int.TryParse(txtnoDivision.Text == "" ? "1" : txtnoDivision.Text, out inDivisions))
+            {
+                MessageBox.Show("Incomplete details", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            for (int inRow = 0; inRow < inDivisions; inRow++)
+            {
+                if (inRow == dgvroom.Rows.Count)
+                {
+                    dgvroom.Rows.Add();
+                }
+                dgvroom.Rows[inRow].Cells[0].Value = txtroomName.Text.Trim() + (cmbdivision.SelectedIndex == 0 ? ((char)('A' + inRow)).ToString() : (inRow + 1).ToString());
+            }
+            while (dgvroom.Rows.Count > inDivisions)
+            {
+                DataGridViewRow gridRow = dgvroom.Rows[dgvroom.Rows.Count - 1];
+                if (gridRow.Cells[1].Value != null)
+                {
+                    DeletedDivisonsID(gridRow.Cells[1].Value.ToString());
+                }
+                dgvroom.Rows.Remove(gridRow);
+            }
+            isbtngenerate = true;
+        }
+
         private void btngenerate_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)

@@ -465,7 +465,7 @@ namespace SchoolTimeTable
             this.cmbdivision.Name = "cmbdivision";
             this.cmbdivision.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbdivision.FormattingEnabled = true;
-            this.cmbdivision.Size = new System.Drawing.Size(200, 21);
+            this.cmbdivision.Size = new System.Drawing.Size(120, 21);
             // 
             // btngenerate
             // 
@@ -474,6 +474,7 @@ namespace SchoolTimeTable
             this.btngenerate.UseVisualStyleBackColor = true;
             this.btngenerate.Size = new System.Drawing.Size(75, 25);
             this.btngenerate.Text = "Generate";
+            this.btngenerate.Click += new System.EventHandler(this.btngenerate_Click);
             this.btngenerate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btngenerate_KeyDown);
             // 
             // lbldescription
@@ -1011,7 +1012,7 @@ namespace SchoolTimeTable
             this.dgvteacher.Name = "dgvteacher";
             this.dgvteacher.AllowUserToAddRows = false;
             this.dgvteacher.AllowUserToDeleteRows = false;
-            this.dgvteacher.Size = new System.Drawing.Size(500, 360);
+            this.dgvteacher.Size = new System.Drawing.Size(500, 290);
             this.dgvteacher.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvteacher_EditingControlShowing);
             this.dgvteacher.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvteacher_CellEnter);
             this.dgvteacher.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvteacher_KeyDown);

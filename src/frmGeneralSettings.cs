@@ -167,6 +167,7 @@ namespace SchoolTimeTable
             txtteacherPeriod.Clear();
             txtteacherDescription.Clear();
             FillTeacherGrid();
+            FillTeacherOrderGrid();
             txtteacherName.Focus();
             strTeacherID = "";
             isTeacherCellEnter = false;

@@ -40,20 +40,7 @@ namespace SchoolTimeTable
             colTeacher.DisplayMember = "Teacher Name";
             colTeacher.ValueMember = "Teacher ID";
             GridComboBoxCell.Attach(dgvGroups);
-            List<string> lstClassRooms = new List<string>();
-            RoomSP objRoomSP = new RoomSP();
-            foreach (DataRow dr in objRoomSP.RoomViewAllClasses().Rows)
-            {
-                lstClassRooms.Add(dr.ItemArray[0].ToString());
-            }
-            DataTable dtblClass = objDivisionSP.DivisionViewAll();
-            foreach (DataRow dr in dtblClass.Select())
-            {
-                if (!lstClassRooms.Contains(dr.ItemArray[1].ToString()))
-                {
-                    dtblClass.Rows.Remove(dr);
-                }
-            }
+            DataTable dtblClass = TimetableGrid.ClassDivisions();
             cmbClass.DataSource = dtblClass;
             cmbClass.DisplayMember = dtblClass.Columns[2].ToString();
             cmbClass.ValueMember = dtblClass.Columns[0].ToString();

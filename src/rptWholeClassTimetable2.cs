@@ -22,7 +22,7 @@ namespace SchoolTimeTable
 
         public void ShowReport()
         {
-            Dictionary<string, string> dicClasses = TimetableGrid.Names(new DivisionSP().DivisionViewAll(), 0, 2);
+            Dictionary<string, string> dicClasses = TimetableGrid.Names(TimetableGrid.ClassDivisions(), 0, 2);
             Dictionary<string, string> dicSubjects = TimetableGrid.Names(new SubjectSP().SubjectViewAll(), 0, 1);
             Dictionary<string, string> dicTeachers = TimetableGrid.Names(new TeacherSP().TeacherViewAllByOrderNo(), 0, 2);
             TimetableGrid.FillWhole(dgvReport, "Class", dicClasses, "Division ID", delegate(DataRow dr) { return dicSubjects[dr["Subject ID"].ToString()] + " (" + dicTeachers[dr["Teacher ID"].ToString()] + ")"; });

@@ -23,7 +23,6 @@ namespace SchoolTimeTable
         public void ShowReport()
         {
             Dictionary<string, string> dicClasses = TimetableGrid.Names(new DivisionSP().DivisionViewAll(), 0, 2);
-            Dictionary<string, string> dicSubjects = TimetableGrid.Names(new SubjectSP().SubjectViewAll(), 0, 1);
             Dictionary<string, string> dicTeachers = TimetableGrid.Names(new TeacherSP().TeacherViewAllByOrderNo(), 0, 2);
             TimetableGrid.FillWhole(dgvReport, "Teacher", dicTeachers, "Teacher ID", delegate(DataRow dr) { return dicClasses[dr["Division ID"].ToString()]; });
         }

@@ -94,13 +94,18 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(new[] { "1A", "1B" }, divisions.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
 
                 Screens.Control<TextBox>(form, "txtdescription").Text = "First year";
+                Screens.Control<TextBox>(form, "txtnoDivision").Text = "3";
+                Screens.Click(form, "btnRoomsave");
+                Assert.Equal(Caption + "Generate for changes", boxes.Shown.Last());
+                Screens.Click(form, "btngenerate");
+                Assert.Equal(new[] { "Class 1A", "Class 1B", "Class 1C" }, divisions.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                 Screens.Click(form, "btnRoomsave");
                 Screens.Click(form, "btndel");
 
                 Assert.Equal("", new RoomSP().RoomView("1").Description);
                 Assert.Equal(2, new DivisionSP().DivisionViewByRoomID("1").Rows.Count);
-                Assert.All(boxes.Shown, m => Assert.Contains("please buy full version", m));
-                Assert.Equal(2, boxes.Shown.Count);
+                Assert.Equal(3, boxes.Shown.Count);
+                Assert.All(boxes.Shown.Skip(1), m => Assert.Contains("please buy full version", m));
             }
         }
 
@@ -179,7 +184,14 @@ namespace SchoolTimeTable.Tests
                 grid.CurrentCell = Row(grid, 2, "Ben").Cells[4];
                 Screens.Click(form, "btnTeacherDetailsDelete");
                 Assert.Equal(new[] { "Anna" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
-                Assert.Equal(new[] { "Incomplete details", "Saved Successfully", "Teacher code already exist", "Saved Successfully", "Saved Successfully", "Do you want to delete?" }.Select(m => Caption + m), boxes.Shown);
+
+                // Teacher Order shows the teachers as they are now, and its save keeps the edit.
+                var tabs = Screens.Control<TabControl>(form, "tbctrlGeneralSettings");
+                tabs.SelectedTab = (TabPage)tabs.Controls["tbpgTeacherOrder"];
+                Assert.Equal(new[] { "Anna" }, Screens.Control<DataGridView>(form, "dgvteacher").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+                Screens.Click(form, "btnTeacherSave");
+                Assert.Equal(28, new TeacherSP().TeacherView("1").MaxPeriods);
+                Assert.Equal(new[] { "Incomplete details", "Saved Successfully", "Teacher code already exist", "Saved Successfully", "Saved Successfully", "Do you want to delete?", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
             }
         }
 

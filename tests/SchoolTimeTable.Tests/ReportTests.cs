@@ -156,6 +156,8 @@ namespace SchoolTimeTable.Tests
                 Application.DoEvents();
                 Form form = generated.School.Mdi.MdiChildren.Last();
                 Assert.Equal(21, Periods(Screens.Control<DataGridView>(form, "dgvReport"), 2));
+                if (item.StartsWith("wholeClass"))
+                    Assert.Equal(new[] { "1A", "1B", "2A" }, Column(Screens.Control<DataGridView>(form, "dgvReport"), 0).Distinct());
                 form.Close();
             }
         }
