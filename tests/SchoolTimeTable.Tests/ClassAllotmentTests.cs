@@ -50,15 +50,7 @@ namespace SchoolTimeTable.Tests
             {
                 Screens.AddRooms();
                 AddSubjectsAndTeachers();
-                var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
-                Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = "2";
-                Screens.Control<ComboBox>(combined, "cmbSubject").SelectedValue = "2";
-                Screens.Control<TextBox>(combined, "txtNoOfPeriods").Text = "3";
-                foreach (DataGridViewRow row in Screens.Control<DataGridView>(combined, "dgvClasses").Rows)
-                    row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
-                Screens.Click(combined, "btnSave");
-                combined.Close();
-
+                GeneratorTests.EnterCombinedAndLab(school, "2", "3", null, null, null);
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "1", out form);
                 AddRow(grid, "Maths", "Maths Teacher", "6", "2");

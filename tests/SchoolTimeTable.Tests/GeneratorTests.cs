@@ -10,6 +10,39 @@ namespace SchoolTimeTable.Tests
         private const string Caption = "Welnetor edutimer demo: ";
 
         /// <summary>
+        /// A combined entry of a subject and its teacher (same id) over 1A and 1B, and a lab
+        /// bifurcation of 2A in 2 continuous periods: Lab1 for the first subject, Lab2 for the
+        /// second, each with its teacher; entered through their screens.
+        /// </summary>
+        internal static void EnterCombinedAndLab(Screens.SchoolWindow school, string combinedId, string combinedPeriods, string labPeriods, string lab1Subject, string lab2Subject)
+        {
+            var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
+            Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = combinedId;
+            Screens.Control<ComboBox>(combined, "cmbSubject").SelectedValue = combinedId;
+            Screens.Control<TextBox>(combined, "txtNoOfPeriods").Text = combinedPeriods;
+            foreach (DataGridViewRow row in Screens.Control<DataGridView>(combined, "dgvClasses").Rows)
+                row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
+            Screens.Click(combined, "btnSave");
+            combined.Close();
+            if (labPeriods == null)
+                return;
+
+            var lab = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
+            Screens.Control<ComboBox>(lab, "cmbClass").SelectedValue = "3";
+            Screens.Control<TextBox>(lab, "txtNoOfPeriods").Text = labPeriods;
+            Screens.Control<TextBox>(lab, "txtContinuousPeriods").Text = "2";
+            var groups = Screens.Control<DataGridView>(lab, "dgvGroups");
+            foreach (string[] group in new[] { new[] { "Lab1", lab1Subject }, new[] { "Lab2", lab2Subject } })
+            {
+                int row = Screens.Pick(groups, -1, 1, group[0]);
+                Screens.Pick(groups, row, 2, group[1]);
+                Screens.Pick(groups, row, 3, group[1] + " Teacher");
+            }
+            Screens.Click(lab, "btnSave");
+            lab.Close();
+        }
+
+        /// <summary>
         /// Three classes, two teachers, English of low priority: class allotments (the one of 1A
         /// with the class charge), a combined entry over 1A and 1B and a lab bifurcation of 2A,
         /// each entered through its screen.
@@ -23,28 +56,7 @@ namespace SchoolTimeTable.Tests
             english.Priority = "3";
             new SubjectSP().SubjectEdit(english);
 
-            var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
-            Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = "2";
-            Screens.Control<ComboBox>(combined, "cmbSubject").SelectedValue = "2";
-            Screens.Control<TextBox>(combined, "txtNoOfPeriods").Text = "2";
-            foreach (DataGridViewRow row in Screens.Control<DataGridView>(combined, "dgvClasses").Rows)
-                row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
-            Screens.Click(combined, "btnSave");
-            combined.Close();
-
-            var lab = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
-            Screens.Control<ComboBox>(lab, "cmbClass").SelectedValue = "3";
-            Screens.Control<TextBox>(lab, "txtNoOfPeriods").Text = "2";
-            Screens.Control<TextBox>(lab, "txtContinuousPeriods").Text = "2";
-            var groups = Screens.Control<DataGridView>(lab, "dgvGroups");
-            foreach (string[] group in new[] { new[] { "Lab1", "Maths" }, new[] { "Lab2", "English" } })
-            {
-                int row = Screens.Pick(groups, -1, 1, group[0]);
-                Screens.Pick(groups, row, 2, group[1]);
-                Screens.Pick(groups, row, 3, group[1] + " Teacher");
-            }
-            Screens.Click(lab, "btnSave");
-            lab.Close();
+            EnterCombinedAndLab(school, "2", "2", "2", "Maths", "English");
 
             foreach (string[] entry in new[] { new[] { "1", "1", "5" }, new[] { "2", "1", "6" }, new[] { "3", "2", "4" } })
             {
@@ -81,28 +93,7 @@ namespace SchoolTimeTable.Tests
                 new TeacherSP().TeacherAdd(teacher);
             }
 
-            var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
-            Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = "8";
-            Screens.Control<ComboBox>(combined, "cmbSubject").SelectedValue = "8";
-            Screens.Control<TextBox>(combined, "txtNoOfPeriods").Text = "3";
-            foreach (DataGridViewRow row in Screens.Control<DataGridView>(combined, "dgvClasses").Rows)
-                row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
-            Screens.Click(combined, "btnSave");
-            combined.Close();
-
-            var lab = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
-            Screens.Control<ComboBox>(lab, "cmbClass").SelectedValue = "3";
-            Screens.Control<TextBox>(lab, "txtNoOfPeriods").Text = "4";
-            Screens.Control<TextBox>(lab, "txtContinuousPeriods").Text = "2";
-            var groups = Screens.Control<DataGridView>(lab, "dgvGroups");
-            foreach (string[] group in new[] { new[] { "Lab1", "Computer" }, new[] { "Lab2", "Science" } })
-            {
-                int row = Screens.Pick(groups, -1, 1, group[0]);
-                Screens.Pick(groups, row, 2, group[1]);
-                Screens.Pick(groups, row, 3, group[1] + " Teacher");
-            }
-            Screens.Click(lab, "btnSave");
-            lab.Close();
+            EnterCombinedAndLab(school, "8", "3", "4", "Computer", "Science");
 
             // Class, charge subject, then subject/periods/continuous/lab of each row.
             var classes = new[]
