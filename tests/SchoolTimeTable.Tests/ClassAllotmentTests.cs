@@ -50,7 +50,7 @@ namespace SchoolTimeTable.Tests
             {
                 Screens.AddRooms();
                 AddSubjectsAndTeachers();
-                GeneratorTests.EnterCombinedAndLab(school, "2", "3", null, null, null);
+                GeneratorTests.EnterCombined(school, "2", "3");
                 frmClassAllotment form;
                 DataGridView grid = OpenClass(school, "1", out form);
                 AddRow(grid, "Maths", "Maths Teacher", "6", "2");

@@ -10,11 +10,10 @@ namespace SchoolTimeTable.Tests
         private const string Caption = "Welnetor edutimer demo: ";
 
         /// <summary>
-        /// A combined entry of a subject and its teacher (same id) over 1A and 1B, and a lab
-        /// bifurcation of 2A in 2 continuous periods: Lab1 for the first subject, Lab2 for the
-        /// second, each with its teacher; entered through their screens.
+        /// A combined entry of a subject and its teacher (same id) over 1A and 1B, entered through
+        /// its screen.
         /// </summary>
-        internal static void EnterCombinedAndLab(Screens.SchoolWindow school, string combinedId, string combinedPeriods, string labPeriods, string lab1Subject, string lab2Subject)
+        internal static void EnterCombined(Screens.SchoolWindow school, string combinedId, string combinedPeriods)
         {
             var combined = school.Open<frmCombinedPeriod>("CombinedsubjectToolStripMenuItem");
             Screens.Control<ComboBox>(combined, "cmbTeacher").SelectedValue = combinedId;
@@ -24,9 +23,14 @@ namespace SchoolTimeTable.Tests
                 row.Cells[1].Value = row.Cells[2].Value.ToString() != "2A";
             Screens.Click(combined, "btnSave");
             combined.Close();
-            if (labPeriods == null)
-                return;
+        }
 
+        /// <summary>
+        /// A lab bifurcation of 2A in 2 continuous periods: Lab1 for the first subject, Lab2 for
+        /// the second, each with its teacher, entered through its screen.
+        /// </summary>
+        private static void EnterLab(Screens.SchoolWindow school, string labPeriods, string lab1Subject, string lab2Subject)
+        {
             var lab = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
             Screens.Control<ComboBox>(lab, "cmbClass").SelectedValue = "3";
             Screens.Control<TextBox>(lab, "txtNoOfPeriods").Text = labPeriods;
@@ -56,7 +60,8 @@ namespace SchoolTimeTable.Tests
             english.Priority = "3";
             new SubjectSP().SubjectEdit(english);
 
-            EnterCombinedAndLab(school, "2", "2", "2", "Maths", "English");
+            EnterCombined(school, "2", "2");
+            EnterLab(school, "2", "Maths", "English");
 
             foreach (string[] entry in new[] { new[] { "1", "1", "5" }, new[] { "2", "1", "6" }, new[] { "3", "2", "4" } })
             {
@@ -93,7 +98,8 @@ namespace SchoolTimeTable.Tests
                 new TeacherSP().TeacherAdd(teacher);
             }
 
-            EnterCombinedAndLab(school, "8", "3", "4", "Computer", "Science");
+            EnterCombined(school, "8", "3");
+            EnterLab(school, "4", "Computer", "Science");
 
             // Class, charge subject, then subject/periods/continuous/lab of each row.
             var classes = new[]
@@ -136,9 +142,9 @@ namespace SchoolTimeTable.Tests
         }
 
         /// <summary>
-        /// Every week full, every allotment placed as often as allotted, a teacher in one place a
-        /// period (but for the classes of one combined entry) and lab periods in their labs, once
-        /// a period.
+        /// Every week full, every allotment placed as often as allotted, a class and a teacher in
+        /// one place a period (but for the groups of a lab bifurcation and the classes of one
+        /// combined entry, which share their periods) and lab periods in their labs, once a period.
         /// </summary>
         private static void AssertFullTimetable()
         {
@@ -156,6 +162,9 @@ namespace SchoolTimeTable.Tests
             }
             Assert.All(placed.GroupBy(r => r["Teacher ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
                 slot => Assert.True(slot.Count() == 1 || slot.All(r => r["Combined Master ID"].ToString() != "" && r["Combined Master ID"].ToString() == slot.First()["Combined Master ID"].ToString())));
+            Assert.All(placed.GroupBy(r => r["Division ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
+                slot => Assert.True(slot.Count() == 1 || slot.All(r => r["Bifurcation Master ID"].ToString() != "")));
+            Assert.Equal(3, placed.Where(r => r["Combined Master ID"].ToString() != "").Select(r => r["Day ID"] + "/" + r["Period No"]).Distinct().Count());
             Assert.All(placed.Where(r => r["Lab Division ID"].ToString() != "").GroupBy(r => r["Lab Division ID"] + "/" + r["Day ID"] + "/" + r["Period No"]),
                 slot => Assert.Single(slot));
         }
