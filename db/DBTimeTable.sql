@@ -1668,6 +1668,13 @@ BEGIN
     WHERE s.substitution_date = substitution_date AND s.period_no > 0 ORDER BY s.period_no, d.order_no;
 END //
 
+-- The substitute saved for each period of a teacher on leave on a date
+CREATE PROCEDURE substitution_ViewByDateAndTeacher(IN substitution_date VARCHAR(50), IN leave_teacher_id VARCHAR(50))
+BEGIN
+    SELECT s.period_no AS `Period No`, s.substitute_teacher_id AS `Substitute Teacher ID`
+    FROM substitution s WHERE s.substitution_date = substitution_date AND s.leave_teacher_id = leave_teacher_id;
+END //
+
 CREATE PROCEDURE substitution_LeaveTeacherViewByDate(IN substitution_date VARCHAR(50))
 BEGIN
     SELECT DISTINCT l.teacher_code AS `Teacher Code`, l.teacher_name AS `Teacher Name`

@@ -140,6 +140,38 @@ namespace SchoolTimeTable
             return dt;
         }
 
+        // The period and substitute teacher id of each period saved for a teacher on leave on a date
+        public DataTable SubstitutionViewByDateAndTeacher(string pDate, string pLeaveTeacherId)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                if (sqlcon.State == ConnectionState.Closed)
+                {
+                    sqlcon.Open();
+                }
+
+                SqlDataAdapter da = new SqlDataAdapter("substitution_ViewByDateAndTeacher", sqlcon);
+                da.SelectCommand.CommandType = CommandType.StoredProcedure;
+
+                SqlParameter param = new SqlParameter();
+                param = da.SelectCommand.Parameters.Add("@substitution_date", SqlDbType.VarChar);
+                param.Value = pDate;
+                param = da.SelectCommand.Parameters.Add("@leave_teacher_id", SqlDbType.VarChar);
+                param.Value = pLeaveTeacherId;
+                da.Fill(dt);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                sqlcon.Close();
+            }
+            return dt;
+        }
+
         // The teachers on leave on a date
         public DataTable LeaveTeacherViewByDate(string pDate)
         {

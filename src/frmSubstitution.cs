@@ -8,7 +8,7 @@ namespace SchoolTimeTable
     /// Substitution > Generation: for a date and a teacher on leave, each period the teacher has
     /// that day, with the teachers free in that period to pick a substitute from (the class's own
     /// teachers first). Grid columns: 0 period, 1 class, 2 subject, 3 class id, 4 subject id,
-    /// 5 substitute.
+    /// 5 substitute (the one saved for the date and teacher, if any).
     /// </summary>
     public partial class frmSubstitution : Form
     {
@@ -53,11 +53,14 @@ namespace SchoolTimeTable
                 return;
             }
             TimeTableSP objTimeTableSP = new TimeTableSP();
+            SubstitutionSP objSubstitutionSP = new SubstitutionSP();
+            DataTable dtblSaved = objSubstitutionSP.SubstitutionViewByDateAndTeacher(dtpDate.Value.ToString("yyyy-MM-dd"), cmbTeacher.SelectedValue.ToString());
             foreach (DataRow dr in objTimeTableSP.ViewTeacherTimetableofDay(cmbTeacher.SelectedValue.ToString(), strDayId).Rows)
             {
                 int inPeriod = int.Parse(dr.ItemArray[0].ToString());
                 string strDivisionId = dr.ItemArray[3].ToString();
-                int i = dgvSubstitution.Rows.Add(inPeriod.ToString(), dr.ItemArray[1].ToString(), dr.ItemArray[2].ToString(), strDivisionId, dr.ItemArray[4].ToString(), null);
+                DataRow[] drSaved = dtblSaved.Select("[Period No] = " + inPeriod);
+                int i = dgvSubstitution.Rows.Add(inPeriod.ToString(), dr.ItemArray[1].ToString(), dr.ItemArray[2].ToString(), strDivisionId, dr.ItemArray[4].ToString(), drSaved.Length == 0 ? null : drSaved[0].ItemArray[1]);
                 DataTable dtblFree = objTimeTableSP.ViewFreeTeacherTimetableByPeriod(strDivisionId, strDayId, inPeriod);
                 foreach (DataRow drFree in objTimeTableSP.ViewFreeTeacherFromTimetableByPeriod(strDayId, inPeriod).Rows)
                 {
