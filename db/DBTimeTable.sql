@@ -1341,7 +1341,7 @@ BEGIN
     ORDER BY CAST(t.day_id AS UNSIGNED), t.period_no;
 END //
 
--- A teacher's periods in a class, as timetable_View gives a slot.
+-- A teacher's periods in a class that generation may move (not locked), as timetable_View gives a slot.
 CREATE PROCEDURE PeriodsOfTeacherInDivisionViewAll(IN division_id VARCHAR(50), IN teacher_id VARCHAR(50))
 BEGIN
     SELECT t.timetable_id AS `Timetable ID`, t.allotment_id AS `Allotment ID`, t.teacher_id AS `Teacher ID`,
@@ -1349,7 +1349,7 @@ BEGIN
         t.day_id AS `Day ID`, t.combined_master_id AS `Combined Master ID`,
         t.bifurcation_master_id AS `Bifurcation Master ID`, t.period_no AS `Period No`, t.block AS `Block`,
         t.`lock` AS `Lock`, t.description AS `Description`
-    FROM timetable t WHERE t.division_id = division_id AND t.teacher_id = teacher_id
+    FROM timetable t WHERE t.division_id = division_id AND t.teacher_id = teacher_id AND NOT COALESCE(t.`lock`, FALSE)
     ORDER BY CAST(t.day_id AS UNSIGNED), t.period_no;
 END //
 

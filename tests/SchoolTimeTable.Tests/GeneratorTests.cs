@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -169,6 +170,12 @@ namespace SchoolTimeTable.Tests
                 slot => Assert.Single(slot));
         }
 
+        private static string[] LockedPeriods()
+        {
+            return new TimeTableSP().TimetableViewAll().Rows.Cast<DataRow>().Where(r => (bool)r["Lock"])
+                .Select(r => r["Timetable ID"] + "/" + r["Allotment ID"] + "/" + r["Day ID"] + "/" + r["Period No"]).ToArray();
+        }
+
         [Fact]
         public void GenerationOfAFullAllotmentFillsEveryWeekWithNoClashAndDeleteTimetableOnlyKeepsTheAllotments()
         {
@@ -182,6 +189,54 @@ namespace SchoolTimeTable.Tests
                 AssertFullTimetable();
                 Assert.Equal("0", Screens.Control<Label>(generator, "lblRemainingSum").Text);
 
+                // Manual Generation of 1A: periods A and B removed, A's placed where B was. B's teacher
+                // teaches another class in A's period, and that period is locked. All of 1A is locked
+                // but for one period C of a third teacher, free in A's period, so the period left
+                // goes in only by moving C to A's period.
+                var times = new TimeTableSP();
+                var editing = school.Open<frmEditing>("classWiseToolStripMenuItem");
+                var classes = Screens.Control<ComboBox>(editing, "cmbClass");
+                classes.SelectedValue = "1";
+                var grid = Screens.Control<DataGridView>(editing, "dgvTimetable");
+                Func<TimeTableInfo, DataGridViewCell> cell = slot => grid.Rows[int.Parse(slot.DayId) - 1].Cells[slot.PeriodNo];
+                var cells = times.TimetableViewAll().Rows.Cast<DataRow>()
+                    .Where(r => !(bool)r["Lock"] && r["Allotment ID"].ToString() != "" && r["Combined Master ID"].ToString() == "" && r["Bifurcation Master ID"].ToString() == "")
+                    .Select(r => times.TimetableView(r["Timetable ID"].ToString())).ToArray();
+                TimeTableInfo[] abOtherC = (from a in cells.Where(t => t.DivisionId == "1")
+                                            from other in cells.Where(t => t.DivisionId != "1" && t.DayId == a.DayId && t.PeriodNo == a.PeriodNo)
+                                            from b in cells.Where(t => t.DivisionId == "1" && t.TeacherId == other.TeacherId && t.DayId != a.DayId && times.CheckTeacherFree(a.TeacherId, t.DayId, t.PeriodNo, 1))
+                                            from c in cells.Where(t => t.DivisionId == "1" && t.TeacherId != b.TeacherId && t.TeacherId != a.TeacherId && t.DayId != a.DayId && t.DayId != b.DayId
+                                                && times.CheckContinuousPeriodForTeacher(t.TeacherId, a.DayId, a.PeriodNo, 1) && times.CheckContinuousPeriodForTeacher(b.TeacherId, t.DayId, t.PeriodNo, 1))
+                                            select new[] { a, b, other, c }).First();
+                foreach (TimeTableInfo slot in abOtherC.Take(2))
+                {
+                    grid.CurrentCell = cell(slot);
+                    Screens.Click(editing, "btnRemove");
+                }
+                var allotments = Screens.Control<DataGridView>(editing, "dgvAllotment");
+                allotments.CurrentCell = allotments.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == abOtherC[0].AllotmentId).Cells[1];
+                grid.CurrentCell = cell(abOtherC[1]);
+                Screens.Click(editing, "btnPlace");
+                Assert.Equal(abOtherC[0].AllotmentId, ((TimeTableInfo)cell(abOtherC[1]).Tag).AllotmentId);
+                for (int day = 0; day < grid.Rows.Count; day++)
+                    for (int period = 1; period < grid.Columns.Count; period++)
+                    {
+                        TimeTableInfo slot = (TimeTableInfo)grid.Rows[day].Cells[period].Tag;
+                        if (slot != null && !slot.Lock && slot.TimetableId != abOtherC[3].TimetableId)
+                        {
+                            grid.CurrentCell = cell(slot);
+                            Screens.Click(editing, "btnLock");
+                        }
+                    }
+                classes.SelectedValue = abOtherC[2].DivisionId;
+                grid.CurrentCell = cell(abOtherC[2]);
+                Screens.Click(editing, "btnLock");
+                Assert.Equal(1, Remaining());
+                string[] locked = LockedPeriods();
+                Screens.Click(generator, "btngenerate");
+                AssertFullTimetable();
+                Assert.Subset(LockedPeriods().ToHashSet(), locked.ToHashSet());
+
                 school.Mdi.Focus();
                 Screens.MenuItem(school.Mdi, "generatingPartOnlyToolStripMenuItem").PerformClick();
                 Assert.Empty(Placed());
@@ -194,7 +249,7 @@ namespace SchoolTimeTable.Tests
                     Screens.Click(generator, step);
                 AssertFullTimetable();
                 // Step 4 has nothing left to place, so it shows nothing.
-                Assert.Equal(new[] { "Welnetor edutimer: Generation completed...", Caption + "Do you want to delete timetable?", "Welnetor edutimer: Step1 completed...",
+                Assert.Equal(new[] { "Welnetor edutimer: Generation completed...", "Welnetor edutimer: Generation completed...", Caption + "Do you want to delete timetable?", "Welnetor edutimer: Step1 completed...",
                     "Welnetor edutimer: Step2 completed...", "Welnetor edutimer: Step3 completed..." }, boxes.Shown.Where(m => !m.EndsWith("Saved Successfully")));
             }
         }
