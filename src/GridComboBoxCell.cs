@@ -37,6 +37,17 @@ namespace SchoolTimeTable
                 dgv.AllowUserToAddRows = true;
             }
             dgv.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dgv_EditingControlShowing);
+            dgv.CellValidating += new DataGridViewCellValidatingEventHandler(dgv_CellValidating);
+        }
+
+        /// <summary>
+        /// The cell stays current while its list is open: Mono hands the grid the arrow keys that
+        /// move through the list, and the grid would move to the next row with the name passed.
+        /// </summary>
+        private static void dgv_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            ComboBox combo = ((DataGridView)sender).EditingControl as ComboBox;
+            e.Cancel = combo != null && combo.DroppedDown;
         }
 
         /// <summary>

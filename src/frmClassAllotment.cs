@@ -228,7 +228,7 @@ namespace SchoolTimeTable
                                          dgvClassAllotment.Rows[i].Cells["classSubject"].Value = drow.ItemArray[2].ToString();
                                          dgvClassAllotment.Rows[i].Cells["classTeacher"].Value = drow.ItemArray[5].ToString();
                                          dgvClassAllotment.Rows[i].Cells["classNoPeriod"].Value = drow.ItemArray[8].ToString();
-                                         dgvClassAllotment.Rows[i].Cells["classCharge"].Value = drow.ItemArray[7].ToString();
+                                         dgvClassAllotment.Rows[i].Cells["classCharge"].Value = drow.ItemArray[7];
                                          dgvClassAllotment.Rows[i].Cells["classLab"].Value = drow.ItemArray[6].ToString();
                                          dgvClassAllotment.Rows[i].Cells["continuousPeriod"].Value = drow.ItemArray[10].ToString();
                                          // Column 6 (SlNo) carries the allotment id. A null id
@@ -375,7 +375,7 @@ namespace SchoolTimeTable
                     dgvClassAllotment.Rows[i].Cells["classSubject"].Value = drow.ItemArray[2].ToString();
                     dgvClassAllotment.Rows[i].Cells["classTeacher"].Value = drow.ItemArray[5].ToString();
                     dgvClassAllotment.Rows[i].Cells["classNoPeriod"].Value = drow.ItemArray[8].ToString();
-                    dgvClassAllotment.Rows[i].Cells["classCharge"].Value = drow.ItemArray[7].ToString();
+                    dgvClassAllotment.Rows[i].Cells["classCharge"].Value = drow.ItemArray[7];
                     dgvClassAllotment.Rows[i].Cells["classLab"].Value = drow.ItemArray[6].ToString();
                     dgvClassAllotment.Rows[i].Cells["continuousPeriod"].Value = drow.ItemArray[10].ToString();
                     dgvClassAllotment.Rows[i].Cells["SlNo"].Value = drow.ItemArray[0].ToString();
@@ -1635,10 +1635,16 @@ namespace SchoolTimeTable
         private void dgvClassAllotment_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             // Unlocked rows open the editor as soon as the teacher, period, lab or continuous cell
-            // is entered. The subject cell does this only from the second row on. Locked rows are
-            // forced read-only again, whatever was set before.
+            // is entered. The subject cell does this only from the second row on. The new row
+            // opens it only when clicked again: Mono enters it after committing the row above,
+            // and would commit an editor opened there as one more row. Locked rows are forced
+            // read-only again, whatever was set before.
             if (dgvClassAllotment.Rows[dgvClassAllotment.CurrentRow.Index].DefaultCellStyle.BackColor != Color.Beige)
             {
+                if (e.RowIndex == dgvClassAllotment.NewRowIndex)
+                {
+                    return;
+                }
                 if(e.ColumnIndex == 1 || e.ColumnIndex == 4 || e.ColumnIndex == 2 || e.ColumnIndex==5)
                 {
                      dgvClassAllotment.CurrentRow.ReadOnly = false;

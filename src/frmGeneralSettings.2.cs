@@ -364,9 +364,8 @@ namespace SchoolTimeTable
                 {
                     objTeacherInfo.MaxPeriods = 0;
                 }
-                // OrderNo is taken from the teacher id, so this id must parse as an integer or the
-                // edit throws.
-                objTeacherInfo.OrderNo = int.Parse(strTeacherID);
+                // OrderNo keeps the order that Teacher Order saved.
+                objTeacherInfo.OrderNo = objTeacherSP.TeacherView(strTeacherID).OrderNo;
                 // If neither radio button is checked, Gender keeps the value a new TeacherInfo
                 // holds by default.
                 if (rbtnteacherFemale.Checked == true)

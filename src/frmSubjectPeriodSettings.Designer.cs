@@ -53,6 +53,7 @@ namespace SchoolTimeTable
             this.colSubjectPeriodId,
             this.colSubject,
             this.colNoOfPeriods});
+            this.dgvSubjectPeriod.AllowUserToDeleteRows = false;
             this.dgvSubjectPeriod.Location = new System.Drawing.Point(20, 55);
             this.dgvSubjectPeriod.Name = "dgvSubjectPeriod";
             this.dgvSubjectPeriod.Size = new System.Drawing.Size(400, 250);

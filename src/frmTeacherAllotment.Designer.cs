@@ -75,6 +75,7 @@ namespace SchoolTimeTable
             this.dgvTeacherAllotment.Size = new System.Drawing.Size(740, 260);
             this.dgvTeacherAllotment.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTeacherAllotment_CellEndEdit);
             this.dgvTeacherAllotment.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvTeacherAllotment_UserDeletingRow);
+            this.dgvTeacherAllotment.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvTeacherAllotment_UserDeletedRow);
             // 
             // lblTotalPeriods
             // 

@@ -78,7 +78,7 @@ namespace SchoolTimeTable
                 gridRow.Cells[0].Value = drow.ItemArray[1].ToString();
                 gridRow.Cells[1].Value = drow.ItemArray[2].ToString();
                 gridRow.Cells[2].Value = drow.ItemArray[8].ToString();
-                gridRow.Cells[3].Value = drow.ItemArray[7].ToString();
+                gridRow.Cells[3].Value = drow.ItemArray[7];
                 gridRow.Cells[4].Value = drow.ItemArray[6].ToString() == "" ? null : drow.ItemArray[6].ToString();
                 gridRow.Cells[5].Value = drow.ItemArray[10].ToString();
                 gridRow.Cells[6].Value = drow.ItemArray[0].ToString();
@@ -126,6 +126,18 @@ namespace SchoolTimeTable
         private void dgvTeacherAllotment_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 2)
+            {
+                TotalPeriods();
+            }
+        }
+
+        /// <summary>
+        /// The total follows a row deleted with the Delete key. Mono raises this also when it drops
+        /// an unfinished new row, which can be while no teacher is selected.
+        /// </summary>
+        private void dgvTeacherAllotment_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            if (cmbTeacher.SelectedIndex != -1)
             {
                 TotalPeriods();
             }

@@ -55,6 +55,8 @@ namespace SchoolTimeTable.Tests
                 DataGridView grid = OpenClass(school, "1", out form);
                 AddRow(grid, "Maths", "Maths Teacher", "6", "2");
                 AddRow(grid, "English", "English Teacher", "5", "");
+                // Each pick in the new row, then its Teacher cell: the two rows and the new row only.
+                Assert.Equal(new[] { "2", "1", "2", null }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                 Screens.Click(form, "btnSave");
                 form.Close();
 

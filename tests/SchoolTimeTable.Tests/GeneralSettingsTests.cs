@@ -224,7 +224,14 @@ namespace SchoolTimeTable.Tests
                 Row(teachers, 2, "Anna").Cells[4].Value = "5";
                 Screens.Click(form, "btnTeacherSave");
                 Assert.Equal(new[] { "Ben", "Anna" }, teachers.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
-                Assert.Equal(new[] { "Order number is reapeating", "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
+
+                // An edit of Anna's details keeps the order Teacher Order saved.
+                tabs.SelectedTab = (TabPage)tabs.Controls["tbpgTeachers"];
+                Screens.Control<DataGridView>(form, "dgvteacherView").CurrentCell = Row(Screens.Control<DataGridView>(form, "dgvteacherView"), 2, "Anna").Cells[4];
+                Screens.Control<TextBox>(form, "txtteacherPeriod").Text = "20";
+                Screens.Click(form, "btnTeacherDetailsSave");
+                Assert.Equal(5, new TeacherSP().TeacherView("1").OrderNo);
+                Assert.Equal(new[] { "Order number is reapeating", "Saved Successfully", "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
             }
         }
     }

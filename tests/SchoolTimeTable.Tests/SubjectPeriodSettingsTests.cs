@@ -49,6 +49,8 @@ namespace SchoolTimeTable.Tests
                 Screens.Click(form, "btnSave");
                 grid.CurrentCell = grid.Rows[1].Cells[2];
                 Screens.Click(form, "btnDelete");
+                // The Delete key removes nothing: the Delete button is the way to delete.
+                Screens.PressDelete(grid, 0);
 
                 Assert.Equal(new[] { "1=8" }, Rows(grid));
                 Assert.Equal(8, new SubjectPeriodSettingsSP().ViewSubjectPeriodSumOfPeriodsByRoomID("1"));

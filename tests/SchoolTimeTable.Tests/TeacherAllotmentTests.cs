@@ -42,14 +42,17 @@ namespace SchoolTimeTable.Tests
                 Screens.Click(form, "btnSave");
                 Assert.Equal("11 of 20", Screens.Control<Label>(form, "lblTotal").Text);
                 Assert.Equal("Class charge: 2A", Screens.Control<Label>(form, "lblCharge").Text);
+                Assert.Equal(true, grid.Rows[1].Cells[3].Value);
 
                 frmClassAllotment byClass = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
                 Screens.Control<ComboBox>(byClass, "cmbClass").SelectedValue = "3";
                 var classGrid = Screens.Control<DataGridView>(byClass, "dgvClassAllotment");
                 Assert.Equal("1/5", classGrid.Rows[0].Cells[1].Value + "/" + classGrid.Rows[0].Cells[2].Value);
+                Assert.Equal(true, classGrid.Rows[0].Cells[3].Value);
                 byClass.Close();
 
                 Screens.PressDelete(grid, 0);
+                Assert.Equal("5 of 20", Screens.Control<Label>(form, "lblTotal").Text);
                 Screens.Click(form, "btnSave");
 
                 Assert.Empty(new AllotmentSP().AllotmentViewByDivisionId("1").Rows);
