@@ -37,17 +37,6 @@ namespace SchoolTimeTable
                 dgv.AllowUserToAddRows = true;
             }
             dgv.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dgv_EditingControlShowing);
-            dgv.CellValidating += new DataGridViewCellValidatingEventHandler(dgv_CellValidating);
-        }
-
-        /// <summary>
-        /// The cell stays current while its list is open: Mono hands the grid the arrow keys that
-        /// move through the list, and the grid would move to the next row with the name passed.
-        /// </summary>
-        private static void dgv_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            ComboBox combo = ((DataGridView)sender).EditingControl as ComboBox;
-            e.Cancel = combo != null && combo.DroppedDown;
         }
 
         /// <summary>
@@ -75,8 +64,16 @@ namespace SchoolTimeTable
             return Lookup(ValueMember, DisplayMember, value) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
         }
 
+        /// <summary>
+        /// The id of the picked name. A cell with no value left on the blank keeps no value: Mono
+        /// stores what the list shows with no pick, and a blank first item's id would stand for one.
+        /// </summary>
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
+            if (Convert.ToString(formattedValue) == "" && Convert.ToString(Value) == "")
+            {
+                return Value;
+            }
             return Lookup(DisplayMember, ValueMember, formattedValue) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
 
@@ -102,12 +99,52 @@ namespace SchoolTimeTable
                 }
                 combo.SelectionChangeCommitted -= new EventHandler(combo_SelectionChangeCommitted);
                 combo.SelectionChangeCommitted += new EventHandler(combo_SelectionChangeCommitted);
+                combo.DropDown -= new EventHandler(combo_DropDown);
+                combo.DropDown += new EventHandler(combo_DropDown);
+                combo.KeyDown -= new KeyEventHandler(combo_KeyDown);
+                combo.KeyDown += new KeyEventHandler(combo_KeyDown);
+                combo.LostFocus -= new EventHandler(combo_LostFocus);
+                combo.LostFocus += new EventHandler(combo_LostFocus);
             }
         }
 
         private static void combo_SelectionChangeCommitted(object sender, EventArgs e)
         {
             ((DataGridViewComboBoxEditingControl)sender).EditingControlDataGridView.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>
+        /// An open list takes the keys: Mono gives them to the grid while it has the focus, and
+        /// the grid moves to the next row on the arrow keys that move through the list.
+        /// </summary>
+        private static void combo_DropDown(object sender, EventArgs e)
+        {
+            ((Control)sender).Focus();
+        }
+
+        /// <summary>
+        /// The grid takes the focus back once the edit is over, as Mono's EndEdit gives it and its
+        /// CancelEdit (Escape) does not: no key reached the screen after. It is given once the focus
+        /// change is done, as one given during it is lost.
+        /// </summary>
+        private static void combo_LostFocus(object sender, EventArgs e)
+        {
+            DataGridView dgv = ((DataGridViewComboBoxEditingControl)sender).EditingControlDataGridView;
+            if (!dgv.IsCurrentCellInEditMode)
+            {
+                dgv.BeginInvoke(new MethodInvoker(delegate { dgv.Focus(); }));
+            }
+        }
+
+        /// <summary>
+        /// Return stores the name the arrow keys came to: under Mono it only closes the list.
+        /// </summary>
+        private static void combo_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                combo_SelectionChangeCommitted(sender, e);
+            }
         }
     }
 }

@@ -67,7 +67,7 @@ namespace SchoolTimeTable
             this.lblcolor = new System.Windows.Forms.LinkLabel();
             this.lblsubjectsDescription = new System.Windows.Forms.Label();
             this.txtsubjectsDescription = new System.Windows.Forms.TextBox();
-            this.dgvsubjectView = new System.Windows.Forms.DataGridView();
+            this.dgvsubjectView = new DataGridViewRowHeader();
             this.btnSubjectSave = new System.Windows.Forms.Button();
             this.btnSubjectDelete = new System.Windows.Forms.Button();
             this.btnSubjectClear = new System.Windows.Forms.Button();
@@ -92,7 +92,7 @@ namespace SchoolTimeTable
             this.lblcolorteacher = new System.Windows.Forms.LinkLabel();
             this.lblteacherDescription = new System.Windows.Forms.Label();
             this.txtteacherDescription = new System.Windows.Forms.TextBox();
-            this.dgvteacherView = new System.Windows.Forms.DataGridView();
+            this.dgvteacherView = new DataGridViewRowHeader();
             this.btnTeacherDetailsSave = new System.Windows.Forms.Button();
             this.btnTeacherDetailsDelete = new System.Windows.Forms.Button();
             this.btnTeacherDetailsclear = new System.Windows.Forms.Button();
@@ -1328,7 +1328,7 @@ namespace SchoolTimeTable
         private System.Windows.Forms.LinkLabel lblcolor;
         private System.Windows.Forms.Label lblsubjectsDescription;
         private System.Windows.Forms.TextBox txtsubjectsDescription;
-        private System.Windows.Forms.DataGridView dgvsubjectView;
+        private DataGridViewRowHeader dgvsubjectView;
         private System.Windows.Forms.Button btnSubjectSave;
         private System.Windows.Forms.Button btnSubjectDelete;
         private System.Windows.Forms.Button btnSubjectClear;
@@ -1353,7 +1353,7 @@ namespace SchoolTimeTable
         private System.Windows.Forms.LinkLabel lblcolorteacher;
         private System.Windows.Forms.Label lblteacherDescription;
         private System.Windows.Forms.TextBox txtteacherDescription;
-        private System.Windows.Forms.DataGridView dgvteacherView;
+        private DataGridViewRowHeader dgvteacherView;
         private System.Windows.Forms.Button btnTeacherDetailsSave;
         private System.Windows.Forms.Button btnTeacherDetailsDelete;
         private System.Windows.Forms.Button btnTeacherDetailsclear;

@@ -19,7 +19,7 @@ namespace SchoolTimeTable
         {
             this.lblRoom = new System.Windows.Forms.Label();
             this.cmbRoom = new System.Windows.Forms.ComboBox();
-            this.dgvSubjectPeriod = new System.Windows.Forms.DataGridView();
+            this.dgvSubjectPeriod = new DataGridViewRowHeader();
             this.lblTotal = new System.Windows.Forms.Label();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
@@ -145,7 +145,7 @@ namespace SchoolTimeTable
 
         private System.Windows.Forms.Label lblRoom;
         private System.Windows.Forms.ComboBox cmbRoom;
-        private System.Windows.Forms.DataGridView dgvSubjectPeriod;
+        private DataGridViewRowHeader dgvSubjectPeriod;
         private System.Windows.Forms.Label lblTotal;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnDelete;

@@ -21,7 +21,7 @@ namespace SchoolTimeTable
             this.cmbTeacher = new System.Windows.Forms.ComboBox();
             this.lblStatus = new System.Windows.Forms.Label();
             this.dgvTimetable = new System.Windows.Forms.DataGridView();
-            this.dgvAllotment = new System.Windows.Forms.DataGridView();
+            this.dgvAllotment = new DataGridViewRowHeader();
             this.btnPlace = new System.Windows.Forms.Button();
             this.btnMove = new System.Windows.Forms.Button();
             this.btnRemove = new System.Windows.Forms.Button();
@@ -163,7 +163,7 @@ namespace SchoolTimeTable
         private System.Windows.Forms.ComboBox cmbTeacher;
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.DataGridView dgvTimetable;
-        private System.Windows.Forms.DataGridView dgvAllotment;
+        private DataGridViewRowHeader dgvAllotment;
         private System.Windows.Forms.Button btnPlace;
         private System.Windows.Forms.Button btnMove;
         private System.Windows.Forms.Button btnRemove;

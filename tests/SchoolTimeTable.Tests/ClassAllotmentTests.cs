@@ -81,8 +81,17 @@ namespace SchoolTimeTable.Tests
                 grid = OpenClass(school, "1", out form);
                 Assert.Equal(new[] { "2/2/3/1", "1/1/4/2" }, Rows(grid));
                 Assert.Equal(2, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
+
+                // A Teacher cell entered and left without a pick keeps no teacher, so Save skips the row.
+                int row = Screens.Pick(grid, -1, 0, "English");
+                grid.CurrentCell = grid.Rows[row].Cells[1];
+                grid.BeginEdit(true);
+                grid.EndEdit();
+                grid.Rows[row].Cells["classNoPeriod"].Value = "2";
+                Screens.Click(form, "btnSave");
+                Assert.Equal(2, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
                 Screens.Click(form, "btnClr");
-                Assert.Equal(new[] { "Saved Successfully", "Saved Successfully", "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
+                Assert.Equal(Enumerable.Repeat(Caption + "Saved Successfully", 5), boxes.Shown);
             }
         }
 

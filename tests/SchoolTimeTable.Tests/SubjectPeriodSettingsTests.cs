@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +26,33 @@ namespace SchoolTimeTable.Tests
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value + "=" + r.Cells[2].Value).ToArray();
         }
 
+        /// <summary>
+        /// Opens the list of the row's Subject cell, comes to the name as the arrow keys do, and
+        /// presses the key where it arrives: Return at the list, Tab and Escape at the grid.
+        /// </summary>
+        private static void PressInList(DataGridView grid, int row, string name, Keys key)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            grid.BeginEdit(true);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.DroppedDown = true;
+            combo.SelectedIndex = combo.FindStringExact(name);
+            if (key == Keys.Return)
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { new KeyEventArgs(key) });
+            else
+                typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { key });
+            Application.DoEvents();
+        }
+
+        /// <summary>A click on the row's header, through the grid's own mouse processing.</summary>
+        private static void ClickRowHeader(DataGridView grid, int row)
+        {
+            var click = new MouseEventArgs(MouseButtons.Left, 1, grid.RowHeadersWidth / 2, grid.GetRowDisplayRectangle(row, false).Top + 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+            Application.DoEvents();
+        }
+
         [Fact]
         public void PeriodsOfSubjectsAreSavedReadBackChangedAndDeleted()
         {
@@ -45,14 +73,26 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(new[] { "1=6", "2=5" }, Rows(grid));
                 Assert.Equal("Periods given: 11 of 42", Screens.Control<Label>(form, "lblTotal").Text);
 
+                // In an open list Escape stores nothing, Return stores the name come to, and Tab
+                // stores it and moves on.
+                PressInList(grid, 0, "English", Keys.Escape);
+                Assert.Equal(new[] { "1=6", "2=5" }, Rows(grid));
+                PressInList(grid, 0, "English", Keys.Return);
+                Assert.Equal(new[] { "2=6", "2=5" }, Rows(grid));
+                PressInList(grid, 1, "Maths", Keys.Tab);
+                Assert.Equal(new[] { "2=6", "1=5" }, Rows(grid));
+                Assert.Equal(2, grid.CurrentCell.ColumnIndex);
+
                 grid.Rows[0].Cells[2].Value = "8";
                 Screens.Click(form, "btnSave");
-                grid.CurrentCell = grid.Rows[1].Cells[2];
+                // The Delete button deletes the row picked by its header, not the current one.
+                grid.CurrentCell = grid.Rows[0].Cells[2];
+                ClickRowHeader(grid, 1);
                 Screens.Click(form, "btnDelete");
                 // The Delete key removes nothing: the Delete button is the way to delete.
                 Screens.PressDelete(grid, 0);
 
-                Assert.Equal(new[] { "1=8" }, Rows(grid));
+                Assert.Equal(new[] { "2=8" }, Rows(grid));
                 Assert.Equal(8, new SubjectPeriodSettingsSP().ViewSubjectPeriodSumOfPeriodsByRoomID("1"));
                 Assert.Equal(new[] { "Saved Successfully", "Saved Successfully", "Do you want to delete?" }.Select(m => Caption + m), boxes.Shown);
             }
