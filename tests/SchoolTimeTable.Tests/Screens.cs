@@ -52,8 +52,8 @@ namespace SchoolTimeTable.Tests
         }
 
         /// <summary>
-        /// The row selected as a click on its header does under Mono (the current cell stays),
-        /// then the Delete key pressed on the grid, through its own key processing.
+        /// The row selected as a click on its header does in Mono's own grid (the current cell
+        /// stays), then the Delete key pressed on the grid, through its own key processing.
         /// </summary>
         public static void PressDelete(DataGridView grid, int row)
         {
