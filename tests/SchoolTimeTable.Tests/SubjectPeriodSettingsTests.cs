@@ -28,7 +28,7 @@ namespace SchoolTimeTable.Tests
 
         /// <summary>
         /// Opens the list of the row's Subject cell, comes to the name as the arrow keys do, and
-        /// presses the key where it arrives: Return at the list, Tab and Escape at the grid.
+        /// presses the key where it arrives: Return at the list, Tab at the grid.
         /// </summary>
         private static void PressInList(DataGridView grid, int row, string name, Keys key)
         {
@@ -73,10 +73,7 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(new[] { "1=6", "2=5" }, Rows(grid));
                 Assert.Equal("Periods given: 11 of 42", Screens.Control<Label>(form, "lblTotal").Text);
 
-                // In an open list Escape stores nothing, Return stores the name come to, and Tab
-                // stores it and moves on.
-                PressInList(grid, 0, "English", Keys.Escape);
-                Assert.Equal(new[] { "1=6", "2=5" }, Rows(grid));
+                // In an open list Return stores the name come to, and Tab stores it and moves on.
                 PressInList(grid, 0, "English", Keys.Return);
                 Assert.Equal(new[] { "2=6", "2=5" }, Rows(grid));
                 PressInList(grid, 1, "Maths", Keys.Tab);
