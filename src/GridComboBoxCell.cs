@@ -59,6 +59,11 @@ namespace SchoolTimeTable
             return null;
         }
 
+        public override Type EditType
+        {
+            get { return typeof(GridComboBoxEditingControl); }
+        }
+
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
             return Lookup(ValueMember, DisplayMember, value) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
@@ -78,8 +83,9 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// The list opens on the cell's own value, and a pick is stored at once, so a Save
-        /// pressed while the list is still open reads it.
+        /// The list opens on the cell's own value, or on no name for an empty cell, and takes the
+        /// focus, so the arrow keys step its names and not the grid's rows. A pick is stored at
+        /// once, so a Save pressed while the list is still open reads it.
         /// </summary>
         private static void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -95,12 +101,14 @@ namespace SchoolTimeTable
                 }
                 else
                 {
+                    // Set twice: under Mono the first -1 moves the list's position, which cannot
+                    // be -1, to its first name, and the list then shows that name.
+                    combo.SelectedIndex = -1;
                     combo.SelectedIndex = -1;
                 }
+                dgv.BeginInvoke(new MethodInvoker(delegate { combo.Focus(); }));
                 combo.SelectionChangeCommitted -= new EventHandler(combo_SelectionChangeCommitted);
                 combo.SelectionChangeCommitted += new EventHandler(combo_SelectionChangeCommitted);
-                combo.DropDown -= new EventHandler(combo_DropDown);
-                combo.DropDown += new EventHandler(combo_DropDown);
                 combo.KeyDown -= new KeyEventHandler(combo_KeyDown);
                 combo.KeyDown += new KeyEventHandler(combo_KeyDown);
                 combo.LostFocus -= new EventHandler(combo_LostFocus);
@@ -114,25 +122,17 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// An open list takes the keys: Mono gives them to the grid while it has the focus, and
-        /// the grid moves to the next row on the arrow keys that move through the list.
-        /// </summary>
-        private static void combo_DropDown(object sender, EventArgs e)
-        {
-            ((Control)sender).Focus();
-        }
-
-        /// <summary>
         /// The grid takes the focus back once the edit is over, as Mono's EndEdit gives it and its
         /// CancelEdit (Escape) does not: no key reached the screen after. It is given once the focus
-        /// change is done, as one given during it is lost.
+        /// change is done, as one given during it is lost, and only if no cell's editor is open by
+        /// then, which has the focus.
         /// </summary>
         private static void combo_LostFocus(object sender, EventArgs e)
         {
             DataGridView dgv = ((DataGridViewComboBoxEditingControl)sender).EditingControlDataGridView;
             if (!dgv.IsCurrentCellInEditMode)
             {
-                dgv.BeginInvoke(new MethodInvoker(delegate { dgv.Focus(); }));
+                dgv.BeginInvoke(new MethodInvoker(delegate { if (!dgv.IsCurrentCellInEditMode) dgv.Focus(); }));
             }
         }
 
@@ -144,6 +144,19 @@ namespace SchoolTimeTable
             if (e.KeyCode == Keys.Return)
             {
                 combo_SelectionChangeCommitted(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// The list of a cell being edited, which takes Up and Down, as on Windows; the grid
+        /// takes Left, Right, Page Up and Page Down while the list is closed.
+        /// </summary>
+        class GridComboBoxEditingControl : DataGridViewComboBoxEditingControl
+        {
+            public override bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
+            {
+                Keys key = keyData & Keys.KeyCode;
+                return DroppedDown || key == Keys.Up || key == Keys.Down;
             }
         }
     }

@@ -67,6 +67,14 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal("English Teacher", grid.Rows[2].Cells[1].FormattedValue);
                 Assert.Equal("14", Screens.Control<Label>(form, "lblTotal").Text);
 
+                // With a Teacher cell's editor open, Up steps that cell's name only: the row stays.
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                Screens.PressKey(form, Keys.Up);
+                Assert.Equal(1, grid.CurrentRow.Index);
+                Assert.Equal("English Teacher", grid.EditingControl.Text);
+                Screens.PressKey(form, Keys.Down);
+
                 grid.Rows[1].Cells[2].Value = "4";
                 Screens.Click(form, "btnSave");
                 Assert.Equal(new[] { "2/2/3/1", "1/1/4/2", "2/2/5/1" }, Rows(grid));

@@ -64,6 +64,21 @@ namespace SchoolTimeTable.Tests
         }
 
         /// <summary>
+        /// A key pressed as the screen receives it: at the control in the form that has the focus,
+        /// through its window's own key processing.
+        /// </summary>
+        public static void PressKey(Form form, Keys key)
+        {
+            Application.DoEvents();
+            Control focused = form;
+            while (!focused.Focused)
+                focused = focused.Controls.Cast<Control>().First(c => c.ContainsFocus);
+            object[] args = { Message.Create(focused.Handle, 0x100, (System.IntPtr)key, System.IntPtr.Zero) };
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(focused, args);
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// The main window with the menus an Admin's log-in turns on, for a new school of its own
         /// that Dispose drops.
         /// </summary>

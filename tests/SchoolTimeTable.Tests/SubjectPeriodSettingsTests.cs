@@ -79,6 +79,13 @@ namespace SchoolTimeTable.Tests
                 PressInList(grid, 1, "Maths", Keys.Tab);
                 Assert.Equal(new[] { "2=6", "1=5" }, Rows(grid));
                 Assert.Equal(2, grid.CurrentCell.ColumnIndex);
+                // After that pick, an empty cell of the column entered and left without one keeps none.
+                int row = grid.NewRowIndex;
+                grid.CurrentCell = grid.Rows[row].Cells[1];
+                grid.BeginEdit(true);
+                grid.EndEdit();
+                grid.CurrentCell = grid.Rows[0].Cells[2];
+                Assert.Null(grid.Rows[row].Cells[1].Value);
 
                 grid.Rows[0].Cells[2].Value = "8";
                 Screens.Click(form, "btnSave");
