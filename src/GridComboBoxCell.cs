@@ -84,7 +84,7 @@ namespace SchoolTimeTable
 
         /// <summary>
         /// The list opens on the cell's own value, or on no name for an empty cell, and takes the
-        /// focus, so the arrow keys step its names and not the grid's rows. A pick is stored at
+        /// focus, so Up and Down step its names and not the grid's rows. A pick is stored at
         /// once, so a Save pressed while the list is still open reads it.
         /// </summary>
         private static void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
