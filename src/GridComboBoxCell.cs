@@ -83,9 +83,8 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// The list opens on the cell's own value, or on no name for an empty cell, and takes the
-        /// focus, so Up and Down step its names and not the grid's rows. A pick is stored at
-        /// once, so a Save pressed while the list is still open reads it.
+        /// The list opens on the cell's own value, or on no name for an empty cell, and a pick is
+        /// stored at once, so a Save pressed while the list is still open reads it.
         /// </summary>
         private static void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -106,7 +105,6 @@ namespace SchoolTimeTable
                     combo.SelectedIndex = -1;
                     combo.SelectedIndex = -1;
                 }
-                dgv.BeginInvoke(new MethodInvoker(delegate { combo.Focus(); }));
                 combo.SelectionChangeCommitted -= new EventHandler(combo_SelectionChangeCommitted);
                 combo.SelectionChangeCommitted += new EventHandler(combo_SelectionChangeCommitted);
                 combo.KeyDown -= new KeyEventHandler(combo_KeyDown);
@@ -148,11 +146,18 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// The list of a cell being edited, which takes Up and Down, as on Windows; the grid
+        /// The list of a cell being edited, which takes the focus when the edit begins and then
+        /// Up and Down, as on Windows, so they step its names and not the grid's rows; the grid
         /// takes Left, Right, Page Up and Page Down while the list is closed.
         /// </summary>
         class GridComboBoxEditingControl : DataGridViewComboBoxEditingControl
         {
+            public override void PrepareEditingControlForEdit(bool selectAll)
+            {
+                base.PrepareEditingControlForEdit(selectAll);
+                Focus();
+            }
+
             public override bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
             {
                 Keys key = keyData & Keys.KeyCode;
