@@ -70,14 +70,14 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// The id of the picked name. A cell with no value left on the blank keeps no value: Mono
+        /// The id of the picked name. A cell left on or set to the blank keeps no value: Mono
         /// stores what the list shows with no pick, and a blank first item's id would stand for one.
         /// </summary>
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            if (Convert.ToString(formattedValue) == "" && Convert.ToString(Value) == "")
+            if (Convert.ToString(formattedValue) == "")
             {
-                return Value;
+                return null;
             }
             return Lookup(DisplayMember, ValueMember, formattedValue) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }

@@ -90,14 +90,16 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal(new[] { "2/2/3/1", "1/1/4/2" }, Rows(grid));
                 Assert.Equal(2, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
 
-                // A Teacher cell entered and left without a pick keeps no teacher, so Save skips the row.
+                // A Teacher cell entered and left without a pick keeps no teacher, and so does a saved
+                // row's Teacher set to the blank item: Save skips both rows, and the stored teacher stays.
                 int row = Screens.Pick(grid, -1, 0, "English");
                 grid.CurrentCell = grid.Rows[row].Cells[1];
                 grid.BeginEdit(true);
                 grid.EndEdit();
                 grid.Rows[row].Cells["classNoPeriod"].Value = "2";
+                Screens.Pick(grid, 1, 1, "");
                 Screens.Click(form, "btnSave");
-                Assert.Equal(2, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Count);
+                Assert.Equal(new[] { "2", "1" }, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Cast<System.Data.DataRow>().Select(r => r[5].ToString()));
                 Screens.Click(form, "btnClr");
                 Assert.Equal(Enumerable.Repeat(Caption + "Saved Successfully", 5), boxes.Shown);
             }
