@@ -58,6 +58,8 @@ namespace SchoolTimeTable
         public void ClearBifurcation()
         {
             strBifurcationMasterId = "";
+            // Set twice: under Mono the first -1 of a bound list can leave its first item shown.
+            cmbClass.SelectedIndex = -1;
             cmbClass.SelectedIndex = -1;
             cmbClass.Enabled = true;
             txtNoOfPeriods.Clear();
@@ -102,9 +104,11 @@ namespace SchoolTimeTable
                 int inGroups = 0;
                 bool isIncomplete = cmbClass.SelectedIndex == -1 || !int.TryParse(txtNoOfPeriods.Text, out inPeriods) || inPeriods <= 0
                     || (txtContinuousPeriods.Text != "" && !int.TryParse(txtContinuousPeriods.Text, out inContinuous));
+                // A row with no lab, subject and teacher is passed over, here and where the groups
+                // are written: Mono keeps the new row once one of its cells has been in edit.
                 foreach (DataGridViewRow dr in dgvGroups.Rows)
                 {
-                    if (!dr.IsNewRow)
+                    if (!dr.IsNewRow && (dr.Cells[1].Value != null || dr.Cells[2].Value != null || dr.Cells[3].Value != null))
                     {
                         inGroups++;
                         if (dr.Cells[1].Value == null || dr.Cells[2].Value == null || dr.Cells[3].Value == null)
@@ -180,7 +184,7 @@ namespace SchoolTimeTable
                 }
                 foreach (DataGridViewRow dr in dgvGroups.Rows)
                 {
-                    if (dr.IsNewRow)
+                    if (dr.IsNewRow || dr.Cells[1].Value == null)
                     {
                         continue;
                     }

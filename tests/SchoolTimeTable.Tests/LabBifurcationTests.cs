@@ -26,7 +26,7 @@ namespace SchoolTimeTable.Tests
                 var form = school.Open<frmLabBifurcation>("labBifurcationToolStripMenuItem");
                 var groups = Screens.Control<DataGridView>(form, "dgvGroups");
                 var list = Screens.Control<DataGridView>(form, "dgvBifurcation");
-                Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = "1";
+                Screens.Control<ComboBox>(form, "cmbClass").SelectedValue = "2";
                 Screens.Control<TextBox>(form, "txtNoOfPeriods").Text = "4";
                 Screens.Control<TextBox>(form, "txtContinuousPeriods").Text = "2";
                 int row = Screens.Pick(groups, -1, 1, "Lab1");
@@ -36,12 +36,19 @@ namespace SchoolTimeTable.Tests
                 Screens.Pick(groups, row, 2, "English");
                 Screens.Click(form, "btnSave");
                 Screens.Pick(groups, row, 3, "English Teacher");
+                // The blank row that Mono keeps of a new row whose cell was in edit is passed over.
+                groups.CurrentCell = groups.Rows[groups.NewRowIndex].Cells[3];
+                groups.BeginEdit(true);
+                groups.EndEdit();
+                groups.CurrentCell = groups.Rows[0].Cells[1];
+                Assert.Equal(4, groups.Rows.Count);
                 Screens.Click(form, "btnSave");
 
-                Assert.Equal(new[] { "4/1/1/4", "5/2/2/4" }, Allotments("1"));
-                Assert.Equal("1A", list.Rows[0].Cells["Class"].Value);
+                Assert.Equal(new[] { "4/1/1/4", "5/2/2/4" }, Allotments("2"));
+                Assert.Equal("1B", list.Rows[0].Cells["Class"].Value);
+                Assert.Equal("", Screens.Control<ComboBox>(form, "cmbClass").Text);
                 frmClassAllotment allotment = school.Open<frmClassAllotment>("classWiseEntryToolStripMenuItem");
-                Screens.Control<ComboBox>(allotment, "cmbClass").SelectedValue = "1";
+                Screens.Control<ComboBox>(allotment, "cmbClass").SelectedValue = "2";
                 Assert.True(Screens.Control<DataGridView>(allotment, "dgvClassAllotment").Rows[0].ReadOnly);
                 allotment.Close();
 
@@ -53,15 +60,15 @@ namespace SchoolTimeTable.Tests
                 Assert.Equal("English", groups.Rows[1].Cells[2].FormattedValue);
                 Screens.Pick(groups, 1, 2, "Maths");
                 Screens.Click(form, "btnSave");
-                Assert.Equal(new[] { "4/1/1/3", "5/1/2/3" }, Allotments("1"));
+                Assert.Equal(new[] { "4/1/1/3", "5/1/2/3" }, Allotments("2"));
                 load.Invoke(form, new object[] { list, new DataGridViewCellEventArgs(1, 0) });
                 Screens.PressDelete(groups, 1);
                 Screens.Click(form, "btnSave");
-                Assert.Equal(new[] { "4/1/1/3" }, Allotments("1"));
+                Assert.Equal(new[] { "4/1/1/3" }, Allotments("2"));
 
                 load.Invoke(form, new object[] { list, new DataGridViewCellEventArgs(1, 0) });
                 Screens.Click(form, "btnDelete");
-                Assert.Empty(Allotments("1"));
+                Assert.Empty(Allotments("2"));
                 Assert.Equal(0, list.Rows.Count);
                 Assert.Equal(new[] { "Incomplete details", "Saved Successfully", "Saved Successfully", "Saved Successfully", "Do you want to delete?" }.Select(m => Caption + m), boxes.Shown);
             }
