@@ -1726,8 +1726,8 @@ namespace SchoolTimeTable
         #endregion
 
         /// <summary>
-        /// Only a mouse click on the tab strip reloads. Clicking the tab that is already open also
-        /// reverts its unsaved ticks. The Selecting and Selected handlers do nothing.
+        /// A mouse click on the tab strip reloads. Clicking the tab that is already open also
+        /// reverts its unsaved ticks. A tab reached by any means is reloaded by Selected.
         /// </summary>
         private void tbctrlPrivilege_Click(object sender, EventArgs e)
         {
@@ -1766,9 +1766,13 @@ namespace SchoolTimeTable
             
         }
 
+        /// <summary>
+        /// A tab reached with the keyboard is loaded from its stored rows too, so Save does not
+        /// replace them with the empty boxes of a tab never loaded.
+        /// </summary>
         private void tbctrlPrivilege_Selected(object sender, TabControlEventArgs e)
         {
-            
+            ShowTab();
         }
         
     }

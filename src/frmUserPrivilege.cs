@@ -3958,7 +3958,7 @@ namespace SchoolTimeTable
 
         /// <summary>
         /// Reloads only the selected tab from stored rows, replacing any unsaved ticks on it. The
-        /// other tabs keep what they show until their own header is clicked.
+        /// other tabs are reloaded when they are selected.
         /// </summary>
         public void ShowTab()
         {
@@ -3999,8 +3999,8 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// A new user reloads only the tab in view. Other tabs still show the previous user's ticks
-        /// until they are clicked, and saving one of them stores those ticks under the new name.
+        /// A new user reloads only the tab in view. Other tabs are reloaded for the new user when
+        /// they are selected (tbctrlPrivilege_Selected).
         /// </summary>
         private void cmbUser_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -4028,9 +4028,13 @@ namespace SchoolTimeTable
             
         }
 
+        /// <summary>
+        /// A tab reached with the keyboard is reloaded too, so it shows the selected user's ticks
+        /// and not those of the user shown before.
+        /// </summary>
         private void tbctrlPrivilege_Selected(object sender, TabControlEventArgs e)
         {
-            
+            ShowTab();
         }
 
         /// <summary>

@@ -20,6 +20,16 @@ namespace SchoolTimeTable.Tests
             return form;
         }
 
+        /// <summary>Opens the screen at its School tab and goes to the Allotment tab with the keyboard.</summary>
+        private static T OpenAtAllotmentByKeyboard<T>(Form mdi) where T : Form, new()
+        {
+            var form = OpenAtTab<T>(mdi, "tbpgeSchool");
+            Screens.Control<TabControl>(form, "tbctrlPrivilege").Focus();
+            Screens.PressKey(form, Keys.Right);
+            Screens.PressKey(form, Keys.Right);
+            return form;
+        }
+
         [Fact]
         public void UserPrivilegesAreSavedReadBackAndTurnOnJustTheGrantedMenus()
         {
@@ -38,7 +48,7 @@ namespace SchoolTimeTable.Tests
                 Screens.Click(form, "btnSettingsSave");
                 form.Close();
 
-                form = OpenAtTab<frmUserPrivilege>(school.Mdi, "tbpgeAllotment");
+                form = OpenAtAllotmentByKeyboard<frmUserPrivilege>(school.Mdi);
                 Assert.True(Screens.Control<CheckBox>(form, "cbxCombined").Checked);
                 Assert.False(Screens.Control<CheckBox>(form, "cbxClassWise").Checked, "cbxClassWise");
                 form.Close();
@@ -68,7 +78,7 @@ namespace SchoolTimeTable.Tests
                 Screens.Click(form, "btnAllotmentSave");
                 form.Close();
 
-                form = OpenAtTab<frmDefaultPrivilegeSettings>(school.Mdi, "tbpgeAllotment");
+                form = OpenAtAllotmentByKeyboard<frmDefaultPrivilegeSettings>(school.Mdi);
                 Assert.True(Screens.Control<CheckBox>(form, "cbxClassWise").Checked);
                 Assert.False(Screens.Control<CheckBox>(form, "cbxCombined").Checked, "cbxCombined");
                 Assert.Single(boxes.Shown);
