@@ -67,14 +67,17 @@ namespace SchoolTimeTable
         public void SelectSchoolLoad()
         {
             frmSelectSchool frmSelectSchoolnew = new frmSelectSchool();
-            // The lookup happens after construction, and MdiParent is set on the new instance
-            // whichever branch runs.
+            // The lookup happens after construction. A new instance that is not shown is
+            // disposed, so no hidden child stays attached to this window.
             frmSelectSchool frmSelectSchoolopen = Application.OpenForms["frmSelectSchool"] as frmSelectSchool;
             frmSelectSchoolnew.MdiParent = this;
             if (frmSelectSchoolopen == null)
                 frmSelectSchoolnew.Show();
             else
+            {
+                frmSelectSchoolnew.Dispose();
                 frmSelectSchoolopen.Activate();
+            }
         }
 
         /// <summary>
@@ -95,7 +98,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmSchoolDetailsnew.MdiParent = this;
+                frmSchoolDetailsnew.Dispose();
                 frmSchoolDetailsopen.Activate();
             }
         }
@@ -464,9 +467,9 @@ namespace SchoolTimeTable
                 if (openDia.ShowDialog() == DialogResult.OK)
                 {
                     ServerConnection connection = new ServerConnection();
-                    // The target is a fixed absolute path under school folder 1. It does not
-                    // depend on SchoolInfo._schoolId, which TakeBackUp uses to pick its file.
-                    string path = @"C:\Program Files\Welnetor\EduTimer\EduTimer\Data\1\DBTimeTable.mdf";
+                    // The target is the selected school's file, chosen by SchoolInfo._schoolId as
+                    // TakeBackUp chooses it.
+                    string path = Application.StartupPath + @"\Data\" + SchoolInfo._schoolId + @"\DBTimeTable.mdf";
                     // With User Instance and AttachDbFilename, the .mdf is attached when the
                     // connection opens. The same path string is then passed to Restore as the
                     // database name.
@@ -489,11 +492,18 @@ namespace SchoolTimeTable
 
 
                     // Runs synchronously on the UI thread, so the window does not respond until
-                    // the restore ends. An exception is not caught here and leaves through the
-                    // menu handler. The success message appears only after SqlRestore returns
-                    // normally.
-                    sqlRestore.SqlRestore(srvSql);
-                    MessageBox.Show("The database 'edutimer' restore completed successfully!!!", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // the restore ends. The success message appears only after SqlRestore returns
+                    // normally; a failure shows its cause.
+                    try
+                    {
+                        sqlRestore.SqlRestore(srvSql);
+                        MessageBox.Show("The database 'edutimer' restore completed successfully!!!", "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Restore failed for Server .  (Microsoft.SqlServer.Smo)\n" + ex.Message
+                        , "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
@@ -516,10 +526,9 @@ namespace SchoolTimeTable
 
                 DateTime dt = DateTime.Now;
                 // The pattern gives two-digit day and month, the year with at least three digits,
-                // a 12-hour hour with no AM/PM marker, then minutes and seconds. A time of
-                // 14:07:09 ends in 020709, the same as 02:07:09 on that day, so an afternoon name
-                // can equal a morning one.
-                string str_datetime = dt.ToString("ddMMyyyhhmmss");
+                // a 24-hour hour, then minutes and seconds, so an afternoon name differs from a
+                // morning one.
+                string str_datetime = dt.ToString("ddMMyyyHHmmss");
                 string defaultBackupName = "edutimer" + str_datetime + ".bak";
                 // saveBackupDialog is a designer component reused across calls. It keeps its last
                 // folder between calls while FileName is reset each time.
@@ -540,9 +549,9 @@ namespace SchoolTimeTable
                         MessageBox.Show("The backup of database  completed successfully!!!"
                         , "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    catch 
+                    catch (Exception ex)
                     {
-                        MessageBox.Show("Backup failed for Server .  (Microsoft.SqlServer.Smo)"
+                        MessageBox.Show("Backup failed for Server .  (Microsoft.SqlServer.Smo)\n" + ex.Message
                         , "Welnetor edutimer demo", MessageBoxButtons.OK,MessageBoxIcon.Error);
                     }
 
@@ -644,7 +653,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmEditingnew.MdiParent = this;
+                frmEditingnew.Dispose();
                 frmEditingopen.Activate();
             }
             
@@ -661,7 +670,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmGeneralSettingsnew.MdiParent = this;
+                frmGeneralSettingsnew.Dispose();
                 frmGeneralSettingsopen.Activate();
             }
             
@@ -678,7 +687,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmSubjectPeriodSettingsnew.MdiParent = this;
+                frmSubjectPeriodSettingsnew.Dispose();
                 frmSubjectPeriodSettingsopen.Activate();
             }
             
@@ -697,7 +706,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmTimeTableGeneratornew.MdiParent = this;
+                frmTimeTableGeneratornew.Dispose();
                 frmTimeTableGeneratoropen.Activate();
             }
 
@@ -714,7 +723,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmTeacherEditingnew.MdiParent = this;
+                frmTeacherEditingnew.Dispose();
                 frmTeacherEditingopen.Activate();
             }
   
@@ -735,7 +744,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmCombinedPeriodnew.MdiParent = this;
+                frmCombinedPeriodnew.Dispose();
                 frmCombinedPeriodOpen.Activate();
             }
         }
@@ -752,7 +761,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmLabBifurcationnew.MdiParent = this;
+                frmLabBifurcationnew.Dispose();
                 frmLabBifurcationOpen.Activate();
             }
         }
@@ -767,7 +776,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmClassAllotmentnew.MdiParent = this;
+                frmClassAllotmentnew.Dispose();
                 frmClassAllotmentOpen.Activate();
             }
         }
@@ -783,7 +792,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmTeacherAllotmentnew.MdiParent = this;
+                frmTeacherAllotmentnew.Dispose();
                 frmTeacherAllotmentOpen.Activate();
             }
         }
@@ -821,7 +830,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmMenuNew.MdiParent = this;
+                frmMenuNew.Dispose();
                 frmMenuOpen.Activate();
             }
             // MDIObj is assigned only at the end of Load, so it is null until the main window has
@@ -840,7 +849,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptTeacherAllotmentnew.MdiParent = this;
+                rptTeacherAllotmentnew.Dispose();
                 rptTeacherAllotmentOpen.Activate();
             }
         }
@@ -859,7 +868,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmSubstitutionnew.MdiParent = this;
+                frmSubstitutionnew.Dispose();
                 frmSubstitutionOpen.Activate();
             }
         }
@@ -875,7 +884,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptClassAllotmentnew.MdiParent = this;
+                rptClassAllotmentnew.Dispose();
                 rptClassAllotmentOpen.Activate();
             }
         }
@@ -891,7 +900,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptSingleClassTimetablenew.MdiParent = this;
+                rptSingleClassTimetablenew.Dispose();
                 rptSingleClassTimetableOpen.Activate();
             }
         }
@@ -908,7 +917,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptSingleTeacherTimetableNew.MdiParent = this;
+                rptSingleTeacherTimetableNew.Dispose();
                 rptSingleTeacherTimetableOpen.Activate();
             }
         }
@@ -924,7 +933,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptTeacherAddressnew.MdiParent = this;
+                rptTeacherAddressnew.Dispose();
                 rptTeacherAddressopen.Activate();
             }
         }
@@ -941,7 +950,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptSingleLabTimetableNew.MdiParent = this;
+                rptSingleLabTimetableNew.Dispose();
                 rptSingleLabTimetableOpen.Activate();
             }
         }
@@ -957,7 +966,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptWholeTeacherTimetable1new.MdiParent = this;
+                rptWholeTeacherTimetable1new.Dispose();
                 rptWholeTeacherTimetable1Open.Activate();
             }
         }
@@ -978,7 +987,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptWholeTeacherTimetable2new.MdiParent = this;
+                rptWholeTeacherTimetable2new.Dispose();
                 rptWholeTeacherTimetable2open.Activate();
             }
         }
@@ -994,7 +1003,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptClassTeachersReportnew.MdiParent = this;
+                rptClassTeachersReportnew.Dispose();
                 rptClassTeachersReportopen.Activate();
             }
         }
@@ -1010,7 +1019,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptWholeClassTimetable1new.MdiParent = this;
+                rptWholeClassTimetable1new.Dispose();
                 rptWholeClassTimetable1open.Activate();
             }
         }
@@ -1026,7 +1035,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptExtraWorknew.MdiParent = this;
+                rptExtraWorknew.Dispose();
                 rptExtraWorkopen.Activate();
             }
         }
@@ -1047,7 +1056,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptWholeClassTimetable2new.MdiParent = this;
+                rptWholeClassTimetable2new.Dispose();
                 rptWholeClassTimetable2open.Activate();
             }
         }
@@ -1063,7 +1072,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptLeaveTeachernew.MdiParent = this;
+                rptLeaveTeachernew.Dispose();
                 rptLeaveTeacheropen.Activate();
             }
         }
@@ -1079,7 +1088,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptSubstitutionnew.MdiParent = this;
+                rptSubstitutionnew.Dispose();
                 rptSubstitutionopen.Activate();
             }
         }
@@ -1095,7 +1104,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptFreeTeacherListnew.MdiParent = this;
+                rptFreeTeacherListnew.Dispose();
                 rptFreeTeacherListopen.Activate();
             }
         }
@@ -1116,7 +1125,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                rptSubjectWiseTeachernew.MdiParent = this;
+                rptSubjectWiseTeachernew.Dispose();
                 rptSubjectWiseTeacheropen.Activate();
             }
         }
@@ -1194,7 +1203,7 @@ namespace SchoolTimeTable
             }
             else
             {
-                frmAboutnew.MdiParent = this;
+                frmAboutnew.Dispose();
                 frmAboutopen.Activate();
             }
         }

@@ -87,9 +87,14 @@ namespace Microsoft.SqlServer.Management.Smo
         public void SqlRestore(Server server)
         {
             string database = SqlConnection.DatabaseName(Database);
+            string backup = File.ReadAllText(Devices[0].Name);
+            // As SQL Server reads a backup's header before it touches the database, a file that
+            // mariadb-dump did not write is refused before the drop.
+            if (!backup.Contains("-- MariaDB dump"))
+                throw new InvalidDataException(Devices[0].Name + " is not a database backup.");
             string sql = (ReplaceDatabase ? "DROP DATABASE IF EXISTS `" + database + "`;\n" : "") +
                 "CREATE DATABASE IF NOT EXISTS `" + database + "`;\nUSE `" + database + "`;\n";
-            SqlConnection.RunClient(null, sql + File.ReadAllText(Devices[0].Name));
+            SqlConnection.RunClient(null, sql + backup);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -106,29 +107,35 @@ namespace SchoolTimeTable.Tests
         }
 
         [Fact]
-        public void BackupAndRestoreBringBackAChangedRow()
+        public void BackupAndRestoreBringBackAChangedRowOfTheSelectedSchool()
         {
-            // RestoreDatabase always restores school 1.
-            SchoolInfo._schoolId = "1";
-            string file = Path.Combine(Path.GetTempPath(), "school1-test.bak");
+            string file = Path.Combine(Path.GetTempPath(), "school-test.bak");
+            string notBackup = Path.Combine(Path.GetTempPath(), "school-test-text.bak");
+            File.WriteAllText(notBackup, "not a backup");
             var days = new DaysSP();
-            DaysInfo monday = days.DaysView("1");
             using (var boxes = new MessageBoxes { FileName = file })
-            using (MDISchoolTimeTabe mdi = StartMainWindow())
+            using (var school = new Screens.SchoolWindow())
             {
-                mdi.TakeBackUp();
+                DaysInfo monday = days.DaysView("1");
+                school.Mdi.TakeBackUp();
                 DaysInfo changed = days.DaysView("1");
                 changed.DayName = "Changed";
                 days.DaysEdit(changed);
                 Assert.Equal("Changed", days.DaysView("1").DayName);
 
-                mdi.RestoreDatabase();
+                school.Mdi.RestoreDatabase();
+                Assert.Equal(monday.DayName, days.DaysView("1").DayName);
 
+                // A file that is no backup fails the restore with its cause; the school keeps its rows.
+                boxes.FileName = notBackup;
+                school.Mdi.RestoreDatabase();
                 Assert.Equal(monday.DayName, days.DaysView("1").DayName);
                 Assert.Contains("Welnetor edutimer demo: The backup of database  completed successfully!!!", boxes.Shown);
                 Assert.Contains("Welnetor edutimer demo: The database 'edutimer' restore completed successfully!!!", boxes.Shown);
+                Assert.StartsWith("Welnetor edutimer demo: Restore failed", boxes.Shown.Last());
             }
             File.Delete(file);
+            File.Delete(notBackup);
         }
     }
 }
