@@ -17,11 +17,10 @@ namespace SchoolTimeTable
                 {
                     foreach (DataGridViewRow dr in dgvteacher.Rows)
                     {
-                        // Any row whose order cell is blank stops the save. The flag is set and
-                        // the order grid is refilled, and nothing is written for this click. This
-                        // line calls ToString on the cell value, so a null cell throws and falls
-                        // to the catch below.
-                        if (dr.Cells[4].Value.ToString() == "")
+                        // Any row whose order cell is blank or null stops the save. The flag is
+                        // set and the order grid is refilled, and nothing is written for this
+                        // click.
+                        if (Convert.ToString(dr.Cells[4].Value) == "")
                         {
                             isTeacherorder = true;
                             FillTeacherOrderGrid();
@@ -29,6 +28,9 @@ namespace SchoolTimeTable
                         }
                         else
                         {
+                            // A filled order is parsed here too, so one that is not a number
+                            // stops the save before any teacher is written.
+                            int.Parse(dr.Cells[4].Value.ToString());
                             isTeacherorder = false;
                         }
                     }
@@ -88,9 +90,9 @@ namespace SchoolTimeTable
                                     objTeacherInfo.TeacherId = strEditId;
                                     objTeacherInfo.TeacherCode = dr.Cells[1].Value.ToString();
                                     objTeacherInfo.TeacherName = dr.Cells[2].Value.ToString();
-                                    // MaxPeriods and OrderNo are parsed with int.Parse. A
-                                    // non-numeric cell throws, and every teacher already written
-                                    // on this click stays written.
+                                    // MaxPeriods and OrderNo are parsed with int.Parse. The
+                                    // orders were parsed before the writes began; MaxPeriods
+                                    // is read-only here and holds the stored number.
                                     objTeacherInfo.MaxPeriods = int.Parse(dr.Cells[3].Value.ToString());
                                     objTeacherInfo.OrderNo = int.Parse(dr.Cells[4].Value.ToString());
                                     objTeacherInfo.Gender = dr.Cells[5].Value.ToString();
@@ -584,6 +586,7 @@ namespace SchoolTimeTable
 
             if (i >= 2)
             {
+                i = 0;
                 System.Windows.Forms.SendKeys.Send("{TAB}");
                 e.Handled = true;
             }
@@ -637,7 +640,7 @@ namespace SchoolTimeTable
             if (txtteacherEmail.Text != "")
             {
                 string tempEmail = txtteacherEmail.Text;
-                string strRegex = @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*";
+                string strRegex = @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$";
                 Match match = Regex.Match(tempEmail.Trim(), strRegex, RegexOptions.IgnoreCase);
 
                 if (match.Success)
@@ -719,11 +722,11 @@ namespace SchoolTimeTable
 
         private void lblcolorteacher_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The chosen colour is applied even if the dialog is cancelled. In that case it is
-            // whatever Color the dialog holds.
+            // The chosen colour is applied only when the dialog is left with OK; Cancel keeps
+            // the colour.
             ColorDialog objcolrdialog = new ColorDialog();
-            objcolrdialog.ShowDialog();
-            lblteacherColor.BackColor = objcolrdialog.Color;
+            if (objcolrdialog.ShowDialog() == DialogResult.OK)
+                lblteacherColor.BackColor = objcolrdialog.Color;
 
         }
         private void txtteacherDescription_KeyPress(object sender, KeyPressEventArgs e)
@@ -741,6 +744,7 @@ namespace SchoolTimeTable
             // marked handled, so the description box still receives it.
             if (i >= 2)
             {
+                i = 0;
                 btnTeacherDetailsSave.Focus();
             }
 

@@ -126,6 +126,16 @@ namespace SchoolTimeTable
                 bool checktext_unit=CheckBoxInGrid();
                 if (checktext_unit)
                 {
+                    // Every filled period count is parsed before SaveDay or EditDay writes or
+                    // deletes anything, so a count that is not a number leaves the stored
+                    // settings as they were.
+                    foreach (DataGridViewRow drday in dgvdayView.Rows)
+                    {
+                        if (drday.Cells[3].Value != null && drday.Cells[3].Value.ToString() != "")
+                        {
+                            int.Parse(drday.Cells[3].Value.ToString());
+                        }
+                    }
                     // isDayEdit picks between inserting new settings and updating existing ones.
                     // ClearDay afterwards reloads the grids and puts the form back in insert mode.
                     if (isDayEdit == false)
@@ -176,6 +186,10 @@ namespace SchoolTimeTable
             DataGridViewTextBoxEditingControl tb = e.Control as DataGridViewTextBoxEditingControl;
             if (tb != null)
             {
+                // The grid may hand over the same control for each edit, so the handlers are
+                // taken off before they are added, and each runs once a key.
+                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress);
+                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown);
                 tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress);
                 tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown);
             }
@@ -205,6 +219,8 @@ namespace SchoolTimeTable
             DataGridViewTextBoxEditingControl tb = e.Control as DataGridViewTextBoxEditingControl;
             if (tb != null)
             {
+                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress1);
+                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown1);
                 tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress1);
                 tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown1);
             }
@@ -292,6 +308,8 @@ namespace SchoolTimeTable
             DataGridViewTextBoxEditingControl tb = e.Control as DataGridViewTextBoxEditingControl;
             if (tb != null)
             {
+                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress2);
+                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown2);
                 tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress2);
                 tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown2);
             }

@@ -206,12 +206,11 @@ namespace SchoolTimeTable
                             objDivisioninfo.DivisionId = dr.Cells[1].Value.ToString();
                             objDivisioninfo.RoomId = RoomID;
                             objDivisioninfo.DivisionName = dr.Cells[0].Value.ToString();
-                            // The division id is parsed as its order number, so an existing id
-                            // that is not an integer string throws FormatException here.
-                            objDivisioninfo.OrderNo = int.Parse(dr.Cells[1].Value.ToString());
-                            // Every division gets the room description, not a description of its
-                            // own.
-                            objDivisioninfo.Description = txtdescription.Text;
+                            // An existing division keeps the order number and description it
+                            // has stored (Division Order edits them); only its name changes.
+                            DivisionInfo objStoredDivision = objDivsionSP.DivisionView(dr.Cells[1].Value.ToString());
+                            objDivisioninfo.OrderNo = objStoredDivision.OrderNo;
+                            objDivisioninfo.Description = objStoredDivision.Description;
                             objDivsionSP.DivisionEdit(objDivisioninfo);
                         }
                         else
@@ -677,7 +676,8 @@ namespace SchoolTimeTable
         }
         /// <summary>
         /// i counts consecutive Enter presses and is shared with the subject description handler;
-        /// two in a row move focus to the save button, any other key resets the count.
+        /// two in a row move focus to the save button, which resets the count, as any other key
+        /// does.
         /// </summary>
         private void txtroomCategoryDescription_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -691,6 +691,7 @@ namespace SchoolTimeTable
             }
             if (i >= 2)
             {
+                i = 0;
                 btnRoomCategorySave.Focus();
             }
         }
@@ -778,9 +779,8 @@ namespace SchoolTimeTable
                 {
                     foreach (DataGridViewRow dr in dgvDivisionOrder.Rows)
                     {
-                        // Value.ToString() is called on each cell, so a null order cell throws
-                        // rather than counting as empty.
-                        if (dr.Cells[3].Value.ToString() == "")
+                        // A null order cell counts as empty, as a blank one does.
+                        if (Convert.ToString(dr.Cells[3].Value) == "")
                         {
                             // A blank order number anywhere reloads the grid and abandons the
                             // save.
@@ -790,6 +790,9 @@ namespace SchoolTimeTable
                         }
                         else
                         {
+                            // A filled order is parsed here too, so one that is not a number
+                            // stops the save before any division is written.
+                            int.Parse(dr.Cells[3].Value.ToString());
                             isDivisionorder = false;
                         }
                     }
@@ -842,9 +845,7 @@ namespace SchoolTimeTable
                                         objDivisionInfo.RoomId = dr.Cells[1].Value.ToString();
                                         objDivisionInfo.DivisionName = dr.Cells[2].Value.ToString();
                                         objDivisionInfo.Description = dr.Cells[4].Value.ToString();
-                                        // A non-integer order number throws here after earlier
-                                        // rows may already have been written, leaving a partial
-                                        // update.
+                                        // Every order number was parsed before the writes began.
                                         objDivisionInfo.OrderNo = int.Parse(dr.Cells[3].Value.ToString());
                                         objDivisionSP.DivisionEdit(objDivisionInfo);
                                     }
@@ -958,6 +959,7 @@ namespace SchoolTimeTable
             }
             if (i >= 2)
             {
+                i = 0;
                 System.Windows.Forms.SendKeys.Send("{TAB}");
                 e.Handled = true;
             }
@@ -1092,10 +1094,9 @@ namespace SchoolTimeTable
         private void lblcolor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ColorDialog cd = new ColorDialog();
-            // The dialog result is not checked, so Cancel still applies cd.Color, which is the
-            // dialog's initial black.
-            cd.ShowDialog();
-            lblsubjectColor.BackColor = cd.Color;
+            // The colour is applied only when the dialog is left with OK; Cancel keeps it.
+            if (cd.ShowDialog() == DialogResult.OK)
+                lblsubjectColor.BackColor = cd.Color;
         }
 
         /// <summary>

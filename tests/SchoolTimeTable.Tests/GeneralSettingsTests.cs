@@ -42,9 +42,20 @@ namespace SchoolTimeTable.Tests
 
                 edit.SelectedValue = "2";
                 Assert.Equal("5", Row(days, 1, "Monday").Cells[3].Value);
+                Assert.Equal(Caption + "Saved Successfully", boxes.Shown.Single());
                 Assert.Equal("", Row(days, 1, "Saturday").Cells[3].Value);
                 Assert.Equal("7", Row(days, 1, "Tuesday").Cells[3].Value);
-                Assert.Equal(new[] { Caption + "Saved Successfully" }, boxes.Shown);
+
+                // A count pasted with a letter in it stops the save before the stored days go.
+                days.CurrentCell = Row(days, 1, "Monday").Cells[3];
+                days.BeginEdit(true);
+                ((TextBox)days.EditingControl).SelectAll();
+                ((TextBox)days.EditingControl).Paste("6x");
+                days.EndEdit();
+                Screens.Click(form, "btnDaySave");
+                Assert.Equal(5, new RoomDaySettingsSP().RoomDaySettingsViewByRoomId("2").Rows.Count);
+                Assert.Equal(2, boxes.Shown.Count);
+                Assert.StartsWith(Caption + "System.FormatException", boxes.Shown[1]);
             }
         }
 
