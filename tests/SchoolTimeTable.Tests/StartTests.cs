@@ -111,6 +111,8 @@ namespace SchoolTimeTable.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "school-test.bak");
             string notBackup = Path.Combine(Path.GetTempPath(), "school-test-text.bak");
+            // A file left by a failed run would make the save dialog ask before it overwrites.
+            File.Delete(file);
             File.WriteAllText(notBackup, "not a backup");
             var days = new DaysSP();
             using (var boxes = new MessageBoxes { FileName = file })
