@@ -1051,6 +1051,10 @@ namespace SchoolTimeTable
             DataGridViewTextBoxEditingControl tb = e.Control as DataGridViewTextBoxEditingControl;
             if (tb != null)
             {
+                // The grid may hand over the same control for each edit, so the handlers are
+                // taken off before they are added, and each runs once a key.
+                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress);
+                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown);
                 tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress);
                 tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown);
             }

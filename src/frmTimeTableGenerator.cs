@@ -3202,6 +3202,7 @@ namespace SchoolTimeTable
 			this.rbtnAll.Size = new System.Drawing.Size(36, 17);
 			this.rbtnAll.TabIndex = 0;
 			this.rbtnAll.TabStop = true;
+			this.rbtnAll.Checked = true;
 			this.rbtnAll.Text = "All";
 			this.rbtnAll.UseVisualStyleBackColor = true;
 			// 
