@@ -232,7 +232,8 @@ namespace SchoolTimeTable
                 SqlParameter para = new SqlParameter();
                 para = cmd.Parameters.Add("@subject_code", SqlDbType.VarChar);
                 para.Value = pSubjectCode;
-                strSubId =(cmd.ExecuteScalar()).ToString();
+                // A code that matches no row gives null, which Convert.ToString turns into "".
+                strSubId = Convert.ToString(cmd.ExecuteScalar());
             }
             catch(Exception x)
             {

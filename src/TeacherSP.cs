@@ -430,9 +430,9 @@ namespace SchoolTimeTable
                 param = cmd.Parameters.Add("@teacher_code", SqlDbType.VarChar);
                 param.Value = pTeacherCode;
 
-                // An unknown code makes ExecuteScalar return null, so ToString throws and the
-                // message box appears before "" is returned.
-                teacherId = cmd.ExecuteScalar().ToString();
+                // An unknown code makes ExecuteScalar return null, which Convert.ToString turns
+                // into "" with no message box.
+                teacherId = Convert.ToString(cmd.ExecuteScalar());
 
             }
             catch (System.Exception e)
