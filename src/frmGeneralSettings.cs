@@ -206,8 +206,8 @@ namespace SchoolTimeTable
                             objDivisioninfo.DivisionId = dr.Cells[1].Value.ToString();
                             objDivisioninfo.RoomId = RoomID;
                             objDivisioninfo.DivisionName = dr.Cells[0].Value.ToString();
-                            // An existing division keeps the order number and description it
-                            // has stored (Division Order edits them); only its name changes.
+                            // An existing division keeps the order number (set on Division
+                            // Order) and the description it has stored; only its name changes.
                             DivisionInfo objStoredDivision = objDivsionSP.DivisionView(dr.Cells[1].Value.ToString());
                             objDivisioninfo.OrderNo = objStoredDivision.OrderNo;
                             objDivisioninfo.Description = objStoredDivision.Description;
