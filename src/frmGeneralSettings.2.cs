@@ -1056,9 +1056,8 @@ namespace SchoolTimeTable
                                         objRoomDaySettingsInfo.RoomId = dr.Cells[0].Value.ToString();
                                         objRoomDaySettingsInfo.DayId = drday.Cells[0].Value.ToString();
                                         objRoomDaySettingsInfo.Description = "";
-                                        // The period count must parse as an integer, or int.Parse
-                                        // throws. A failure leaves the days written before it in
-                                        // place.
+                                        // btnDaySave_Click has already parsed every count, so
+                                        // none fails here after other days are written.
                                         objRoomDaySettingsInfo.NoOfPeriods = int.Parse(drday.Cells[3].Value.ToString());
                                         objRoomDaySettingsSP.RoomDaySettingsAdd(objRoomDaySettingsInfo);
 

@@ -42,9 +42,9 @@ namespace SchoolTimeTable.Tests
 
                 edit.SelectedValue = "2";
                 Assert.Equal("5", Row(days, 1, "Monday").Cells[3].Value);
-                Assert.Equal(Caption + "Saved Successfully", boxes.Shown.Single());
                 Assert.Equal("", Row(days, 1, "Saturday").Cells[3].Value);
                 Assert.Equal("7", Row(days, 1, "Tuesday").Cells[3].Value);
+                Assert.Equal(Caption + "Saved Successfully", boxes.Shown.Single());
 
                 // A count pasted with a letter in it stops the save before the stored days go.
                 days.CurrentCell = Row(days, 1, "Monday").Cells[3];
