@@ -43,8 +43,6 @@ namespace SchoolTimeTable
         /// </summary>
         public void show()
         {
-            string UserNamelogged;
-            UserNamelogged = UserLoginSP.UserName;
             DisableMenuItems();
             this.Show();
         }
@@ -131,7 +129,6 @@ namespace SchoolTimeTable
         /// </summary>
         public void DisableMenuItems()
         {
-            frmMenu frmMenonew = new frmMenu();
             createSchoolToolStripMenuItem.Enabled = false;
             selectSchoolToolStripMenuItem.Enabled = false;
             deleteSchoolToolStripMenuItem.Enabled = false;
