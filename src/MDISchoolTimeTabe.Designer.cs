@@ -213,7 +213,7 @@ namespace SchoolTimeTable
             this.CombinedsubjectToolStripMenuItem.Name = "CombinedsubjectToolStripMenuItem";
             this.CombinedsubjectToolStripMenuItem.Size = new System.Drawing.Size(214, 22);
             this.CombinedsubjectToolStripMenuItem.Text = "Combined Teacher/Subject";
-            this.CombinedsubjectToolStripMenuItem.Click += new System.EventHandler(this.subjectToolStripMenuItem_Click);
+            this.CombinedsubjectToolStripMenuItem.Click += new System.EventHandler(this.CombinedsubjectToolStripMenuItem_Click);
             // 
             // labBifurcationToolStripMenuItem
             // 
@@ -331,7 +331,7 @@ namespace SchoolTimeTable
             this.GenerateToolStripMenuItem.Name = "GenerateToolStripMenuItem";
             this.GenerateToolStripMenuItem.Size = new System.Drawing.Size(138, 22);
             this.GenerateToolStripMenuItem.Text = "Generation";
-            this.GenerateToolStripMenuItem.Click += new System.EventHandler(this.createToolStripMenuItem_Click);
+            this.GenerateToolStripMenuItem.Click += new System.EventHandler(this.GenerateToolStripMenuItem_Click);
             // 
             // reportsToolStripMenuItem
             // 

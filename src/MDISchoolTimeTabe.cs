@@ -274,7 +274,7 @@ namespace SchoolTimeTable
                             subjectPeriodSttingsToolStripMenuItem.Enabled = true;
                             break;
                         // "Generation" enables the Substitution menu and its Generation item,
-                        // which runs createToolStripMenuItem_Click and shows frmSubstitution.
+                        // which runs GenerateToolStripMenuItem_Click and shows frmSubstitution.
                         case "Generation":
                             substitutionToolStripMenuItem.Enabled = true;
                             GenerateToolStripMenuItem.Enabled = true;
@@ -726,11 +726,7 @@ namespace SchoolTimeTable
   
         }
 
-        /// <summary>
-        /// The designer wires this handler to the Combined Teacher/Subject item, whatever its name
-        /// suggests.
-        /// </summary>
-        private void subjectToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CombinedsubjectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmCombinedPeriod frmCombinedPeriodOpen = Application.OpenForms["frmCombinedPeriod"] as frmCombinedPeriod;
             frmCombinedPeriod frmCombinedPeriodnew = new frmCombinedPeriod();
@@ -851,10 +847,7 @@ namespace SchoolTimeTable
             }
         }
 
-        /// <summary>
-        /// The designer wires this handler to the Generation item under the Substitution menu.
-        /// </summary>
-        private void createToolStripMenuItem_Click(object sender, EventArgs e)
+        private void GenerateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmSubstitution frmSubstitutionnew = new frmSubstitution();
             frmSubstitution frmSubstitutionOpen = Application.OpenForms["frmSubstitution"] as frmSubstitution;
