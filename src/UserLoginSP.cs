@@ -21,9 +21,9 @@ namespace SchoolTimeTable
                 }
                 SqlCommand command = new SqlCommand("user_login_Add", sqlcon);
                 command.CommandType = CommandType.StoredProcedure;
-                command.Parameters.Add("@username", SqlDbType.VarChar).Value = userLogininfo.Username; ;
-                command.Parameters.Add("@password", SqlDbType.VarChar).Value = userLogininfo.Password; ;
-                command.Parameters.Add("@usertype", SqlDbType.VarChar).Value = userLogininfo.Usertype; ;
+                command.Parameters.Add("@username", SqlDbType.VarChar).Value = userLogininfo.Username;
+                command.Parameters.Add("@password", SqlDbType.VarChar).Value = userLogininfo.Password;
+                command.Parameters.Add("@usertype", SqlDbType.VarChar).Value = userLogininfo.Usertype;
                
                 command.ExecuteNonQuery();
             }
@@ -48,9 +48,9 @@ namespace SchoolTimeTable
                 }
                 SqlCommand command = new SqlCommand("user_login_Edit", sqlcon);
                 command.CommandType = CommandType.StoredProcedure;
-                command.Parameters.Add("@username", SqlDbType.VarChar).Value = userLogininfo.Username; ;
-                command.Parameters.Add("@password", SqlDbType.VarChar).Value = userLogininfo.Password; ;
-                command.Parameters.Add("@usertype", SqlDbType.VarChar).Value = userLogininfo.Usertype; ;
+                command.Parameters.Add("@username", SqlDbType.VarChar).Value = userLogininfo.Username;
+                command.Parameters.Add("@password", SqlDbType.VarChar).Value = userLogininfo.Password;
+                command.Parameters.Add("@usertype", SqlDbType.VarChar).Value = userLogininfo.Usertype;
                 
                 command.ExecuteNonQuery();
             }
@@ -71,13 +71,13 @@ namespace SchoolTimeTable
             {
                 if (sqlcon.State == ConnectionState.Closed)
                     sqlcon.Open();
-                SqlCommand commmand = new SqlCommand("user_login_Delete", sqlcon);
-                commmand.CommandType = CommandType.StoredProcedure;
+                SqlCommand command = new SqlCommand("user_login_Delete", sqlcon);
+                command.CommandType = CommandType.StoredProcedure;
                 SqlParameter para = new SqlParameter();
-                para = commmand.Parameters.Add("@username", SqlDbType.VarChar);
+                para = command.Parameters.Add("@username", SqlDbType.VarChar);
                 para.Value = pUserName;
                
-                commmand.ExecuteNonQuery();
+                command.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -107,7 +107,7 @@ namespace SchoolTimeTable
                 while (reader.Read())
                 {
                     UserLogininfo.Username = reader["User Name"].ToString();
-                    UserLogininfo.Password = (reader["Password"]).ToString();
+                    UserLogininfo.Password = reader["Password"].ToString();
                     UserLogininfo.Usertype = reader["User Type"].ToString();
                 }
                 reader.Close();
