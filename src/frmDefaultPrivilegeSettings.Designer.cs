@@ -977,7 +977,7 @@ namespace SchoolTimeTable
             this.tbpgetimetable.TabIndex = 3;
             this.tbpgetimetable.Text = "Time Table";
             this.tbpgetimetable.UseVisualStyleBackColor = true;
-            this.tbpgetimetable.Click += new System.EventHandler(this.tabPage4_Click);
+            this.tbpgetimetable.Click += new System.EventHandler(this.tbpgetimetable_Click);
             // 
             // btnTimetableClose
             // 
@@ -1202,7 +1202,7 @@ namespace SchoolTimeTable
             this.tbpgeAllotment.TabIndex = 2;
             this.tbpgeAllotment.Text = "Allotment";
             this.tbpgeAllotment.UseVisualStyleBackColor = true;
-            this.tbpgeAllotment.Click += new System.EventHandler(this.tabPage3_Click);
+            this.tbpgeAllotment.Click += new System.EventHandler(this.tbpgeAllotment_Click);
             // 
             // btnAllotmentClose
             // 
@@ -1700,8 +1700,8 @@ namespace SchoolTimeTable
             this.Padding = new System.Windows.Forms.Padding(10);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Default Privilege Settings[Demo Version]";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmUserPrivilege_KeyDown);
-            this.Load += new System.EventHandler(this.frmUserPrivilege_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDefaultPrivilegeSettings_KeyDown);
+            this.Load += new System.EventHandler(this.frmDefaultPrivilegeSettings_Load);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();

@@ -22,12 +22,12 @@ namespace SchoolTimeTable
             InitializeComponent();
         }
 
-        private void tabPage3_Click(object sender, EventArgs e)
+        private void tbpgeAllotment_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void tabPage4_Click(object sender, EventArgs e)
+        private void tbpgetimetable_Click(object sender, EventArgs e)
         {
 
         }
@@ -36,7 +36,7 @@ namespace SchoolTimeTable
         /// The child boxes start disabled. The School tab is the only one filled here; the others
         /// are filled by ShowTab.
         /// </summary>
-        private void frmUserPrivilege_Load(object sender, EventArgs e)
+        private void frmDefaultPrivilegeSettings_Load(object sender, EventArgs e)
         {
             // Child boxes stay disabled until their parent is checked. That way they cannot hold a
             // tick while their parent is clear.
@@ -1518,7 +1518,7 @@ namespace SchoolTimeTable
         /// <summary>
         /// The form has KeyPreview set, so Escape reaches this handler whichever control has focus.
         /// </summary>
-        private void frmUserPrivilege_KeyDown(object sender, KeyEventArgs e)
+        private void frmDefaultPrivilegeSettings_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -151,7 +151,7 @@ namespace SchoolTimeTable
         /// </summary>
         private bool isView = false;
         private UserPrivilegeSP userprivilegesp = new UserPrivilegeSP();
-        private DefaultPrivilegeSettingsSP defaultperivilegesettingssp = new DefaultPrivilegeSettingsSP();
+        private DefaultPrivilegeSettingsSP defaultprivilegesettingssp = new DefaultPrivilegeSettingsSP();
         private Button btnDefaultSchool;
         private Button btnDefaultReports;
         private Button btnDefaultSubstitution;
@@ -1218,7 +1218,7 @@ namespace SchoolTimeTable
             this.tbpgetimetable.TabIndex = 3;
             this.tbpgetimetable.Text = "Time Table";
             this.tbpgetimetable.UseVisualStyleBackColor = true;
-            this.tbpgetimetable.Click += new System.EventHandler(this.tabPage4_Click);
+            this.tbpgetimetable.Click += new System.EventHandler(this.tbpgetimetable_Click);
             // 
             // btnTimetableClose
             // 
@@ -1462,7 +1462,7 @@ namespace SchoolTimeTable
             this.tbpgeAllotment.TabIndex = 2;
             this.tbpgeAllotment.Text = "Allotment";
             this.tbpgeAllotment.UseVisualStyleBackColor = true;
-            this.tbpgeAllotment.Click += new System.EventHandler(this.tabPage3_Click);
+            this.tbpgeAllotment.Click += new System.EventHandler(this.tbpgeAllotment_Click);
             // 
             // btnAllotmentClose
             // 
@@ -2059,12 +2059,12 @@ namespace SchoolTimeTable
             this.ResumeLayout(false);
         }
 
-        private void tabPage3_Click(object sender, EventArgs e)
+        private void tbpgeAllotment_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void tabPage4_Click(object sender, EventArgs e)
+        private void tbpgetimetable_Click(object sender, EventArgs e)
         {
 
         }
@@ -2109,7 +2109,7 @@ namespace SchoolTimeTable
             if (cmbUser.Text != "")
             {
                 DataTable dt = new DataTable();
-                dt = defaultperivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Allotment");
+                dt = defaultprivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Allotment");
                 // The tab is cleared before the defaults are applied, so boxes with no default row
                 // end up unticked.
                 ResetAllotmentTab();
@@ -2149,7 +2149,7 @@ namespace SchoolTimeTable
             if (cmbUser.Text != "")
             {
                 DataTable dt = new DataTable();
-                dt = defaultperivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Reports");
+                dt = defaultprivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Reports");
                 // ResetReportTab clears only cbxReport. Its handler then unticks and disables all
                 // sixteen report boxes, so the tab is empty before the defaults are applied.
                 ResetReportTab();
@@ -2253,7 +2253,7 @@ namespace SchoolTimeTable
             if (cmbUser.Text != "")
             {
                 DataTable dt = new DataTable();
-                dt = defaultperivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("School");
+                dt = defaultprivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("School");
                 ResetSchoolTab();
                 if (dt.Rows.Count > 0)
                 {
@@ -2287,7 +2287,7 @@ namespace SchoolTimeTable
             if (cmbUser.Text != "")
             {
                 DataTable dt = new DataTable();
-                dt = defaultperivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Settings");
+                dt = defaultprivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Settings");
                 ResetSettingsTab();
                 if (dt.Rows.Count > 0)
                 {
@@ -2349,7 +2349,7 @@ namespace SchoolTimeTable
             if (cmbUser.Text != "")
             {
                 DataTable dt = new DataTable();
-                dt = defaultperivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Substitution");
+                dt = defaultprivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Substitution");
                 ResetSubstitutionTab();
                 if (dt.Rows.Count > 0)
                 {
@@ -2375,7 +2375,7 @@ namespace SchoolTimeTable
             if (cmbUser.Text != "")
             {
                 DataTable dt = new DataTable();
-                dt = defaultperivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Timetable");
+                dt = defaultprivilegesettingssp.DefaultPrivilegeSettingsViewAllByTabName("Timetable");
                 ResetTimetableTab();
                 if (dt.Rows.Count > 0)
                 {
