@@ -1,10 +1,5 @@
-using System.Collections.Generic;
 using System.Windows.Forms;
-using Microsoft.SqlServer.Management.Smo;
-using SchoolTimeTable;
-using System.Data.SqlClient;
 using System;
-using System.Drawing;
 using System.Data;
 
 namespace SchoolTimeTable
