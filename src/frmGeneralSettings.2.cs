@@ -399,7 +399,6 @@ namespace SchoolTimeTable
         {
             if (strSubjectID != "")
             {
-                SubjectInfo objSubjectInfo = new SubjectInfo();
                 SubjectSP objSubjectSP = new SubjectSP();
                 objSubjectSP.SubjectDelete(strSubjectID);
                 isSubjectEdit = false;
@@ -410,7 +409,6 @@ namespace SchoolTimeTable
         {
             if (strTeacherID != "")
             {
-                TeacherInfo objTeacherInfo = new TeacherInfo();
                 TeacherSP objTeacherSP = new TeacherSP();
                 objTeacherSP.TeacherDelete(strTeacherID);
                 isTeacherEdit = false;
@@ -866,8 +864,6 @@ namespace SchoolTimeTable
             {
                 if (isTeacherEdit)
                 {
-                    TeacherInfo objTeacherInfo = new TeacherInfo();
-                    TeacherSP objTeacherSP = new TeacherSP();
                     if (dgvteacherView.CurrentRow.Cells[0].Value!=null)
                     {
                         if (dgvteacherView.CurrentRow.Cells[0].Value.ToString() != "")
@@ -930,11 +926,9 @@ namespace SchoolTimeTable
                 dgvdayEdit.Rows.Clear();
                 dgvdayView.Rows.Clear();
                 DaysSP objDaysSP = new DaysSP();
-                DaysInfo objDaysInfo = new DaysInfo();
                 RoomSP objRoomSP = new RoomSP();
                 RoomInfo objRoomInfo = new RoomInfo();
                 RoomDaySettingsSP objRoomDaySettingsSP = new RoomDaySettingsSP();
-                RoomDaySettingsInfo objRoomDaySettingsInfo = new RoomDaySettingsInfo();
                 FillDayEditGrid();
                 if (isDaySearch)
                 {
@@ -945,7 +939,6 @@ namespace SchoolTimeTable
                         // null.
                         objRoomInfo = objRoomSP.RoomView(cmbdayEdit.SelectedValue.ToString());
                         int inDgvRowCount = 0;
-                        int intRoomDayRowCount = 0;
                         DataTable DtRoomDay = new DataTable();
                         DataTable dtDays = new DataTable();
                         dtDays = objDaysSP.DaysViewAll();
@@ -989,7 +982,6 @@ namespace SchoolTimeTable
                                             {
                                                 dgvdayView.Rows[inDgvRowCount].Cells[3].Value = "";
                                                 dgvdayView.Rows[inDgvRowCount].Cells[4].Value = "";
-                                                intRoomDayRowCount++;
                                             }
                                         }
                                         inDgvRowCount++;

@@ -16,7 +16,6 @@ namespace SchoolTimeTable
         {
             dgvdayEdit.Rows.Clear();
             RoomSP roomsp_obj = new RoomSP();
-            RoomInfo roominfo_obj = new RoomInfo();
             DataTable dtbl_day = new DataTable();
             RoomDaySettingsSP roomdaysp_obj = new RoomDaySettingsSP();
             dtbl_day = roomsp_obj.RoomViewAll();
@@ -24,7 +23,6 @@ namespace SchoolTimeTable
             DataTable dtbl = new DataTable();
             dtbl = roomdaysp_obj.RoomDaySettingsViewAll();
             int v = 0;
-            int j = 0;
             foreach (DataRow dr_day in dtbl_day.Rows)
             {
                 dgvdayEdit.Rows.Add();
@@ -37,7 +35,6 @@ namespace SchoolTimeTable
                         boolcheck = true;
                         break;
                     }
-                    j++;
                 }
                 // Rooms that already have settings are shaded, and their checkbox is locked so
                 // they cannot be selected again.
@@ -78,10 +75,7 @@ namespace SchoolTimeTable
         public void FillDayViewGrid()
         {
             dgvdayView.Rows.Clear();
-            RoomDaySettingsInfo roomdaysetting_obj = new RoomDaySettingsInfo();
-            RoomDaySettingsSP roomdaysettingsp_obj = new RoomDaySettingsSP();
             DaysSP day_obj = new DaysSP();
-            DaysInfo daysinfo_obj = new DaysInfo();
             
             DataTable dtbl_days = new DataTable();
             dtbl_days = day_obj.DaysViewAll();
@@ -388,7 +382,6 @@ namespace SchoolTimeTable
                 isbtngenerate = false;
                 RoomInfo roominfo_obj = new RoomInfo();
                 RoomSP roomsp_obj = new RoomSP();
-                DivisionInfo divisioninfo_obj = new DivisionInfo();
                 DivisionSP divisionsp_obj = new DivisionSP();
                 DataTable dtbl_divi = new DataTable();
 
@@ -443,7 +436,7 @@ namespace SchoolTimeTable
                                 // is parsed. For room "Lab" with division "Lab2", "2" parses and
                                 // index 1 is chosen. "LabA" fails to parse, and a name shorter
                                 // than the room name makes Substring throw; both fall to index 0.
-                                int s = int.Parse(str.Substring(l));
+                                int.Parse(str.Substring(l));
                                 cmbdivision.SelectedIndex = 1;
                                 
                             }

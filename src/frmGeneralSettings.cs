@@ -752,7 +752,6 @@ namespace SchoolTimeTable
                     "Welnetor edutimer demo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         RoomCategorySP objRoomCategorySP = new RoomCategorySP();
-                        RoomSP objRoomSP = new RoomSP();
                         objRoomCategorySP.RoomCategoryDelete(cmbSearchRoomCategory.SelectedValue.ToString());
                         isRoomCategoryEdit = false;
                         FillRoomcategoryCombo();
@@ -976,7 +975,6 @@ namespace SchoolTimeTable
                 dgvsubjectView.Rows.Clear();
                 int color;
                 string subjectname = "";
-                SubjectInfo objInfoSubject = new SubjectInfo();
                 SubjectSP objSubjectSP = new SubjectSP();
                 DataTable dtabSubject = new DataTable();
                 // An empty filter string is passed through to SubjectViewByAlphabet when the name
@@ -1032,7 +1030,6 @@ namespace SchoolTimeTable
                 dgvteacherView.Rows.Clear();
                 string teachername = "";
                 int color;
-                TeacherInfo objInfoTeacher = new TeacherInfo();
                 TeacherSP objTeacherSP = new TeacherSP();
                 DataTable dtabTeacher = new DataTable();
                 if (txtteacherName.Text != "")
