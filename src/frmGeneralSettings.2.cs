@@ -566,25 +566,26 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// The field i counts Enter presses in a row. Any other key resets it to 0. A single Enter
-        /// stays in the multi-line address as a new line; the second one in a row sends Tab.
+        /// The field inEnterCount counts Enter presses in a row. Any other key resets it to 0. A
+        /// single Enter stays in the multi-line address as a new line; the second one in a row
+        /// sends Tab.
         /// </summary>
         private void txtteacherAddress_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Return)
             {
-                // This i is the same field the description handler uses, so a count left over in
-                // one box carries into the other.
-                i++;
+                // inEnterCount is the same field the description handler uses, so a count left
+                // over in one box carries into the other.
+                inEnterCount++;
             }
             else
             {
-                i = 0;
+                inEnterCount = 0;
             }
 
-            if (i >= 2)
+            if (inEnterCount >= 2)
             {
-                i = 0;
+                inEnterCount = 0;
                 System.Windows.Forms.SendKeys.Send("{TAB}");
                 e.Handled = true;
             }
@@ -731,18 +732,18 @@ namespace SchoolTimeTable
         {
             if (e.KeyChar == (char)Keys.Return)
             {
-                i++;
+                inEnterCount++;
             }
             else
             {
-                i = 0;
+                inEnterCount = 0;
             }
 
             // A second Enter in a row moves focus to the save button. The Enter itself is not
             // marked handled, so the description box still receives it.
-            if (i >= 2)
+            if (inEnterCount >= 2)
             {
-                i = 0;
+                inEnterCount = 0;
                 btnTeacherDetailsSave.Focus();
             }
 

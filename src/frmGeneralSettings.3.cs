@@ -182,14 +182,14 @@ namespace SchoolTimeTable
             {
                 // The grid may hand over the same control for each edit, so the handlers are
                 // taken off before they are added, and each runs once a key.
-                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress);
-                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown);
-                tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress);
-                tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown);
+                tb.KeyPress -= new KeyPressEventHandler(dgvDivisionOrder_EditingControlKeyPress);
+                tb.KeyDown -= new KeyEventHandler(dgvDivisionOrder_EditingControlKeyDown);
+                tb.KeyPress += new KeyPressEventHandler(dgvDivisionOrder_EditingControlKeyPress);
+                tb.KeyDown += new KeyEventHandler(dgvDivisionOrder_EditingControlKeyDown);
             }
         }
 
-        private void TextBoxCellEditControlKeyPress(object sender, KeyPressEventArgs e)
+        private void dgvDivisionOrder_EditingControlKeyPress(object sender, KeyPressEventArgs e)
         {
             // One textbox editing control serves every text column of the grid, so the current
             // column decides whether the digits-only rule applies.
@@ -213,13 +213,13 @@ namespace SchoolTimeTable
             DataGridViewTextBoxEditingControl tb = e.Control as DataGridViewTextBoxEditingControl;
             if (tb != null)
             {
-                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress1);
-                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown1);
-                tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress1);
-                tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown1);
+                tb.KeyPress -= new KeyPressEventHandler(dgvteacher_EditingControlKeyPress);
+                tb.KeyDown -= new KeyEventHandler(dgvteacher_EditingControlKeyDown);
+                tb.KeyPress += new KeyPressEventHandler(dgvteacher_EditingControlKeyPress);
+                tb.KeyDown += new KeyEventHandler(dgvteacher_EditingControlKeyDown);
             }
         }
-        private void TextBoxCellEditControlKeyPress1(object sender, KeyPressEventArgs e)
+        private void dgvteacher_EditingControlKeyPress(object sender, KeyPressEventArgs e)
         {            
             // Same digits-only rule, applied to column 4 of the teacher grid.
             if (this.dgvteacher.CurrentCell.ColumnIndex == 4)
@@ -254,7 +254,7 @@ namespace SchoolTimeTable
             }
         }
 
-        private void TextBoxCellEditControlKeyDown(object sender, KeyEventArgs e)
+        private void dgvDivisionOrder_EditingControlKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -264,7 +264,7 @@ namespace SchoolTimeTable
                 e.Handled = true;
             }
         }
-        private void TextBoxCellEditControlKeyDown1(object sender, KeyEventArgs e)
+        private void dgvteacher_EditingControlKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -302,13 +302,13 @@ namespace SchoolTimeTable
             DataGridViewTextBoxEditingControl tb = e.Control as DataGridViewTextBoxEditingControl;
             if (tb != null)
             {
-                tb.KeyPress -= new KeyPressEventHandler(TextBoxCellEditControlKeyPress2);
-                tb.KeyDown -= new KeyEventHandler(TextBoxCellEditControlKeyDown2);
-                tb.KeyPress += new KeyPressEventHandler(TextBoxCellEditControlKeyPress2);
-                tb.KeyDown += new KeyEventHandler(TextBoxCellEditControlKeyDown2);
+                tb.KeyPress -= new KeyPressEventHandler(dgvdayView_EditingControlKeyPress);
+                tb.KeyDown -= new KeyEventHandler(dgvdayView_EditingControlKeyDown);
+                tb.KeyPress += new KeyPressEventHandler(dgvdayView_EditingControlKeyPress);
+                tb.KeyDown += new KeyEventHandler(dgvdayView_EditingControlKeyDown);
             }
         }
-        private void TextBoxCellEditControlKeyPress2(object sender, KeyPressEventArgs e)
+        private void dgvdayView_EditingControlKeyPress(object sender, KeyPressEventArgs e)
         {
             // Same digits-only rule, applied to column 3 of the day view grid.
             if (this.dgvdayView.CurrentCell.ColumnIndex == 3)
@@ -324,7 +324,7 @@ namespace SchoolTimeTable
             }
         }
 
-        private void TextBoxCellEditControlKeyDown2(object sender, KeyEventArgs e)
+        private void dgvdayView_EditingControlKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -371,9 +371,9 @@ namespace SchoolTimeTable
                 
         public void ValueChange()
         {
-            // Runs only while isRoomSearch1 is set, so selection changes raised while the search
+            // Runs only while isRoomSearch is set, so selection changes raised while the search
             // combo is being filled do not load a room.
-            if (isRoomSearch1 == true)
+            if (isRoomSearch == true)
             {
                 // Pending division deletions and the grid are reset first so rows from a
                 // previously selected room never carry over.
@@ -719,29 +719,29 @@ namespace SchoolTimeTable
 
         private void txtteacherAddress_Leave(object sender, EventArgs e)
         {
-            // Resets the shared counter i whenever a multi-line description or address field loses
-            // focus.
-            i = 0;
+            // Resets the shared counter inEnterCount whenever a multi-line description or address
+            // field loses focus.
+            inEnterCount = 0;
         }
 
         private void txtdescription_Leave(object sender, EventArgs e)
         {
-            i = 0;
+            inEnterCount = 0;
         }
 
         private void txtroomCategoryDescription_Leave(object sender, EventArgs e)
         {
-            i = 0;
+            inEnterCount = 0;
         }
 
         private void txtsubjectsDescription_Leave(object sender, EventArgs e)
         {
-            i = 0;
+            inEnterCount = 0;
         }
 
         private void txtteacherDescription_Leave(object sender, EventArgs e)
         {
-            i = 0;
+            inEnterCount = 0;
         }
 
         protected override void Dispose(bool disposing)

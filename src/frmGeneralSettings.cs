@@ -13,18 +13,18 @@ namespace SchoolTimeTable
         string strSubjectID = "";
         string strTeacherID = "";
         // Enter presses in a row in a multi-line box.
-        int i = 0;
+        int inEnterCount = 0;
         // 1 when CheckEmpty found the teacher's name or code blank.
         int inCheckEmptyFlag = 0;
         // The ids of divisions taken off the room grid.
         DataTable dtblDeleteDivision = new DataTable();
         bool isRoomEdit = false;
-        bool isRoomSearch1 = false;
+        bool isRoomSearch = false;
         bool isbtngenerate = false;
         bool isRoomCategoryEdit = false;
         bool isRoomCategorySearch = false;
         bool isDivisionorder = false;
-        bool isOrderRepeating1 = false;
+        bool isOrderRepeating = false;
         bool isSubjectEdit = false;
         bool isSubjectCellEnter = false;
         bool isTeacherEdit = false;
@@ -71,13 +71,13 @@ namespace SchoolTimeTable
 
         public void FillRoomDetailsSearchCombo()
         {
-            isRoomSearch1 = false;
+            isRoomSearch = false;
             RoomSP objRoomSP = new RoomSP();
             cmbRoomDetailsSearch.DataSource = objRoomSP.RoomViewAll();
             cmbRoomDetailsSearch.DisplayMember = "Room Name";
             cmbRoomDetailsSearch.ValueMember = "Room Id";
             cmbRoomDetailsSearch.SelectedIndex = -1;
-            isRoomSearch1 = true;
+            isRoomSearch = true;
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace SchoolTimeTable
                         {
                             MessageBox.Show(" Thank you for using edutimer demo.\n To gain access please buy full version.", "Welnetor edutimer demo", MessageBoxButtons.OK,
                                  MessageBoxIcon.Information);
-                            isRoomSearch1 = true;
+                            isRoomSearch = true;
                             ValueChange();
                         }
                     }
@@ -315,7 +315,7 @@ namespace SchoolTimeTable
                                     {
                                         MessageBox.Show(" Thank you for using edutimer demo.\n To gain access please buy full version.", "Welnetor edutimer demo", MessageBoxButtons.OK,
                                      MessageBoxIcon.Information);
-                                        isRoomSearch1 = true;
+                                        isRoomSearch = true;
                                         ValueChange();
                                     }
                                     else
@@ -332,7 +332,7 @@ namespace SchoolTimeTable
                                     {
                                         MessageBox.Show(" Thank you for using edutimer demo.\n To gain access please buy full version.", "Welnetor edutimer demo", MessageBoxButtons.OK,
       MessageBoxIcon.Information);
-                                        isRoomSearch1 = true;
+                                        isRoomSearch = true;
                                         ValueChange();
                                     }
                                     else
@@ -351,7 +351,7 @@ namespace SchoolTimeTable
                                 {
                                     MessageBox.Show(" Thank you for using edutimer demo.\n To gain access please buy full version.", "Welnetor edutimer demo", MessageBoxButtons.OK,
                                  MessageBoxIcon.Information);
-                                    isRoomSearch1 = true;
+                                    isRoomSearch = true;
                                     ValueChange();
                                 }
                                 else
@@ -366,7 +366,7 @@ namespace SchoolTimeTable
                                 {
                                     MessageBox.Show(" Thank you for using edutimer demo.\n To gain access please buy full version.", "Welnetor edutimer demo", MessageBoxButtons.OK,
   MessageBoxIcon.Information);
-                                    isRoomSearch1 = true;
+                                    isRoomSearch = true;
                                     ValueChange();
                                 }
                                 else
@@ -675,23 +675,23 @@ namespace SchoolTimeTable
             }
         }
         /// <summary>
-        /// i counts consecutive Enter presses and is shared with the subject description handler;
-        /// two in a row move focus to the save button, which resets the count, as any other key
-        /// does.
+        /// inEnterCount counts consecutive Enter presses and is shared with the subject description
+        /// handler; two in a row move focus to the save button, which resets the count, as any
+        /// other key does.
         /// </summary>
         private void txtroomCategoryDescription_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 13)
             {
-                i++;
+                inEnterCount++;
             }
             else
             {
-                i = 0;
+                inEnterCount = 0;
             }
-            if (i >= 2)
+            if (inEnterCount >= 2)
             {
-                i = 0;
+                inEnterCount = 0;
                 btnRoomCategorySave.Focus();
             }
         }
@@ -797,7 +797,7 @@ namespace SchoolTimeTable
                     }
                     if (!isDivisionorder)
                     {
-                        isOrderRepeating1 = false;
+                        isOrderRepeating = false;
                         DivisionInfo objDivisionInfo = new DivisionInfo();
                         DivisionSP objDivisionSP = new DivisionSP();
                         int rowcount = dgvDivisionOrder.Rows.Count;
@@ -818,12 +818,12 @@ namespace SchoolTimeTable
                                         MessageBox.Show("Order number is reapeating", "Welnetor edutimer demo", MessageBoxButtons.OK,
                                         MessageBoxIcon.Information);
                                         j = i;
-                                        isOrderRepeating1 = true;
+                                        isOrderRepeating = true;
                                         break;
                                     }
                                 }
                             }
-                            if (isOrderRepeating1)
+                            if (isOrderRepeating)
                             {
                                 break;
                             }
@@ -831,7 +831,7 @@ namespace SchoolTimeTable
                         // j stays 0 when nothing repeats, so the first row's order cell is
                         // selected either way.
                         dgvDivisionOrder.Rows[j].Cells[3].Selected = true;
-                        if (!isOrderRepeating1)
+                        if (!isOrderRepeating)
                         {
                             foreach (DataGridViewRow dr in dgvDivisionOrder.Rows)
                             {
@@ -950,15 +950,15 @@ namespace SchoolTimeTable
         {
             if (e.KeyChar == 13)
             {
-                i++;
+                inEnterCount++;
             }
             else
             {
-                i = 0;
+                inEnterCount = 0;
             }
-            if (i >= 2)
+            if (inEnterCount >= 2)
             {
-                i = 0;
+                inEnterCount = 0;
                 System.Windows.Forms.SendKeys.Send("{TAB}");
                 e.Handled = true;
             }
