@@ -1,9 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
 
 namespace SchoolTimeTable
 {
