@@ -31,8 +31,7 @@ namespace SchoolTimeTable
                 param = cmd.Parameters.Add("@day_id", SqlDbType.VarChar);
                 param.Value = daysinfo.DayId;
 
-                // This name has no "@" prefix, unlike its neighbours.
-                param = cmd.Parameters.Add("day_name", SqlDbType.VarChar);
+                param = cmd.Parameters.Add("@day_name", SqlDbType.VarChar);
                 param.Value = daysinfo.DayName;
 
                 param = cmd.Parameters.Add("@day_code", SqlDbType.VarChar);
@@ -72,8 +71,7 @@ namespace SchoolTimeTable
                 param = cmd.Parameters.Add("@day_id", SqlDbType.VarChar);
                 param.Value = daysinfo.DayId;
 
-                // This name has no "@" prefix, like the one in DaysAdd.
-                param = cmd.Parameters.Add("day_name", SqlDbType.VarChar);
+                param = cmd.Parameters.Add("@day_name", SqlDbType.VarChar);
                 param.Value = daysinfo.DayName;
 
                 param = cmd.Parameters.Add("@day_code", SqlDbType.VarChar);
