@@ -215,8 +215,7 @@ namespace SchoolTimeTable
          }
 
         /// <summary>
-        /// Returns "" when the code is unknown, because the null scalar throws on ToString and the
-        /// catch shows it first.
+        /// Returns "" when the code is unknown.
         /// </summary>
         public string SubjectReturnsId(string pSubjectCode)
         {
