@@ -214,11 +214,10 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// Looks a room id up by name, despite "Code" in the method name. With no match
-        /// ExecuteScalar returns null, ToString throws, and "" is returned after the error is
-        /// shown.
+        /// Looks a room id up by name. With no match ExecuteScalar returns null, ToString throws,
+        /// and "" is returned after the error is shown.
         /// </summary>
-        public string RoomIdReturnsByCode(string pRoomName)
+        public string RoomIdReturnsByName(string pRoomName)
         {
             string strRoomId = "";
 

@@ -92,7 +92,7 @@ namespace SchoolTimeTable
         /// <summary>
         /// Removes a single setting by its ID.
         /// </summary>
-        public void SubjectPeriodSettingsDelete(String pSujectPeriodId)
+        public void SubjectPeriodSettingsDelete(String pSubjectPeriodId)
         {
             try
             {
@@ -102,7 +102,7 @@ namespace SchoolTimeTable
                 cmd.CommandType = CommandType.StoredProcedure;
                 SqlParameter p = new SqlParameter();
                 p = cmd.Parameters.Add("@subject_period_id", SqlDbType.VarChar);
-                p.Value = pSujectPeriodId;
+                p.Value = pSubjectPeriodId;
                 cmd.ExecuteNonQuery();
             }
             catch (Exception err)
@@ -148,7 +148,7 @@ namespace SchoolTimeTable
         /// Returns a default object when nothing matches; with several matches the last row read is
         /// kept.
         /// </summary>
-        public SubjectPeriodSettingsInfo SubjectPeriodSettingsView(String pSujectPeriodId)
+        public SubjectPeriodSettingsInfo SubjectPeriodSettingsView(String pSubjectPeriodId)
         {
             SubjectPeriodSettingsInfo subjectperiodsettingsinfo = new SubjectPeriodSettingsInfo();
             try
@@ -159,7 +159,7 @@ namespace SchoolTimeTable
                 cmd.CommandType = CommandType.StoredProcedure;
                 SqlParameter p = new SqlParameter();
                 p = cmd.Parameters.Add("@subject_period_id", SqlDbType.VarChar);
-                p.Value = pSujectPeriodId;
+                p.Value = pSubjectPeriodId;
                 SqlDataReader dr = cmd.ExecuteReader();
                 while (dr.Read())
                 {

@@ -413,7 +413,7 @@ namespace SchoolTimeTable
             return isDuplicate;
         }
 
-        public string TeacherIdIdReturnsByCode(string pTeacherCode)
+        public string TeacherIdReturnsByCode(string pTeacherCode)
         {
             // Stays "" when the code is unknown or the call fails.
             string teacherId="";

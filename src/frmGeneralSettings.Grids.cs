@@ -497,7 +497,7 @@ namespace SchoolTimeTable
                 DataGridViewRow gridRow = dgvroom.Rows[dgvroom.Rows.Count - 1];
                 if (gridRow.Cells[1].Value != null)
                 {
-                    DeletedDivisonsID(gridRow.Cells[1].Value.ToString());
+                    DeletedDivisionsID(gridRow.Cells[1].Value.ToString());
                 }
                 dgvroom.Rows.Remove(gridRow);
             }

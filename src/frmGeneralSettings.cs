@@ -98,7 +98,7 @@ namespace SchoolTimeTable
             txtroomName.Focus();
         }
 
-        public void DeletedDivisonsID(string strDivisionId)
+        public void DeletedDivisionsID(string strDivisionId)
         {
             dtblDeleteDivision.Rows.Add(strDivisionId);
         }
@@ -427,14 +427,14 @@ namespace SchoolTimeTable
         }
 
         /// <summary>
-        /// Before the grid row disappears, its division id, if any, is handed to DeletedDivisonsID,
+        /// Before the grid row disappears, its division id, if any, is handed to DeletedDivisionsID,
         /// and the division count box is decreased by one.
         /// </summary>
         private void dgdroom_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             if (e.Row.Cells[1].Value != null)
             {
-                DeletedDivisonsID(e.Row.Cells[1].Value.ToString());
+                DeletedDivisionsID(e.Row.Cells[1].Value.ToString());
             }
             if (txtnoDivision.Text != "")
             {
