@@ -153,8 +153,8 @@ namespace SchoolTimeTable
 				strBifMasterId = labbifurcationdetailsinfo.BifurcationMasterId;
 				int i = -1;
 				int day = 0;
-				int counttt = 0;
-				int divcount = -1;
+				int inFailedTries = 0;
+				int inLastCountedDay = -1;
 				if(dtOne.Rows.Count==0)
 				{
 					if(dtBif.Rows.Count>0)
@@ -180,12 +180,12 @@ namespace SchoolTimeTable
 					{
 						inSum = inSum +	int.Parse(drow.ItemArray[1].ToString());
 					}
-					int ininsum = dt.Rows.Count;
-					int inN = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
+					int inDayRows = dt.Rows.Count;
+					int inRemainingPeriods = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
 					int inCont = 0;
-					while (inN > 0)
+					while (inRemainingPeriods > 0)
 					{
-						if (i < ininsum-1)
+						if (i < inDayRows-1)
 						{
 							i = i + 1;
 						}
@@ -193,13 +193,13 @@ namespace SchoolTimeTable
 						{
 							i = 0;
 						}
-						if (inN > inContinousPeriods)
+						if (inRemainingPeriods > inContinousPeriods)
 						{
 							inCont = inContinousPeriods;															
 						}
 						else
 						{
-							inCont = inN;															
+							inCont = inRemainingPeriods;															
 						}
 						int inLbrContinous =int.Parse(dt.Rows[i].ItemArray[1].ToString());
 						string strDayId = dt.Rows[i].ItemArray[3].ToString();
@@ -208,7 +208,7 @@ namespace SchoolTimeTable
 						// A day that fails the lab-per-day check is passed over until day equals
 						// the number of days, that is, after every day has been skipped once. Then
 						// the check is ignored so the group can still be placed.
-						if(boolLab == true || day == ininsum)
+						if(boolLab == true || day == inDayRows)
 						{
 							int inLab = 0;
 							if(inLbrContinous == inCont)
@@ -231,8 +231,8 @@ namespace SchoolTimeTable
 								{
 									#region Lab Fill
 									day = 0;
-									counttt = 0;
-									divcount = -1;
+									inFailedTries = 0;
+									inLastCountedDay = -1;
 									TimeTableInfo timetableinfo = new TimeTableInfo();
 									timetableinfo.DivisionId = strDivisionId;
 									timetableinfo.BifurcationMasterId = strBifMasterId;
@@ -247,7 +247,7 @@ namespace SchoolTimeTable
 									// to stop.
 									for(int inConti = 0; inConti < inCont; inConti++)
 									{
-										if(inN > 0)
+										if(inRemainingPeriods > 0)
 										{
 											foreach(DataRow dw in dtOne.Rows)
 											{
@@ -261,7 +261,7 @@ namespace SchoolTimeTable
 											}
 											AllotmentInfo allotmentinfo = new AllotmentInfo();
 											allotmentinfo = allotmentsp.AllotmentView(dtOne.Rows[0].ItemArray[0].ToString());											
-											inN = allotmentinfo.RemainingPeriods;
+											inRemainingPeriods = allotmentinfo.RemainingPeriods;
 										}
 										else
 										{
@@ -271,22 +271,22 @@ namespace SchoolTimeTable
 									break;
 									#endregion
 								}
-								else if (day == 0 || day == ininsum)
+								else if (day == 0 || day == inDayRows)
 								{							
-									counttt = counttt + 1;
+									inFailedTries = inFailedTries + 1;
 								}
 								else
 								{
-									if (divcount != i && inContinousPeriods == inLbrContinous)
+									if (inLastCountedDay != i && inContinousPeriods == inLbrContinous)
 									{
-										divcount = i;
+										inLastCountedDay = i;
 										day = day + 1;										
 									}								
 								}						
 								// Gives up when every start slot on every day has failed. For
 								// category 2 each day offers one position fewer, hence inSum minus
 								// the number of days.
-								if ((counttt == inSum-ininsum && incategory == 2) || (counttt == inSum && incategory == 1))
+								if ((inFailedTries == inSum-inDayRows && incategory == 2) || (inFailedTries == inSum && incategory == 1))
 								{							
 									break;
 								}
@@ -300,9 +300,9 @@ namespace SchoolTimeTable
 						{
 							day = day + 1;
 						}
-						if ((counttt == inSum-ininsum && incategory == 2) || (counttt == inSum && incategory == 1))
+						if ((inFailedTries == inSum-inDayRows && incategory == 2) || (inFailedTries == inSum && incategory == 1))
 						{
-							counttt = 0;
+							inFailedTries = 0;
 							day = 0;
 							break;
 						}			
@@ -344,8 +344,8 @@ namespace SchoolTimeTable
 			int i = -1;
 			int inDayCount = 0;
 			int inDayCountSum = 0;
-			int verify12 = 0;
-			int div1count = -1;
+			int inFirstPeriodMisses = 0;
+			int inLastCountedDay = -1;
 			#endregion
 
 			while (inNoOfPeroids > 0)
@@ -370,16 +370,16 @@ namespace SchoolTimeTable
 					inDayV = inNoOfPeroids;
 				}
 				// With the charge flag (column 7) set, period 1 is tried on each day first. Only
-				// after all days have failed (verify12 == inDayRows) does it fall back to the
+				// after all days have failed (inFirstPeriodMisses == inDayRows) does it fall back to the
 				// general scan.
-				if (isStepSettings == true && verify12 < inDayRows)
+				if (isStepSettings == true && inFirstPeriodMisses < inDayRows)
 				{
 					inCurrentPeriod = 1;
 					if (timetablesp.CheckEmpty(strTeacherId, strDivisionId, strDayId, inCurrentPeriod, inDayV) == true && timetablesp.CheckLabEmpty(drowBlock.ItemArray[6].ToString(), strDayId, inCurrentPeriod, inDayV) == true)
 					{
 
 						#region Lab Fill
-						verify12 = 0;
+						inFirstPeriodMisses = 0;
 						TimeTableInfo timetableinfo = new TimeTableInfo();
 						timetableinfo.AllotmentId = strAllotmentId;
 						timetableinfo.BifurcationMasterId = "";
@@ -414,10 +414,10 @@ namespace SchoolTimeTable
 					}
 					else						
 					{
-						verify12 = verify12 + 1;
+						inFirstPeriodMisses = inFirstPeriodMisses + 1;
 					}
 				}
-				if(isStepSettings == false || verify12 == inDayRows)												
+				if(isStepSettings == false || inFirstPeriodMisses == inDayRows)												
 				{
 					// Days that fail the lab-per-day check are skipped until inDayCount reaches
 					// the day count. After that the check no longer blocks any day.
@@ -430,7 +430,7 @@ namespace SchoolTimeTable
 							if (timetablesp.CheckEmpty(strTeacherId, strDivisionId, strDayId, inCurrentPeriod, inDayV) == true && timetablesp.CheckLabEmpty(drowBlock.ItemArray[6].ToString(), strDayId, inCurrentPeriod, inDayV) == true)
 							{
 								#region Lab Fill
-								div1count = -1;
+								inLastCountedDay = -1;
 								inDayCountSum = 0;
 								inDayCount = 0;
 								TimeTableInfo timetableinfo = new TimeTableInfo();
@@ -475,9 +475,9 @@ namespace SchoolTimeTable
 								}
 								else					
 								{
-									if (div1count != i && inCurrentPeriod == inDayContinousPeriods)
+									if (inLastCountedDay != i && inCurrentPeriod == inDayContinousPeriods)
 									{
-										div1count = i;										
+										inLastCountedDay = i;										
 										inDayCount = inDayCount + 1;
 									}
 								}
@@ -627,11 +627,11 @@ namespace SchoolTimeTable
 					{
 						inSum = inSum +	int.Parse(drow.ItemArray[1].ToString());
 					}
-					int ininsum = dt.Rows.Count;
-					int inN = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
-					while (inN > 0)
+					int inDayRows = dt.Rows.Count;
+					int inRemainingPeriods = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
+					while (inRemainingPeriods > 0)
 					{
-						if (i < ininsum-1)
+						if (i < inDayRows-1)
 						{
 							i = i + 1;
 						}
@@ -690,7 +690,7 @@ namespace SchoolTimeTable
 								inLab = inLab + 1;
 								AllotmentInfo allotmentinfo = new AllotmentInfo();
 								allotmentinfo = allotmentsp.AllotmentView(dtOne.Rows[0].ItemArray[0].ToString());											
-								inN = allotmentinfo.RemainingPeriods;																						
+								inRemainingPeriods = allotmentinfo.RemainingPeriods;																						
 								break;								
 								#endregion
 							}
@@ -845,9 +845,9 @@ namespace SchoolTimeTable
 				int inDayV = 0;
 				int i = -1;
 				int inDayCountSum = 0;
-				int verify12 = 0;
-				int verify13 = 0;
-				int div1count = -1;
+				int inDayCount = 0;
+				int inFirstPeriodMisses = 0;
+				int inLastCountedDay = -1;
 				#endregion
 								
 				while (inNoOfPeroids > 0)
@@ -871,7 +871,7 @@ namespace SchoolTimeTable
 					{
 						inDayV = inNoOfPeroids;
 					}
-					if (isStepSettings == true && verify13 < inDayRows)
+					if (isStepSettings == true && inFirstPeriodMisses < inDayRows)
 					{
 						inCurrentPeriod = 1;
 						bool empty = timetablesp.CheckEmpty(strTeacherId, strDivisionId, strDayId, inCurrentPeriod, inDayV);
@@ -880,7 +880,7 @@ namespace SchoolTimeTable
 
 						{
 							#region Lab Fill
-							verify13 = 0;
+							inFirstPeriodMisses = 0;
 							TimeTableInfo timetableinfo = new TimeTableInfo();
 							timetableinfo.AllotmentId = strAllotmentId;
 							timetableinfo.BifurcationMasterId = "";
@@ -915,16 +915,16 @@ namespace SchoolTimeTable
 						}
 						else						
 						{
-							verify13 = verify13 + 1;
+							inFirstPeriodMisses = inFirstPeriodMisses + 1;
 						}
 					}
 
-					if(isStepSettings == false || verify13 == inDayRows)
+					if(isStepSettings == false || inFirstPeriodMisses == inDayRows)
 					{
 						int incat = 0;
-						// verify12 counts days skipped for already having a lab. Once it equals
+						// inDayCount counts days skipped for already having a lab. Once it equals
 						// the day count, the check is bypassed.
-						if(timetablesp.CheckLabInDayForDivision(strDivisionId,strDayId) == true || verify12 == inDayRows)
+						if(timetablesp.CheckLabInDayForDivision(strDivisionId,strDayId) == true || inDayCount == inDayRows)
 						{
 							while(incat < inDayContinousPeriods - inStart + 1)
 							{
@@ -936,9 +936,9 @@ namespace SchoolTimeTable
 								if (empty1 == true && labempty1 == true)
 								{
 									#region Lab Fill
-									div1count = -1;
+									inLastCountedDay = -1;
 									inDayCountSum = 0;
-									verify12 = 0;
+									inDayCount = 0;
 									TimeTableInfo timetableinfo = new TimeTableInfo();
 									timetableinfo.AllotmentId = strAllotmentId;
 									timetableinfo.BifurcationMasterId = "";
@@ -974,16 +974,16 @@ namespace SchoolTimeTable
 								}
 								else
 								{
-									if (verify12 == 0 || verify12 == inDayRows)
+									if (inDayCount == 0 || inDayCount == inDayRows)
 									{
 										inDayCountSum = inDayCountSum + 1;
 									}
 									else					
 									{
-										if (div1count != i && inCurrentPeriod == inDayContinousPeriods)
+										if (inLastCountedDay != i && inCurrentPeriod == inDayContinousPeriods)
 										{
-											div1count = i;
-											verify12 = verify12 + 1;
+											inLastCountedDay = i;
+											inDayCount = inDayCount + 1;
 										}
 									}
 								}
@@ -999,14 +999,14 @@ namespace SchoolTimeTable
 						}
 						else
 						{
-							verify12 = verify12 + 1;
+							inDayCount = inDayCount + 1;
 						}
 					}
 
 					if ((inDayCountSum == inDaySum && inStart == 1) || (inDayCountSum == inDaySum - inDayRows && inStart == 2))
 					{
 						inDayCountSum = 0;
-						verify12 = 0;
+						inDayCount = 0;
 						break;
 					}								
 				}
@@ -1106,8 +1106,8 @@ namespace SchoolTimeTable
 				strBifMasterId = dtBif.Rows[0].ItemArray[11].ToString();				
 				int i = -1;
 				int day = 0;
-				int counttt = 0;
-				int divcount = -1;
+				int inFailedTries = 0;
+				int inLastCountedDay = -1;
 				if(dtOne.Rows.Count==0)
 				{
 					while(dtBif.Rows.Count>0)
@@ -1134,12 +1134,12 @@ namespace SchoolTimeTable
 					{
 						inSum = inSum +	int.Parse(drow.ItemArray[1].ToString());
 					}
-					int ininsum = dt.Rows.Count;
-					int inN = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
+					int inDayRows = dt.Rows.Count;
+					int inRemainingPeriods = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
 					int inCont = 0;
-					while (inN > 0)
+					while (inRemainingPeriods > 0)
 					{
-						if (i < ininsum-1)
+						if (i < inDayRows-1)
 						{
 							i = i + 1;
 						}
@@ -1147,19 +1147,19 @@ namespace SchoolTimeTable
 						{
 							i = 0;
 						}
-						if (inN > inContinousPeriods)
+						if (inRemainingPeriods > inContinousPeriods)
 						{
 							inCont = inContinousPeriods;															
 						}
 						else
 						{
-							inCont = inN;															
+							inCont = inRemainingPeriods;															
 						}
 						int inLbrContinous =int.Parse(dt.Rows[i].ItemArray[1].ToString());
 						string strDayId = dt.Rows[i].ItemArray[3].ToString();
 						bool boolLab = timetablesp.CheckLabInDayForDivision(strDivisionId,strDayId);
 						int incategory = 0;
-						if(boolLab == true || day == ininsum)
+						if(boolLab == true || day == inDayRows)
 						{
 							int inLab = 0;
 							if(inLbrContinous == inCont)
@@ -1179,8 +1179,8 @@ namespace SchoolTimeTable
 								{
 									#region Lab Fill
 									day = 0;
-									counttt = 0;
-									divcount = -1;
+									inFailedTries = 0;
+									inLastCountedDay = -1;
 									TimeTableInfo timetableinfo = new TimeTableInfo();
 									timetableinfo.DivisionId = strDivisionId;
 									timetableinfo.BifurcationMasterId = strBifMasterId;
@@ -1191,7 +1191,7 @@ namespace SchoolTimeTable
 									timetableinfo.Lock = true;
 									for(int inConti = 0; inConti < inCont; inConti++)
 									{
-										if(inN > 0)
+										if(inRemainingPeriods > 0)
 										{
 											foreach(DataRow dw in dtOne.Rows)
 											{
@@ -1205,7 +1205,7 @@ namespace SchoolTimeTable
 											}
 											AllotmentInfo allotmentinfo = new AllotmentInfo();
 											allotmentinfo = allotmentsp.AllotmentView(dtOne.Rows[0].ItemArray[0].ToString());											
-											inN = allotmentinfo.RemainingPeriods;
+											inRemainingPeriods = allotmentinfo.RemainingPeriods;
 										}
 										else
 										{
@@ -1215,19 +1215,19 @@ namespace SchoolTimeTable
 									break;
 									#endregion
 								}
-								else if (day == 0 || day == ininsum)
+								else if (day == 0 || day == inDayRows)
 								{							
-									counttt = counttt + 1;
+									inFailedTries = inFailedTries + 1;
 								}
 								else
 								{
-									if (divcount != i && inContinousPeriods == inLbrContinous)
+									if (inLastCountedDay != i && inContinousPeriods == inLbrContinous)
 									{
-										divcount = i;
+										inLastCountedDay = i;
 										day = day + 1;										
 									}								
 								}						
-								if ((counttt == inSum-ininsum && incategory == 2) || (counttt == inSum && incategory == 1))
+								if ((inFailedTries == inSum-inDayRows && incategory == 2) || (inFailedTries == inSum && incategory == 1))
 								{							
 									break;
 								}
@@ -1241,9 +1241,9 @@ namespace SchoolTimeTable
 						{
 							day = day + 1;
 						}
-						if ((counttt == inSum-ininsum && incategory == 2) || (counttt == inSum && incategory == 1))
+						if ((inFailedTries == inSum-inDayRows && incategory == 2) || (inFailedTries == inSum && incategory == 1))
 						{
-							counttt = 0;
+							inFailedTries = 0;
 							day = 0;
 							break;
 						}			
@@ -1295,11 +1295,11 @@ namespace SchoolTimeTable
 					{
 						inSum = inSum +	int.Parse(drow.ItemArray[1].ToString());
 					}
-					int ininsum = dt.Rows.Count;
-					int inN = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
-					while (inN > 0)
+					int inDayRows = dt.Rows.Count;
+					int inRemainingPeriods = int.Parse(dtOne.Rows[0].ItemArray[9].ToString());					
+					while (inRemainingPeriods > 0)
 					{
-						if (i < ininsum-1)
+						if (i < inDayRows-1)
 						{
 							i = i + 1;
 						}
@@ -1353,7 +1353,7 @@ namespace SchoolTimeTable
 								inLab = inLab + 1;
 								AllotmentInfo allotmentinfo = new AllotmentInfo();
 								allotmentinfo = allotmentsp.AllotmentView(dtOne.Rows[0].ItemArray[0].ToString());											
-								inN = allotmentinfo.RemainingPeriods;																						
+								inRemainingPeriods = allotmentinfo.RemainingPeriods;																						
 								break;								
 								#endregion
 							}
@@ -1616,7 +1616,7 @@ namespace SchoolTimeTable
 				
 				int inContinousPeriods = int.Parse(drowBlock.ItemArray[10].ToString());
 				int inNoOfPeriods = int.Parse(drowBlock.ItemArray[9].ToString());
-				int div1count = 0;
+				int inFailedTries = 0;
 				int inSum = 0;				
 				bool boolDayFull = false;
 				bool boolSubDay = false;
@@ -1679,7 +1679,7 @@ namespace SchoolTimeTable
 
 							#region Period With Constrains Fill By Priority
 						
-							div1count = 0;
+							inFailedTries = 0;
 							TimeTableInfo timetableinfo = new TimeTableInfo();
 							timetableinfo.AllotmentId = strAllotmentId;
 							timetableinfo.BifurcationMasterId = "";
@@ -1714,15 +1714,15 @@ namespace SchoolTimeTable
 						}
 						else
 						{
-							div1count = div1count + 1;
+							inFailedTries = inFailedTries + 1;
 							CurrentPeriodSettings(inDayContinousPeriods,1);	
 							j = j + 1;
-							// div1count counts failed slots against the sum of all day lengths.
+							// inFailedTries counts failed slots against the sum of all day lengths.
 							// Once every slot has failed without a placement, the allotment is
 							// given up, which stops an endless while loop.
-							if (div1count == inSum)
+							if (inFailedTries == inSum)
 							{
-								div1count = 0;							
+								inFailedTries = 0;							
 								boolDayFull = true;
 								break;
 							}
