@@ -1474,7 +1474,6 @@ namespace SchoolTimeTable
         /// </summary>
         public void TotalPeriods()
         {
-            RoomDaySettingsSP objRoomDaySettingsSP = new RoomDaySettingsSP();
             AllotmentSP objAllotmentSP = new AllotmentSP();
 
             int inTotalNorAllot = 0;
@@ -1565,7 +1564,6 @@ namespace SchoolTimeTable
             RoomDaySettingsSP objRoomDaySettingsSP = new RoomDaySettingsSP();
             DivisionSP objDivisionSP = new DivisionSP();
             DivisionInfo infoDivision = new DivisionInfo();
-            AllotmentSP objAllotmentSP = new AllotmentSP();
             if (dgvClassAllotment.CurrentRow.Cells[2].Value != null && dgvClassAllotment.CurrentRow.Cells[4].Value != null)
             {
                 if (dgvClassAllotment.CurrentRow.Cells[2].Value.ToString() != "" && dgvClassAllotment.CurrentRow.Cells[4].Value.ToString() != "")
