@@ -1,10 +1,7 @@
 using System;
 using System.Data;
-using System.ComponentModel;
-using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Drawing.Printing;
 namespace SchoolTimeTable
 {
     /// <summary>
