@@ -1153,7 +1153,9 @@ namespace SchoolTimeTable
             dgvClassAllotment.Rows.Clear();
             dgvClassAllotment.Visible = true;
             // Resetting the index raises SelectedIndexChanged, which also clears the grid and
-            // pending deletions and advances the class counter.
+            // pending deletions and advances the class counter. Set twice: under Mono the first -1
+            // of a bound list can leave its first item shown.
+            cmbClass.SelectedIndex = -1;
             cmbClass.SelectedIndex = -1;
             dgvClassAllotment.Enabled = false;
         }

@@ -196,12 +196,14 @@ namespace SchoolTimeTable
                     return;
                 }
                 int inCharge = 0;
+                string strChargeDivisionId = "";
                 Dictionary<string, int> dicClassPeriods = new Dictionary<string, int>();
                 foreach (DataGridViewRow gridRow in EnteredRows())
                 {
                     if (Convert.ToBoolean(gridRow.Cells[3].Value))
                     {
                         inCharge++;
+                        strChargeDivisionId = gridRow.Cells[0].Value.ToString();
                     }
                     string strDivisionId = gridRow.Cells[0].Value.ToString();
                     int inPeriods;
@@ -218,16 +220,24 @@ namespace SchoolTimeTable
                 RoomDaySettingsSP objRoomDaySettingsSP = new RoomDaySettingsSP();
                 foreach (KeyValuePair<string, int> kvp in dicClassPeriods)
                 {
-                    // The class's periods from the other teachers, then this teacher's rows.
+                    // The class's periods from the other teachers, then this teacher's rows. A
+                    // class has one charge, so another teacher's charge of it refuses this one.
                     int inClassTotal = kvp.Value;
+                    bool isChargeTaken = false;
                     foreach (DataRow drow in objAllotmentSP.AllotmentViewByDivisionId(kvp.Key).Rows)
                     {
                         if (drow.ItemArray[5].ToString() != strTeacherId)
                         {
                             inClassTotal = inClassTotal + int.Parse(drow.ItemArray[8].ToString());
+                            isChargeTaken = isChargeTaken || (kvp.Key == strChargeDivisionId && Convert.ToBoolean(drow.ItemArray[7]));
                         }
                     }
                     DivisionInfo infoDivision = objDivisionSP.DivisionView(kvp.Key);
+                    if (isChargeTaken)
+                    {
+                        MessageBox.Show("Another teacher has the charge of " + infoDivision.DivisionName, "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     if (inClassTotal > objRoomDaySettingsSP.ViewSumOfTotalPeriodsByRoomID(infoDivision.RoomId))
                     {
                         MessageBox.Show("Exceeded class period of " + infoDivision.DivisionName, "Welnetor edutimer demo", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -340,6 +350,8 @@ namespace SchoolTimeTable
 
         private void btnClr_Click(object sender, EventArgs e)
         {
+            // Set twice: under Mono the first -1 of a bound list can leave its first item shown.
+            cmbTeacher.SelectedIndex = -1;
             cmbTeacher.SelectedIndex = -1;
         }
 

@@ -100,7 +100,12 @@ namespace SchoolTimeTable.Tests
                 Screens.Pick(grid, 1, 1, "");
                 Screens.Click(form, "btnSave");
                 Assert.Equal(new[] { "2", "1" }, new AllotmentSP().AllotmentViewByDivisionId("1").Rows.Cast<System.Data.DataRow>().Select(r => r[5].ToString()));
+                // Clear after a pick of 1B leaves no class loaded.
+                var classes = Screens.Control<ComboBox>(form, "cmbClass");
+                classes.SelectedValue = "2";
                 Screens.Click(form, "btnClr");
+                Assert.Equal("", classes.Text);
+                Assert.Empty(Rows(grid));
                 Assert.Equal(Enumerable.Repeat(Caption + "Saved Successfully", 5), boxes.Shown);
             }
         }

@@ -58,7 +58,19 @@ namespace SchoolTimeTable.Tests
                 Assert.Empty(new AllotmentSP().AllotmentViewByDivisionId("1").Rows);
                 Assert.Single(new AllotmentSP().AllotmentViewByTeacherId("1").Rows);
                 Assert.Equal(7, new TimeTableSP().MaxOfPeriodNoByDayAndTeacherIDs("1", "1"));
-                Assert.Equal(new[] { "Saved Successfully", "Saved Successfully" }.Select(m => Caption + m), boxes.Shown);
+
+                // The second teacher cannot take 2A's charge, which the first one keeps; Clear
+                // after a pick of the first leaves no teacher loaded.
+                var teachers = Screens.Control<ComboBox>(form, "cmbTeacher");
+                teachers.SelectedValue = "2";
+                AddRow(grid, "2A", "English", "2", true, "");
+                Screens.Click(form, "btnSave");
+                Assert.Empty(new AllotmentSP().AllotmentViewByTeacherId("2").Rows);
+                teachers.SelectedValue = "1";
+                Screens.Click(form, "btnClr");
+                Assert.Equal("", teachers.Text);
+                Assert.False(grid.Enabled);
+                Assert.Equal(new[] { "Saved Successfully", "Saved Successfully", "Another teacher has the charge of 2A" }.Select(m => Caption + m), boxes.Shown);
             }
         }
 
