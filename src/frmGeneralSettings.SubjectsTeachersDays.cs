@@ -16,13 +16,13 @@ namespace SchoolTimeTable
                 {
                     foreach (DataGridViewRow dr in dgvteacher.Rows)
                     {
-                        // Any row whose order cell is blank or null stops the save. The flag is
-                        // set and the order grid is refilled, and nothing is written for this
-                        // click.
+                        // Any row whose order cell is blank or null stops the save. The order
+                        // grid is refilled and then the flag is set, as the refill clears it, and
+                        // nothing is written for this click.
                         if (Convert.ToString(dr.Cells[4].Value) == "")
                         {
-                            isTeacherorder = true;
                             FillTeacherOrderGrid();
+                            isTeacherorder = true;
                             break;
                         }
                         else

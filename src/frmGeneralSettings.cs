@@ -780,9 +780,9 @@ namespace SchoolTimeTable
                         if (Convert.ToString(dr.Cells[3].Value) == "")
                         {
                             // A blank order number anywhere reloads the grid and abandons the
-                            // save.
-                            isDivisionorder = true;
+                            // save. The flag is set after the refill, which clears it.
                             FillDivisionOrderGrid();
+                            isDivisionorder = true;
                             break;
                         }
                         else

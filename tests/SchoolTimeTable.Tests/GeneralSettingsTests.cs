@@ -229,9 +229,15 @@ namespace SchoolTimeTable.Tests
                 Row(divisions, 2, "2A").Cells[3].Value = "0";
                 Screens.Click(form, "btnDivisionOrderSave");
                 Assert.Equal(new[] { "2A", "1B", "Lab1", "Lab2", "1A" }, divisions.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+                // A blank order cell reloads the grid and saves nothing, in both order grids.
+                Row(divisions, 2, "1A").Cells[3].Value = "";
+                Screens.Click(form, "btnDivisionOrderSave");
+                Assert.Equal("9", Row(divisions, 2, "1A").Cells[3].Value);
 
                 var tabs = Screens.Control<TabControl>(form, "tbctrlGeneralSettings");
                 tabs.SelectedTab = (TabPage)tabs.Controls["tbpgTeacherOrder"];
+                Row(teachers, 2, "Anna").Cells[4].Value = "";
+                Screens.Click(form, "btnTeacherSave");
                 Row(teachers, 2, "Anna").Cells[4].Value = "5";
                 Screens.Click(form, "btnTeacherSave");
                 Assert.Equal(new[] { "Ben", "Anna" }, teachers.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
