@@ -87,6 +87,8 @@ namespace SchoolTimeTable
             txtroomName.Clear();
             txtnoDivision.Clear();
             txtdescription.Clear();
+            // Set twice: under Mono the first -1 of a bound list can leave its first item shown.
+            cmbcategory.SelectedIndex = -1;
             cmbcategory.SelectedIndex = -1;
             cmbcategory.Enabled = true;
             cmbdivision.SelectedIndex = -1;

@@ -115,6 +115,10 @@ namespace SchoolTimeTable.Tests
 
                 Assert.Equal("", new RoomSP().RoomView("1").Description);
                 Assert.Equal(2, new DivisionSP().DivisionViewByRoomID("1").Rows.Count);
+                // Clear after the Lab leaves no category picked.
+                Screens.Control<ComboBox>(form, "cmbRoomDetailsSearch").SelectedValue = "3";
+                Screens.Click(form, "btnclear");
+                Assert.Equal("", Screens.Control<ComboBox>(form, "cmbcategory").Text);
                 Assert.Equal(3, boxes.Shown.Count);
                 Assert.All(boxes.Shown.Skip(1), m => Assert.Contains("please buy full version", m));
             }
